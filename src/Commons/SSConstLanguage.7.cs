@@ -1,0 +1,8 @@
+namespace BraveBex.Commons
+{
+    public partial class SSConstLanguage
+    {
+        // Language
+        public static SSConstLanguage LanguageData = new SSConstLanguage();
+    }
+}

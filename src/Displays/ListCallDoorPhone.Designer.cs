@@ -1,0 +1,77 @@
+namespace BraveBex.Displays
+{
+    partial class ListCallDoorPhone
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ListCallDoorPhone));
+            this.gdGrid = new BraveBex.Controls.BaseGrid();
+            ((System.ComponentModel.ISupportInitialize)(this.gdGrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gdGrid
+            // 
+            this.gdGrid.AllowDragging = C1.Win.C1FlexGrid.AllowDraggingEnum.None;
+            this.gdGrid.AllowMerging = C1.Win.C1FlexGrid.AllowMergingEnum.Custom;
+            this.gdGrid.AutoClipboard = true;
+            this.gdGrid.ColumnInfo = "5,0,0,0,0,90,Columns:0{Style:\"BackColor:AliceBlue;\";}\t1{Style:\"BackColor:AliceBlue;" +
+                "\";}\t2{Style:\"BackColor:AliceBlue;\";}\t3{Style:\"BackColor:AliceBlue;\";}\t4{Style" +
+                ":\"BackColor:AliceBlue;\";}\t";
+            this.gdGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gdGrid.Location = new System.Drawing.Point(0, 0);
+            this.gdGrid.Name = "gdGrid";
+            this.gdGrid.Rows.Count = 5;
+            this.gdGrid.Rows.DefaultSize = 18;
+            this.gdGrid.Rows.Fixed = 5;
+            this.gdGrid.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.gdGrid.ScrollOptions = C1.Win.C1FlexGrid.ScrollFlags.AlwaysVisible;
+            this.gdGrid.Size = new System.Drawing.Size(300, 300);
+            this.gdGrid.StyleInfo = resources.GetString("gdGrid.StyleInfo");
+            this.gdGrid.TabIndex = 4;
+            // 
+            // ListCallDoorPhone
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(300, 300);
+            this.Controls.Add(this.gdGrid);
+            this.Name = "ListCallDoorPhone";
+            this.Text = "ListCallDoorPhone";
+            ((System.ComponentModel.ISupportInitialize)(this.gdGrid)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+
+        private BraveBex.Controls.BaseGrid gdGrid;
+
+        private int m_StartDataCol;
+
+
+    }
+}
