@@ -37,21 +37,21 @@ namespace BraveBex.Commons
             {
                 switch (MainDataList.SupportData.Language)
                 {
-                    case SSConst.COMBO_LANG_CODE_01: // 日本語
+                    case SSConst.LANGUEAGE_JPN: // 日本語
                         // For Japanese, the length is the Shift-JIS byte count, so a double-byte
                         // character counts as 2.
                         ret = Encoding.GetEncoding("Shift-Jis").GetByteCount(strValue);
                         break;
-                    case SSConst.COMBO_LANG_CODE_02: // Alphabet
-                    case SSConst.COMBO_LANG_CODE_03: // Hangeul
-                    case SSConst.COMBO_LANG_CODE_04: // Turkish
-                    case SSConst.COMBO_LANG_CODE_05: // HebrewAndArabic
+                    case SSConst.LANGUEAGE_ENG: // Alphabet
+                    case SSConst.LANGUEAGE_FRE: // Hangeul
+                    case SSConst.LANGUEAGE_SPA: // Turkish
+                    case SSConst.LANGUEAGE_DUT: // HebrewAndArabic
                         // These languages use the plain UTF-16 character count, so every character
                         // counts as 1.
                         ret = strValue.Length;
                         break;
-                    case SSConst.COMBO_LANG_CODE_07: // Russia
-                    case SSConst.COMBO_LANG_CODE_06:
+                    case SSConst.LANGUEAGE_ZHC: // Russia
+                    case SSConst.LANGUEAGE_ZHT:
                         ret = 0;
                         // These two languages count per text element, so a base character with its
                         // combining marks is scored as one unit.
@@ -435,7 +435,7 @@ namespace BraveBex.Commons
                                 {
                                     break;
                                 }
-                                if (tstrKeyName.Equals(SSConst.FU_EMAIL_ATTACH_FILE_NAME))
+                                if (tstrKeyName.Equals(SSConst.KEY_FU_050))
                                 {
                                     // An attachment file name must not contain ":", "/", "\" or a
                                     // double quote.
@@ -451,10 +451,10 @@ namespace BraveBex.Commons
                                 }
                                 // For languages 02 to 05, the whole value must match the accepted
                                 // character pattern.
-                                if (MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_02)
-                                    || MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_03)
-                                    || MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_04)
-                                    || MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_05))
+                                if (MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_ENG)
+                                    || MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_FRE)
+                                    || MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_SPA)
+                                    || MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_DUT))
                                 {
                                     Regex reg = new Regex(@"^[a-zA-Z0-9(\xC0-\xC2)(\xC4-\xCF)(\xD1-\xD4)(\xD6)(\xD8-\xDC)(\xE0-\xE2)(\xE4-\xEF)(\xF1-\xF4)(\xF6)(\xF8)(\xDF)(\xF9-\xFC)\s""!$%&()./:;?@_+-]+$");
                                     if (!reg.IsMatch(tstrValue))
@@ -462,9 +462,9 @@ namespace BraveBex.Commons
                                         return ret;
                                     }
                                 }
-                                else if (MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_07)
-                                    || MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_06)
-                                    || MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_01))
+                                else if (MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_ZHC)
+                                    || MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_ZHT)
+                                    || MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_JPN))
                                 {
                                     // マッピング値ソフトセットが[#,*,[,],^,`,{,|,},~,<,=,>,,]の場合、
                                     //  設定ファイルに登録しない‐設定情報確認（I/F）のメッセージを確認する
@@ -485,12 +485,12 @@ namespace BraveBex.Commons
                             || tstrKeyName.Equals("SI_OTHER_PRODUCT_BOOK_KANA") 
                             || tstrKeyName.Equals("SI_ADDRESS_BOOK_KANA"))
                         {
-                            if (MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_01))
+                            if (MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_JPN))
                             {
                                 ret = Regex.IsMatch(tstrValue, isl.DataTypeList[isl.DataType]);
                             }
-                            else if (MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_07)
-                                || MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_06))
+                            else if (MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_ZHC)
+                                || MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_ZHT))
                             {
                                 ret = Regex.IsMatch(tstrValue, @"^[a-zA-Z0-9(\xDC)(\xFC)\s""!$%&()./:;?@_+-]+$");
                             }
@@ -983,12 +983,12 @@ namespace BraveBex.Commons
                     if (tstrKey.Equals("BI_DEVICE_PRONUNCIATION_NAME") || tstrKey.Equals("SI_CALL_GROUP_INFO_KANA")
                         || tstrKey.Equals("SI_OTHER_PRODUCT_BOOK_KANA"))
                     {
-                        if (MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_01))
+                        if (MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_JPN))
                         {
                             ret = Regex.IsMatch(tcKey.ToString(), isl.DataTypeList[isl.DataType]);
                         }
-                        else if (MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_07)
-                            || MainDataList.SupportData.Language.Equals(SSConst.COMBO_LANG_CODE_06))
+                        else if (MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_ZHC)
+                            || MainDataList.SupportData.Language.Equals(SSConst.LANGUEAGE_ZHT))
                         {
                             ret = Regex.IsMatch(tcKey.ToString(), @"^[a-zA-Z0-9(\xDC)(\xFC)\s""!$%&()./:;?@_+-]+$");
                         }
@@ -2211,7 +2211,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // アドレス帳入力値
                         // --------------------
-                        case SSConst.SI_ADDRESS_BOOK:
+                        case SSConst.KEY_SI_ADDRESS:
                             // Table-valued settings are validated by their table helpers, and any
                             // failure marks the file as having errors.
                             if (!IsAddressBook(ref rData.AddressBook))
@@ -2223,7 +2223,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // 一斉呼出起動アドレス帳_IDNo
                         // --------------------
-                        case SSConst.SI_CALL_GROUP_INFO:
+                        case SSConst.KEY_SI_CALL_GROUP:
                             if (!IsCallGroupMain(ref rData.CallGroupMain))
                             {
                                 ret = true;
@@ -2233,7 +2233,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // 個別機器一斉呼出起動アドレス帳_IDNo
                         // --------------------
-                        case SSConst.SI_MULTI_CALL_GROUP_ORG:
+                        case SSConst.KEY_SI_MULTI:
                             if (!IsCallGroupMainM(ref rData.CallGroupM))
                             {
                                 ret = true;
@@ -2243,7 +2243,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // ネットワーク同報通話起動機器アドレス帳_IDNo
                         // --------------------
-                        case SSConst.SI_UNI_SET_CALL_GROUP_ORG:
+                        case SSConst.KEY_SI_UNI:
                             if (!IsCallGroupMainU(ref rData.CallGroupU))
                             {
                                 ret = true;
@@ -2253,7 +2253,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // ネットワークカメラアドレス帳
                         // --------------------
-                        case SSConst.SI_OTHER_PRODUCT_BOOK:
+                        case SSConst.KEY_SI_OTHER:
                             if (!IsNwCameraAddressBook(ref rData.NwCameraAddressBook))
                             {
                                 ret = true;
@@ -2263,7 +2263,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // NW
                         // --------------------
-                        case SSConst.FU_NW_CAMERA_VIDEO_SET:
+                        case SSConst.KEY_FU_080:
                             if (!IsNwCameraVideoSet(ref rData.NwCameraVideoSet))
                             {
                                 ret = true;
@@ -2273,7 +2273,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // NW
                         // --------------------
-                        case SSConst.FU_NW_CAMERA_INTERLOCK:
+                        case SSConst.KEY_FU_022:
                             if (!IsNwCameraInterLock(ref rData.NwCameraInterLock))
                             {
                                 ret = true;
@@ -2283,7 +2283,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // ユーザ音声セット
                         // --------------------
-                        case SSConst.SI_USR_SOUND_SET:
+                        case SSConst.KEY_SI_SOUND:
                             if (!IsUserSounds(ref rData.UserSounds))
                             {
                                 ret = true;
@@ -2293,7 +2293,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // アドレス帳登録ノード項目名称
                         // --------------------
-                        case SSConst.SI_NODE_LOCATION:
+                        case SSConst.KEY_SI_NODE:
                             if (!IsAddressbookLocation(ref rData.AddressBookLocation))
                             {
                                 ret = true;
@@ -2303,7 +2303,7 @@ namespace BraveBex.Commons
                         // --------------------
                         // 解錠音源
                         // --------------------
-                        case SSConst.FU_IP_UNLOCK_SET:
+                        case SSConst.KEY_FU_003:
                             if (!IsUnlockSet(ref rData.UnlockSet))
                             {
                                 ret = true;
@@ -2313,7 +2313,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // 一斉通報
                         // ---------------------
-                        case SSConst.CA_ALL_PAGING_DST:
+                        case SSConst.KEY_CA_013:
                             if (!IsAllPaging(ref rData.AllPaging))
                             {
                                 ret = true;
@@ -2323,7 +2323,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ1
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP01:
+                        case SSConst.KEY_FU_066:
                             if (!IsDpContactGroup(ref rData.DpContactGroup1))
                             {
                                 ret = true;
@@ -2333,7 +2333,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ2
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP02:
+                        case SSConst.KEY_FU_067:
                             if (!IsDpContactGroup(ref rData.DpContactGroup2))
                             {
                                 ret = true;
@@ -2343,7 +2343,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ3
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP03:
+                        case SSConst.KEY_FU_068:
                             if (!IsDpContactGroup(ref rData.DpContactGroup3))
                             {
                                 ret = true;
@@ -2353,7 +2353,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ4
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP04:
+                        case SSConst.KEY_FU_069:
                             if (!IsDpContactGroup(ref rData.DpContactGroup4))
                             {
                                 ret = true;
@@ -2363,7 +2363,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ5
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP05:
+                        case SSConst.KEY_FU_070:
                             if (!IsDpContactGroup(ref rData.DpContactGroup5))
                             {
                                 ret = true;
@@ -2373,7 +2373,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ6
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP06:
+                        case SSConst.KEY_FU_071:
                             if (!IsDpContactGroup(ref rData.DpContactGroup6))
                             {
                                 ret = true;
@@ -2383,7 +2383,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ7
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP07:
+                        case SSConst.KEY_FU_072:
                             if (!IsDpContactGroup(ref rData.DpContactGroup7))
                             {
                                 ret = true;
@@ -2393,7 +2393,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ8
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP08:
+                        case SSConst.KEY_FU_073:
                             if (!IsDpContactGroup(ref rData.DpContactGroup8))
                             {
                                 ret = true;
@@ -2403,7 +2403,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // D9000連絡先グループ9
                         // ---------------------
-                        case SSConst.FU_DP_CONTACT_GROUP09:
+                        case SSConst.KEY_FU_074:
                             if (!IsDpContactGroup(ref rData.DpContactGroup9))
                             {
                                 ret = true;
@@ -2413,7 +2413,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // DPコール連絡先設定
                         // ---------------------
-                        case SSConst.CA_DP_CALL_DST:
+                        case SSConst.KEY_CA_002:
                             if (!IsCallDoor(ref rData.ContactCallDoor))
                             {
                                 ret = true;
@@ -2423,7 +2423,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // 着信音源
                         // ---------------------
-                        case SSConst.CA_CALL_TONE_VER2:
+                        case SSConst.KEY_CA_011_VER2:
                             if (!IsCallTone(ref rData.CallTone))
                             {
                                 ret = true;
@@ -2433,7 +2433,7 @@ namespace BraveBex.Commons
                         // ---------------------
                         // 着信音源セットノード
                         // ---------------------
-                        case SSConst.FU_CONTACT_CALL_SOUND_VER2:
+                        case SSConst.KEY_FU_015_VER2:
                             if (!IsContactCallSound(ref rData.UnlockSet))
                             {
                                 ret = true;
@@ -2443,20 +2443,20 @@ namespace BraveBex.Commons
                         // ---------------------
                         // 装置情報（装置名称とか）
                         // ---------------------
-                        case SSConst.BI_DEVICE_NAME:
+                        case SSConst.KEY_BI_002:
                         // Free-text fields are cleared when they contain a mask character. This
                         // does not set ret.
-                        case SSConst.BI_DEVICE_PRONUNCIATION_NAME:
-                        case SSConst.BI_LOCATION:
-                        case SSConst.FU_NORMAL_CALL_SUBJECT:
-                        case SSConst.FU_PRIOR_CALL_SUBJECT:
-                        case SSConst.FU_URGENT_CALL_SUBJECT:
-                        case SSConst.FU_UNLOCK_STATE_NOTIFY_SUBJECT:
-                        case SSConst.FU_CALL_FAIL_SUBJECT:
-                        case SSConst.FU_DATALINK_ERROR_SUBJECT:
-                        case SSConst.FU_DEVICE_RESTART_SUBJECT:
-                        case SSConst.FU_PERIODIC_SEND_LOG_SUBJECT:
-                        case SSConst.FU_EMAIL_ATTACH_FILE_NAME:
+                        case SSConst.KEY_BI_003:
+                        case SSConst.KEY_BI_004:
+                        case SSConst.KEY_FU_033_4:
+                        case SSConst.KEY_FU_034_4:
+                        case SSConst.KEY_FU_035_4:
+                        case SSConst.KEY_FU_037_4:
+                        case SSConst.KEY_FU_038_4:
+                        case SSConst.KEY_FU_040_4:
+                        case SSConst.KEY_FU_041_4:
+                        case SSConst.KEY_FU_042_4:
+                        case SSConst.KEY_FU_050:
                             // マスク文字をチェックする
                             string st = rData.TerminalData[strKeys[i]];
                             if (!String.IsNullOrEmpty(st) && !IsNotMaskLetters(st))
@@ -2466,56 +2466,56 @@ namespace BraveBex.Commons
                             }
                             break;
                         // These keys are excluded from the general rule check.
-                        case SSConst.BI_DATETIME:
-                        case SSConst.DS_SPEEDDIAL_BTN_1:
-                        case SSConst.DS_SPEEDDIAL_BTN_2:
-                        case SSConst.DS_SPEEDDIAL_BTN_3:
-                        case SSConst.DS_SPEEDDIAL_BTN_4:
-                        case SSConst.DS_SPEEDDIAL_BTN_5:
-                        case SSConst.DS_SPEEDDIAL_BTN_6:
-                        case SSConst.FU_DST_EMAIL_ADDR_1_SEND_TIME:
-                        case SSConst.FU_DST_EMAIL_ADDR_2_SEND_TIME:
-                        case SSConst.FU_DST_EMAIL_ADDR_3_SEND_TIME:
-                        case SSConst.FU_NORMAL_CALL:
-                        case SSConst.FU_PRIOR_CALL:
-                        case SSConst.FU_URGENT_CALL:
-                        case SSConst.FU_UNLOCK_STATE_NOTIFY:
-                        case SSConst.FU_CALL_FAIL:
-                        case SSConst.FU_DATALINK_ERROR:
-                        case SSConst.FU_DEVICE_RESTART:
-                        case SSConst.FU_PERIODIC_SEND_LOG:
-                        case SSConst.FU_DP_CONTACT_INPUT1_DST_GRUP:
-                        case SSConst.FU_IP_CONTACT_INPUT1_DST_GRUP:
-                        case SSConst.FU_CONTACT_OUTPUT_1:
-                        case SSConst.TS_WEEKLY_SCHED_TRANSFER_SUN:
-                        case SSConst.TS_WEEKLY_SCHED_TRANSFER_MON:
-                        case SSConst.TS_WEEKLY_SCHED_TRANSFER_TUE:
-                        case SSConst.TS_WEEKLY_SCHED_TRANSFER_WED:
-                        case SSConst.TS_WEEKLY_SCHED_TRANSFER_THR:
-                        case SSConst.TS_WEEKLY_SCHED_TRANSFER_FRI:
-                        case SSConst.TS_WEEKLY_SCHED_TRANSFER_SAT:
-                        case SSConst.BI_LANGUAGE:
-                        case SSConst.BI_TIMEZONE:
-                        case SSConst.CA_RING_CONF_TONE:
-                        case SSConst.CA_CALL_BUSY_TONE:
-                        case SSConst.CA_CALL_ERR_TONE:
-                        case SSConst.FU_UNLOCK_SOUND:
-                        case SSConst.FU_CALL_TONE_KIND:
-                        case SSConst.FU_NW_CAMERA_REPORT_TONE:
-                        case SSConst.CA_CALL_TONE:
-                        case SSConst.FU_CONTACT_CALL_SOUND:
-                        case SSConst.SI_ADDRESS_BOOK_NAME:
-                        case SSConst.SI_ADDRESS_BOOK_KANA:
-                        case SSConst.SI_ADDRESS_BOOK_LOC:
-                        case SSConst.CA_CALL_TONE_SOUND:
-                        case SSConst.FU_CONTACT_CALL_SOUND_SOUND:
-                        case SSConst.SI_CALL_GROUP_INFO_NAME:
-                        case SSConst.SI_CALL_GROUP_INFO_KANA:
-                        case SSConst.SI_USR_SOUND_SET_NAME:
-                        case SSConst.SI_USR_SOUND_SET_FNAME:
-                        case SSConst.SI_OTHER_PRODUCT_BOOK_NAME:
-                        case SSConst.SI_OTHER_PRODUCT_BOOK_KANA:
-                        case SSConst.FU_NW_CAMERA_VIDEO_SET_NAME:
+                        case SSConst.KEY_BI_011:
+                        case SSConst.KEY_DS_001:
+                        case SSConst.KEY_DS_002:
+                        case SSConst.KEY_DS_003:
+                        case SSConst.KEY_DS_004:
+                        case SSConst.KEY_DS_005:
+                        case SSConst.KEY_DS_006:
+                        case SSConst.KEY_FU_044:
+                        case SSConst.KEY_FU_046:
+                        case SSConst.KEY_FU_048:
+                        case SSConst.KEY_FU_033:
+                        case SSConst.KEY_FU_034:
+                        case SSConst.KEY_FU_035:
+                        case SSConst.KEY_FU_037:
+                        case SSConst.KEY_FU_038:
+                        case SSConst.KEY_FU_040:
+                        case SSConst.KEY_FU_041:
+                        case SSConst.KEY_FU_042:
+                        case SSConst.KEY_FU_075:
+                        case SSConst.KEY_FU_079:
+                        case SSConst.KEY_FU_004:
+                        case SSConst.KEY_TS_009:
+                        case SSConst.KEY_TS_010:
+                        case SSConst.KEY_TS_011:
+                        case SSConst.KEY_TS_012:
+                        case SSConst.KEY_TS_013:
+                        case SSConst.KEY_TS_014:
+                        case SSConst.KEY_TS_015:
+                        case SSConst.KEY_BI_010:
+                        case SSConst.KEY_BI_013:
+                        case SSConst.KEY_CA_003:
+                        case SSConst.KEY_CA_006:
+                        case SSConst.KEY_CA_007:
+                        case SSConst.KEY_FU_001:
+                        case SSConst.KEY_FU_076:
+                        case SSConst.KEY_FU_081:
+                        case SSConst.KEY_CA_011:
+                        case SSConst.KEY_FU_015:
+                        case SSConst.KEY_SI_ADDRESS_2:
+                        case SSConst.KEY_SI_ADDRESS_3:
+                        case SSConst.KEY_SI_ADDRESS_4:
+                        case SSConst.KEY_CA_011_2:
+                        case SSConst.KEY_FU_015_2:
+                        case SSConst.KEY_SI_CALL_GROUP_2:
+                        case SSConst.KEY_SI_CALL_GROUP_3:
+                        case SSConst.KEY_SI_SOUND_2:
+                        case SSConst.KEY_SI_SOUND_3:
+                        case SSConst.KEY_SI_OTHER_1:
+                        case SSConst.KEY_SI_OTHER_2:
+                        case SSConst.KEY_FU_080_1:
                             break;
                         // ---------------------
                         // 一般入力値チェック
@@ -2529,8 +2529,8 @@ namespace BraveBex.Commons
                             if (!MainDataList.InputStyle.ContainsKey(strKeys[i]))
                             {
                                 // 管理者ＩＤ
-                                if (strKeys[i].Equals(SSConst.BI_COMMUNICATION_MEMO_A)
-                                    && !IsInputItem("BI_ADMIN_ID", rData.TerminalData[SSConst.BI_COMMUNICATION_MEMO_A]))
+                                if (strKeys[i].Equals(SSConst.KEY_BI_006_TEMP)
+                                    && !IsInputItem("BI_ADMIN_ID", rData.TerminalData[SSConst.KEY_BI_006_TEMP]))
                                 {
                                     aryErrorItemList.Add(strKeys[i]);
                                     rData.TerminalData[strKeys[i]] = string.Empty;
@@ -2538,8 +2538,8 @@ namespace BraveBex.Commons
                                     blOut = true;
                                 }
                                 // 管理者パスワード
-                                if (strKeys[i].Equals(SSConst.BI_COMMUNICATION_MEMO_B)
-                                    && !IsInputItem("BI_ADMIN_PASS", rData.TerminalData[SSConst.BI_COMMUNICATION_MEMO_B]))
+                                if (strKeys[i].Equals(SSConst.KEY_BI_007_TEMP)
+                                    && !IsInputItem("BI_ADMIN_PASS", rData.TerminalData[SSConst.KEY_BI_007_TEMP]))
                                 {
                                     aryErrorItemList.Add(strKeys[i]);
                                     rData.TerminalData[strKeys[i]] = string.Empty;
@@ -2558,7 +2558,7 @@ namespace BraveBex.Commons
                                     blOut = true;
 
                                     // 機種種別は、設定できない場合、アプリケーション処理を終了する
-                                    if (strKeys[i].Equals(SSConst.BI_DEVICE_TYPE))
+                                    if (strKeys[i].Equals(SSConst.KEY_BI_005))
                                     {
                                         SSCommon.MessageError(MessageCommon.MsgErrNotConfigFiles);
                                         Application.ExitThread();
@@ -2566,7 +2566,7 @@ namespace BraveBex.Commons
                                 }
 
                                 // 割り切れる-入力時間判定
-                                if (strKeys[i].Equals(SSConst.CU_CONTACT_INPUT_1_DECISION_TIME))
+                                if (strKeys[i].Equals(SSConst.KEY_CU_002))
                                 {
                                     // The decision time must also be a multiple of 100 (see
                                     // IsDivideHundred).

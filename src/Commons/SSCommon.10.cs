@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using BraveBex.Forms;
 using BraveBex.ConfigFiles;
-using BraveBex.Const;
-using BraveBex.ListFile;
-using BraveBex.DataList;
 using Tamir.SharpSsh.jsch;
 using Microsoft.VisualBasic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BraveBex.ConfigFiles;
-using BraveBex.Properties;
 
 namespace BraveBex.Commons
 {

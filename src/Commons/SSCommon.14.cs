@@ -18,13 +18,8 @@ namespace BraveBex.Commons
     /// <summary>
     /// 共通プログラムクラス
     /// </summary>
-    public static class SSCommon
+    public static partial class SSCommon
     {
-        /// <summary>ユーザ作成データ保持ディレクトリ</summary>
-        public static string m_LoadSystemDirectry = null;
-
-        /// <summary>ファイルフォーマットエンコーディング種別</summary>
-        public static Encoding m_FileFormatEncoding = null;
 
         #region パブリックメソッド
 
@@ -160,7 +155,7 @@ namespace BraveBex.Commons
         /// </summary>
         /// <param name="tvalues"></param>
         /// <returns></returns>
-        public static string TryParseString(object tvalues)
+        public static string TryParseString(this object tvalues)
         {
             // Convert.ToString returns an empty string for null, so callers that check
             // IsNullOrEmpty treat null and "" the same way.
@@ -253,7 +248,7 @@ namespace BraveBex.Commons
         /// <remarks>
         /// 変換できない場合は －１が返ります。
         /// </remarks>
-        public static int TryParseInt32(object tvalues)
+        public static int TryParseInt32(this object tvalues)
         {
             // -1 is the result only for null or empty input. When the text is not empty but does
             // not parse, int.TryParse writes 0 into intRet, so "abc" returns 0, not -1 as the
@@ -999,7 +994,7 @@ namespace BraveBex.Commons
         /// <param name="aryData"></param>
         /// <param name="tintIndex"></param>
         /// <returns></returns>
-        public static string GetArrayItem(ArrayList aryData, int tintIndex)
+        public static string GetArrayItem(this ArrayList aryData, int tintIndex)
         {
             string strRet = string.Empty;
 

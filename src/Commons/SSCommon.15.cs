@@ -12,7 +12,6 @@ using System.Security.Cryptography;
 using C1.Win.C1FlexGrid;
 using Tamir.SharpSsh;
 using BraveBex.ConfigFiles;
-using BraveBex.GlobalDef;
 namespace BraveBex.Commons
 {
     //####################################################################

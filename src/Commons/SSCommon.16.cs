@@ -7,8 +7,6 @@ using System.Linq;
 using System.Xml;
 using System.Collections;
 
-using CommonSoft;
-using CommonSoft.Soft;
 using BraveBex.Controls;
 using BraveBex.ConfigFiles;
 using BraveBex.Forms; 

@@ -9,7 +9,6 @@ using System.Text;
 using System.Threading;
 using System.Net.NetworkInformation;
 using BraveBex.ConfigFiles;
-using BraveBex.TcpConnect.NodeData;
 
 namespace BraveBex.Commons
 {

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using ExceptionMgr;
 
 using BraveBex.Commons;
 using BraveBex.ConfigFiles;
-using BraveBex.ConfigFiles.SSFile;
 
 
 namespace BraveBex.Commons
@@ -377,12 +375,12 @@ namespace BraveBex.Commons
                                     if (rTerData.CallGroupMain.ContainsKey(kDatas[j]))
                                     {
                                         strValue = GetArrayItem(rTerData.CallGroupMain[kDatas[j]], 0);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.CallGroupMain[kDatas[j]], 1);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.CallGroupMain[kDatas[j]], 2);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.CallGroupMain[kDatas[j]], 1);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.CallGroupMain[kDatas[j]], 2);
                                         // The check removes every separator and tests what is
                                         // left. For example, items "", "" and "" would join to two
                                         // bare separators; this writes an empty value instead.
-                                        if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                        if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                         {
                                             strValue = "";
                                         }
@@ -418,7 +416,7 @@ namespace BraveBex.Commons
                                     strValue = TryParseString(rTerData.CallGroupU[wDatas[j]][0]);
                                     for (int k = 1; k < rTerData.CallGroupU[wDatas[j]].Count; k++)
                                     {
-                                        strValue = strValue + RegexString.StringJoinTriAnd + Arrg[k];
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + Arrg[k];
                                     }
                                     arrWLine.Add(CreateFileFormatLine(strKey, strValue));
                                 }
@@ -446,7 +444,7 @@ namespace BraveBex.Commons
                                     strValue = TryParseString(rTerData.CallGroupM[wDatas[j]][0]);
                                     for (int k = 1; k < rTerData.CallGroupM[wDatas[j]].Count; k++)
                                     {
-                                        strValue = strValue + RegexString.StringJoinTriAnd + Arrg[k];
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + Arrg[k];
                                     }
                                     arrWLine.Add(CreateFileFormatLine(strKey, strValue));
                                 }
@@ -476,13 +474,13 @@ namespace BraveBex.Commons
                                     if (rTerData.AddressBook.ContainsKey(kDatas[j]))
                                     {
                                         strValue = GetArrayItem(rTerData.AddressBook[kDatas[j]], 0);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.AddressBook[kDatas[j]], 1);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.AddressBook[kDatas[j]], 2);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.AddressBook[kDatas[j]], 3);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.AddressBook[kDatas[j]], 4);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.AddressBook[kDatas[j]], 5);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.AddressBook[kDatas[j]], 6);
-                                        if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.AddressBook[kDatas[j]], 1);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.AddressBook[kDatas[j]], 2);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.AddressBook[kDatas[j]], 3);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.AddressBook[kDatas[j]], 4);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.AddressBook[kDatas[j]], 5);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.AddressBook[kDatas[j]], 6);
+                                        if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                         {
                                             strValue = "";
                                         }
@@ -513,13 +511,13 @@ namespace BraveBex.Commons
                                     if (rTerData.NwCameraAddressBook.ContainsKey(kDatas[j]))
                                     {
                                         strValue = GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 0);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 1);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 2);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 3);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 4);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 5);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 6);
-                                        if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 1);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 2);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 3);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 4);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 5);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraAddressBook[kDatas[j]], 6);
+                                        if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                         {
                                             strValue = "";
                                         }
@@ -554,10 +552,10 @@ namespace BraveBex.Commons
                                     if (rTerData.UserSounds.ContainsKey(kDatas[j]))
                                     {
                                         strValue = GetArrayItem(rTerData.UserSounds[kDatas[j]], 0);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.UserSounds[kDatas[j]], 1);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.UserSounds[kDatas[j]], 2);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.UserSounds[kDatas[j]], 3);
-                                        if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.UserSounds[kDatas[j]], 1);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.UserSounds[kDatas[j]], 2);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.UserSounds[kDatas[j]], 3);
+                                        if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                         {
                                             strValue = "";
                                         }
@@ -612,10 +610,10 @@ namespace BraveBex.Commons
                                 {
                                     strValue = string.Empty;
                                     strValue += GetArrayItem(rTerData.ContactCallDoor[kDatas[j]], 0);
-                                    strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.ContactCallDoor[kDatas[j]], 1);
-                                    strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.ContactCallDoor[kDatas[j]], 2);
-                                    strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.ContactCallDoor[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.ContactCallDoor[kDatas[j]], 1);
+                                    strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.ContactCallDoor[kDatas[j]], 2);
+                                    strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.ContactCallDoor[kDatas[j]], 3);
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = string.Empty;
                                     }
@@ -667,7 +665,7 @@ namespace BraveBex.Commons
                                     strValue = GetArrayItem(rTerData.CallTone[kDatas[j]], 0);
                                     if (!string.IsNullOrEmpty(strValue))
                                     {
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.CallTone[kDatas[j]], 1);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.CallTone[kDatas[j]], 1);
                                         arrWLine.Add(CreateFileFormatLine(strKey, strValue));
                                     }
                                     else
@@ -711,8 +709,8 @@ namespace BraveBex.Commons
                                     if (!string.IsNullOrEmpty(TryParseString(GetArrayItem(rTerData.UnlockSet[kDatas[0]], 0))))
                                     {
                                         strValue = TryParseString(GetArrayItem(rTerData.UnlockSet[kDatas[j]], 0));
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.UnlockSet[kDatas[j]], 1);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.UnlockSet[kDatas[j]], 2);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.UnlockSet[kDatas[j]], 1);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.UnlockSet[kDatas[j]], 2);
                                     }
                                     arrWLine.Add(CreateFileFormatLine(strKey, strValue));
                                 }
@@ -748,8 +746,8 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = GetArrayItem(rTerData.ContactCallSound[kDatas[j]], 0);
-                                    strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.ContactCallSound[kDatas[j]], 1);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.ContactCallSound[kDatas[j]], 1);
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -777,9 +775,9 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = GetArrayItem(rTerData.NwCameraInterLock[kDatas[j]], 0);
-                                    strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraInterLock[kDatas[j]], 1);
-                                    strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraInterLock[kDatas[j]], 2);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraInterLock[kDatas[j]], 1);
+                                    strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraInterLock[kDatas[j]], 2);
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -901,13 +899,13 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup1[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup1[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup1[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup1[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup1[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup1[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup1[kDatas[j]], 3);
                                     // With all four items empty, only the three separators would
                                     // remain. In that case the value written is empty.
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -933,11 +931,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup2[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup2[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup2[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup2[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup2[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup2[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup2[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -961,11 +959,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup3[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup3[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup3[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup3[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup3[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup3[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup3[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -989,11 +987,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup4[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup4[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup4[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup4[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup4[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup4[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup4[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -1018,11 +1016,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup5[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup5[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup5[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup5[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup5[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup5[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup5[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -1046,11 +1044,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup6[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup6[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup6[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup6[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup6[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup6[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup6[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -1074,11 +1072,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup7[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup7[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup7[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup7[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup7[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup7[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup7[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -1102,11 +1100,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup8[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup8[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup8[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup8[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup8[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup8[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup8[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -1130,11 +1128,11 @@ namespace BraveBex.Commons
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
                                     strValue = string.Empty;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup9[kDatas[j]], 0) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup9[kDatas[j]], 1) + RegexString.StringJoinTriAnd;
-                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup9[kDatas[j]], 2) + RegexString.StringJoinTriAnd;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup9[kDatas[j]], 0) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup9[kDatas[j]], 1) + SSConst.SEPARATOR_DATA;
+                                    strValue = strValue + GetArrayItem(rTerData.DpContactGroup9[kDatas[j]], 2) + SSConst.SEPARATOR_DATA;
                                     strValue = strValue + GetArrayItem(rTerData.DpContactGroup9[kDatas[j]], 3);
-                                    if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                    if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                     {
                                         strValue = "";
                                     }
@@ -1178,9 +1176,9 @@ namespace BraveBex.Commons
                                     if (rTerData.NwCameraVideoSet.ContainsKey(kDatas[j]))
                                     {
                                         strValue = GetArrayItem(rTerData.NwCameraVideoSet[kDatas[j]], 0);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraVideoSet[kDatas[j]], 1);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + GetArrayItem(rTerData.NwCameraVideoSet[kDatas[j]], 2);
-                                        if (strValue.Replace(RegexString.StringJoinTriAnd, "").Equals(""))
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraVideoSet[kDatas[j]], 1);
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.NwCameraVideoSet[kDatas[j]], 2);
+                                        if (strValue.Replace(SSConst.SEPARATOR_DATA, "").Equals(""))
                                         {
                                             strValue = "";
                                         }
@@ -1384,7 +1382,7 @@ namespace BraveBex.Commons
                                         // The second item is appended only when the first one is
                                         // present.
                                         string strBox = GetArrayItem(rTerData.CallTone_Ver2[kDatas[j]], 1);
-                                        strValue = strValue + RegexString.StringJoinTriAnd + strBox;
+                                        strValue = strValue + SSConst.SEPARATOR_DATA + strBox;
                                         arrWLine.Add(CreateFileFormatLine(strKey, strValue));
                                     }
                                     else
@@ -1420,7 +1418,7 @@ namespace BraveBex.Commons
                                                 if (!string.IsNullOrEmpty(strValue))
                                                 {
                                                     string strBox = GetArrayItem(rTerData.ContactCallSound_Ver2[kDatas[j]], 1);
-                                                    strValue = strValue + RegexString.StringJoinTriAnd + strBox;
+                                                    strValue = strValue + SSConst.SEPARATOR_DATA + strBox;
                                                     arrWLine.Add(CreateFileFormatLine(strKey, strValue));
                                                 }
                                                 else

@@ -503,7 +503,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.SendSoundVolume.Add(i);
+                                                    ComboBoxItems.SendSoundVolume.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;
@@ -527,7 +527,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.ReceiveSoundVolume.Add(i);
+                                                    ComboBoxItems.ReceiveSoundVolume.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;
@@ -551,7 +551,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.HandSetSendSoundVolume.Add(i);
+                                                    ComboBoxItems.HandSetSendSoundVolume.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;
@@ -575,7 +575,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.HandSetReceiveSoundVolume.Add(i);
+                                                    ComboBoxItems.HandSetReceiveSoundVolume.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;
@@ -599,7 +599,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.HandsFreeSendSoundVolume.Add(i);
+                                                    ComboBoxItems.HandsFreeSendSoundVolume.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;
@@ -623,7 +623,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.HandsFreeReceiveSoundVolume.Add(i);
+                                                    ComboBoxItems.HandsFreeReceiveSoundVolume.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;
@@ -647,7 +647,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.CallSoundVolume.Add(i);
+                                                    ComboBoxItems.CallSoundVolume.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;
@@ -671,7 +671,7 @@ namespace BraveBex.Commons
                                             {
                                                 for (int i = yearMin; i <= yearMax; i++)
                                                 {
-                                                    ComboBoxItems.LCDBrightness.Add(i);
+                                                    ComboBoxItems.LCDBrightness.Add(i.ToString());
                                                 }
                                                 yearMax = -1;
                                                 yearMin = -1;

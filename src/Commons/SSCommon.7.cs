@@ -90,6 +90,10 @@ namespace BraveBex.Commons {
                                         MainDataList.SupportData.LastSessionRelativePath = strValue;
                                         break;
 
+                                    case "BROADCAST_ADDRESS":
+                                        MainDataList.SupportData.BroadcastAddress = strValue;
+                                        break;
+
                                     case "BROADCAST_WAIT_TIME":
                                         MainDataList.SupportData.BroadCastWaitTime = strValue;
                                         break;

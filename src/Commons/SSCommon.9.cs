@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BraveBex.Commons;
 using BraveBex.Forms;
-using BraveBex.SettingKind;
 
 using BraveBex.ConfigFiles;
 using System.Drawing;

@@ -1,11 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using BraveBex.AppLogs;
 using BraveBex.ConfigFiles;
-using BraveBex.Properties;
 using System.Media;
-using BraveBex.SystemMaster;
 
 namespace BraveBex.Commons
 {

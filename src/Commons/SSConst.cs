@@ -1749,6 +1749,10 @@ namespace BraveBex.Commons
         /// ユーザサウンド設定の削除フラグ
         /// </summary>
         public const string KEY_SI_SOUND_4 = "SI_USR_SOUND_SET_DELFLG";
+        /// <summary>
+        /// ユーザサウンド登録数（登録番号 001～100、SSCommon.UserSoundCopy と同じ上限）
+        /// </summary>
+        public const int USER_SOUND_CNT = 100;
         #endregion
 
         #region 端末情報設定
@@ -1969,6 +1973,10 @@ namespace BraveBex.Commons
         /// KEY_NE_024_1 and KEY_FU_077_1.
         /// </summary>
         public const string KEY_DS_017_1 = "DS_MAX_CALL_TIME_TEXT";
+        /// <summary>
+        /// 最大通話時間「制限なし」の保存値
+        /// </summary>
+        public const string STR_MAX_CALL_DISABLE = "-1";
         /// <summary>
         /// 連続プレストーク
         /// </summary>

@@ -3,7 +3,7 @@ namespace BraveBex.Commons
     /// <summary>
     /// 言語ファイルキー
     /// </summary>
-    public class SSConstLanguage
+    public partial class SSConstLanguage
     {
         /// <summary>
         /// キーの形式 "[処理区分]_[分類番号]_[項目番号]"

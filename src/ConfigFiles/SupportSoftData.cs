@@ -143,6 +143,10 @@ namespace BraveBex.ConfigFiles
 			get{ return m_TCPPortNumber; }
 			set{ m_TCPPortNumber = value; }
 		}
+		/// <summary>
+		/// Where the IPv4 search and network-setting broadcasts go (BROADCAST_ADDRESS in SupportSoftSetting.XML).
+		/// </summary>
+		public string BroadcastAddress { get; set; } = BraveBex.Commons.SSConst.BROADCAST_ADDRESS_IPV4;
 		public string UDPPortNumber
 		{
 			get{ return m_UDPPortNumber; }

@@ -3,8 +3,6 @@
     using System.Windows.Forms;
     using System.ComponentModel;
     using BraveBex.Commons;
-    using BraveBex.KeyNameDataBase;
-    using BraveBex.Commons.FormHandle;
     using BraveBex.ConfigFiles;
 #endregion
 

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraveBex.ConfigFiles;
 using BraveBex.Commons;
-using BraveBex.Commons.SSConstLanguage;
+using static BraveBex.Commons.SSConstLanguage;
 using System.Linq;
 using BraveBex.Forms;
 using BraveBex.Displays;
@@ -258,7 +258,7 @@ namespace BraveBex.Controls
                 }
 
                 // The source model drives the per-model item filter in the all-terminals branch.
-                string dType = terminalData.TerminalData[SSKeys.BIDEVICETYPE];
+                string dType = terminalData.TerminalData[SSConst.KEY_BI_005];
                 #region 全端末
                 // All other terminals, of any model, receive the copy.
                 if (this.rbAll.Checked)
@@ -282,13 +282,13 @@ namespace BraveBex.Controls
                                         MainDataList.InputStyle[keys[j]].CanCopy)
                                 {
                                     //IX MV
-                                    if (dType.Equals(SSCommon.FormatDeviceType(SSKeys.DEVICE_TYPE_MV)))
+                                    if (dType.Equals(SSCommon.FormatDeviceType(SSConst.VALUE_MACHINE_TYPE_MV)))
                                     {
-                                        if (MainDataList.InputStyle[keys[j]].ItemFlag.Equals("0") && !keys[j].Equals(SSKeys.BIMAXCALLTIME))
+                                        if (MainDataList.InputStyle[keys[j]].ItemFlag.Equals("0") && !keys[j].Equals(SSConst.KEY_DS_017))
                                             continue;
                                     }
                                     //IX-BA
-                                    else if (dType.Equals(SSCommon.FormatDeviceType(SSKeys.DEVICE_TYPE_BA)))
+                                    else if (dType.Equals(SSCommon.FormatDeviceType(SSConst.VALUE_MACHINE_TYPE_BA)))
                                     {
                                         // With a BA source, only items whose ItemFlag is "1" are
                                         // copied.
@@ -296,7 +296,7 @@ namespace BraveBex.Controls
                                             continue;
                                     }
                                     //IX-DA
-                                    else if (dType.Equals(SSCommon.FormatDeviceType(SSKeys.DEVICE_TYPE_DA)))
+                                    else if (dType.Equals(SSCommon.FormatDeviceType(SSConst.VALUE_MACHINE_TYPE_DA)))
                                     {
                                         // With a DA source, items whose ItemFlag is "1" are
                                         // skipped and all others are copied.
@@ -316,51 +316,51 @@ namespace BraveBex.Controls
                                             // instead of by assigning the value. Nothing follows
                                             // the switch in this loop, so continue has the same
                                             // effect as break here.
-                                            case SSKeys.SISOUNDSET:
+                                            case SSConst.KEY_SI_SOUND:
                                                 SSCommon.UserSoundCopy(targetNode, nodes[i]);
                                                 continue;
                                             // These keys have a _VER2 companion that is written
                                             // together with them, so both forms of the setting
                                             // stay in step. The companion is copied even if its
                                             // own column is not in the chosen group.
-                                            case SSKeys.BITIMEZONE:
+                                            case SSConst.KEY_BI_013:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.BITIMEZONE_VER2] = terminalData.TerminalData[SSKeys.BITIMEZONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_BI_013_VER2] = terminalData.TerminalData[SSConst.KEY_BI_013_VER2];
                                                 break;
 
-                                            case SSKeys.CACALLBUSYTONE:
+                                            case SSConst.KEY_CA_006:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.CACALLBUSYTONE_VER2] = terminalData.TerminalData[SSKeys.CACALLBUSYTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_CA_006_VER2] = terminalData.TerminalData[SSConst.KEY_CA_006_VER2];
                                                 break;
 
-                                            case SSKeys.CACALLERRTONE:
+                                            case SSConst.KEY_CA_007:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.CACALLERRTONE_VER2] = terminalData.TerminalData[SSKeys.CACALLERRTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_CA_007_VER2] = terminalData.TerminalData[SSConst.KEY_CA_007_VER2];
                                                 break;
 
-                                            case SSKeys.CARINGCONFTONE:
+                                            case SSConst.KEY_CA_003:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.CARINGCONFTONE_VER2] = terminalData.TerminalData[SSKeys.CARINGCONFTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_CA_003_VER2] = terminalData.TerminalData[SSConst.KEY_CA_003_VER2];
                                                 break;
 
-                                            case SSKeys.FUCALLTONEKIND:
+                                            case SSConst.KEY_FU_076:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.FUCALLTONEKIND_VER2] = terminalData.TerminalData[SSKeys.FUCALLTONEKIND_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_FU_076_VER2] = terminalData.TerminalData[SSConst.KEY_FU_076_VER2];
                                                 break;
 
-                                            case SSKeys.FUNWCAMERAREPORTTONE:
+                                            case SSConst.KEY_FU_081:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.FUNWCAMERAREPORTTONE_VER2] = terminalData.TerminalData[SSKeys.FUNWCAMERAREPORTTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_FU_081_VER2] = terminalData.TerminalData[SSConst.KEY_FU_081_VER2];
                                                 break;
 
                                             // When the destination is an MV terminal and the
                                             // source value is STR_MAX_CALL_DISABLE, the
                                             // destination keeps its own value. In every other case
                                             // the value is copied.
-                                            case SSKeys.BIMAXCALLTIME:
-                                                if (cTargetData.TerminalData[SSKeys.BIDEVICETYPE].Equals(SSCommon.FormatDeviceType(SSKeys.DEVICE_TYPE_MV)))
+                                            case SSConst.KEY_DS_017:
+                                                if (cTargetData.TerminalData[SSConst.KEY_BI_005].Equals(SSCommon.FormatDeviceType(SSConst.VALUE_MACHINE_TYPE_MV)))
                                                 {
-                                                    if (terminalData.TerminalData[keys[j]].Equals(SSKeys.STR_MAX_CALL_DISABLE))
+                                                    if (terminalData.TerminalData[keys[j]].Equals(SSConst.STR_MAX_CALL_DISABLE))
                                                         continue;
                                                     else
                                                         cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
@@ -399,7 +399,7 @@ namespace BraveBex.Controls
                         {
                             TerminalDataList cTargetData = MainDataList.TerminalList[nodes[i]];
 
-                            if (cTargetData.TerminalData[SSKeys.BIDEVICETYPE] == terminalData.TerminalData[SSKeys.BIDEVICETYPE])
+                            if (cTargetData.TerminalData[SSConst.KEY_BI_005] == terminalData.TerminalData[SSConst.KEY_BI_005])
                             {
                                 string[] keys = MainDataList.HeaderCaptions.Keys.ToArray();
                                 for (int j = 0; j < keys.Length; j++)
@@ -411,37 +411,37 @@ namespace BraveBex.Controls
                                     {
                                         switch (keys[j])
                                         {
-                                            case SSKeys.SISOUNDSET:
+                                            case SSConst.KEY_SI_SOUND:
                                                 SSCommon.UserSoundCopy(targetNode, nodes[i]);
                                                 continue;
-                                            case SSKeys.BITIMEZONE:
+                                            case SSConst.KEY_BI_013:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.BITIMEZONE_VER2] = terminalData.TerminalData[SSKeys.BITIMEZONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_BI_013_VER2] = terminalData.TerminalData[SSConst.KEY_BI_013_VER2];
                                                 break;
 
-                                            case SSKeys.CACALLBUSYTONE:
+                                            case SSConst.KEY_CA_006:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.CACALLBUSYTONE_VER2] = terminalData.TerminalData[SSKeys.CACALLBUSYTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_CA_006_VER2] = terminalData.TerminalData[SSConst.KEY_CA_006_VER2];
                                                 break;
 
-                                            case SSKeys.CACALLERRTONE:
+                                            case SSConst.KEY_CA_007:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.CACALLERRTONE_VER2] = terminalData.TerminalData[SSKeys.CACALLERRTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_CA_007_VER2] = terminalData.TerminalData[SSConst.KEY_CA_007_VER2];
                                                 break;
 
-                                            case SSKeys.CARINGCONFTONE:
+                                            case SSConst.KEY_CA_003:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.CARINGCONFTONE_VER2] = terminalData.TerminalData[SSKeys.CARINGCONFTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_CA_003_VER2] = terminalData.TerminalData[SSConst.KEY_CA_003_VER2];
                                                 break;
 
-                                            case SSKeys.FUCALLTONEKIND:
+                                            case SSConst.KEY_FU_076:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.FUCALLTONEKIND_VER2] = terminalData.TerminalData[SSKeys.FUCALLTONEKIND_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_FU_076_VER2] = terminalData.TerminalData[SSConst.KEY_FU_076_VER2];
                                                 break;
 
-                                            case SSKeys.FUNWCAMERAREPORTTONE:
+                                            case SSConst.KEY_FU_081:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
-                                                cTargetData.TerminalData[SSKeys.FUNWCAMERAREPORTTONE_VER2] = terminalData.TerminalData[SSKeys.FUNWCAMERAREPORTTONE_VER2];
+                                                cTargetData.TerminalData[SSConst.KEY_FU_081_VER2] = terminalData.TerminalData[SSConst.KEY_FU_081_VER2];
                                                 break;
                                             default:
                                                 cTargetData.TerminalData[keys[j]] = terminalData.TerminalData[keys[j]];
@@ -531,9 +531,9 @@ namespace BraveBex.Controls
                         BodyEquipmentSetting b = (BodyEquipmentSetting)dispForm;
                         b.ClearTerminalData();
                     }
-                    else if (dispForm.GetType() == typeof(CallSetting))
+                    else if (dispForm.GetType() == typeof(Displays.CallSetting))
                     {
-                        CallSetting b = (CallSetting)dispForm;
+                        Displays.CallSetting b = (Displays.CallSetting)dispForm;
                         b.ClearTerminalData();
                     }
                     else if (dispForm.GetType() == typeof(FunctionSetting))
@@ -606,11 +606,11 @@ namespace BraveBex.Controls
                     //「すべて」の場合全端末表示
                     if (cmTerKind.Equals(SSCommon.m_AllTerminal))
                     {
-                        cmbTerNumber.Items.Add(tDatas.TerminalData[SSKeys.BINODENO]);
+                        cmbTerNumber.Items.Add(tDatas.TerminalData[SSConst.KEY_BI_001]);
                     }
-                    else if (tDatas.TerminalData[SSKeys.BIDEVICETYPE].Equals(SSCommon.FormatDeviceType(tTypeKey)))
+                    else if (tDatas.TerminalData[SSConst.KEY_BI_005].Equals(SSCommon.FormatDeviceType(tTypeKey)))
                     {
-                        cmbTerNumber.Items.Add(tDatas.TerminalData[SSKeys.BINODENO]);
+                        cmbTerNumber.Items.Add(tDatas.TerminalData[SSConst.KEY_BI_001]);
                     }
                 }
                 // The Back and Next buttons are not set here in this case. They follow from the
@@ -709,21 +709,21 @@ namespace BraveBex.Controls
                 TerminalDataList config = MainDataList.TerminalList[SSCommon.m_TerminalNumber];
                 // The stored device type is mapped through MainDataList.DeviceTypes to the key
                 // name used by the switch below.
-                string deviceType = MainDataList.DeviceTypes[config.TerminalData[SSKeys.BIDEVICETYPE]].KeyName;
-                txtSelectTerNumber.Text = config.TerminalData[SSKeys.BINODENO];
-                txtSelectTerName.Text = config.TerminalData[SSKeys.BIDEVICENAME];
-                txtSelectTerLocation.Text = config.TerminalData[SSKeys.BILOCATION];
+                string deviceType = MainDataList.DeviceTypes[config.TerminalData[SSConst.KEY_BI_005]].KeyName;
+                txtSelectTerNumber.Text = config.TerminalData[SSConst.KEY_BI_001];
+                txtSelectTerName.Text = config.TerminalData[SSConst.KEY_BI_002];
+                txtSelectTerLocation.Text = config.TerminalData[SSConst.KEY_BI_004];
                 #region 機種
                 // An unknown model leaves the previous model text in place.
                 switch (deviceType)
                 {
-                    case SSKeys.DEVICE_TYPE_MV:
+                    case SSConst.VALUE_MACHINE_TYPE_MV:
                         txtSelectTerKind.Text = LanguageData.CmnTypeIxMvName;
                         break;
-                    case SSKeys.DEVICE_TYPE_DA:
+                    case SSConst.VALUE_MACHINE_TYPE_DA:
                         txtSelectTerKind.Text = LanguageData.CmnTypeIxDaName;
                         break;
-                    case SSKeys.DEVICE_TYPE_BA:
+                    case SSConst.VALUE_MACHINE_TYPE_BA:
                         txtSelectTerKind.Text = LanguageData.CmnTypeIxBaName;
                         break;
                 }
@@ -905,9 +905,9 @@ namespace BraveBex.Controls
                     ArrayList tList = data.UserSounds[i];
                     cData.UserSounds.Add(cData.UserSounds.Keys.Count, tList);
 
-                    string cDir = data.TerminalData[SSKeys.SOUNDDIRECTRY];
+                    string cDir = data.TerminalData[SSConst.TERMINAL_SOUND];
 
-                    cDir += "\\" + data.TerminalData[SSKeys.BINODENO];
+                    cDir += "\\" + data.TerminalData[SSConst.KEY_BI_001];
                     cDir += "\\" + tList[2];
                     SSCommon.CopySoundFile(cData, cDir);
                 }

@@ -416,7 +416,7 @@ namespace BraveBex.Controls
                 {
                     var source = new ArrayList();
                     source.AddRange(ComboBoxItems.CallBusyTone.Values.ToArray());
-                    cmbCaCallBusyTone.Items.AddRange(SSCommon.CreateSoundsList(strKey, (IList)source).ToArray());
+                    cmbCaCallBusyTone.Items.AddRange(SSCommon.CreateSoundsList(strKey, source).ToArray());
                 }
                 
                 cellCaRingTone = this.GetCellRange(intSetRow, ((RowCol)Cols["CA_CALL_BUSY_TONE"]).Index);
@@ -433,7 +433,7 @@ namespace BraveBex.Controls
                 {
                     var source = new ArrayList();
                     source.AddRange(ComboBoxItems.CallErrTone.Values.ToArray());
-                    cmbCaCallErrTone.Items.AddRange(SSCommon.CreateSoundsList(strKey, (IList)source).ToArray());
+                    cmbCaCallErrTone.Items.AddRange(SSCommon.CreateSoundsList(strKey, source).ToArray());
                 }
 
                 cellCaRingTone = this.GetCellRange(intSetRow, ((RowCol)Cols["CA_CALL_ERR_TONE"]).Index);

@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
 using C1.Win.C1FlexGrid;
-using BraveBex.UI.Text;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid.Util;
 using System.Data;
 using BraveBex.Commons;
 using BraveBex.ConfigFiles;
-using BraveBex.UI;
 
 namespace BraveBex.Controls
 {
-    public class SystemConfigGrid : C1.Win.C1FlexGrid.C1FlexGrid
+    public partial class SystemConfigGrid : C1.Win.C1FlexGrid.C1FlexGrid
     {
         /// <summary>
         /// 指定したRow番号の項目をClear(空白)にする

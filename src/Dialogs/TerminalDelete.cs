@@ -111,10 +111,10 @@ namespace BraveBex.Dialogs
                 this.gdDelete.Cols[COL_NAME].Width = 215;
                 this.gdDelete.Cols[COL_LOCATION].Width = 150;
                 this.gdDelete.Cols[COL_KIND].Width = 200;
-                this.gdDelete.Cols[COL_NUMBER].Name = SSCommon.COL_NAME_BI_NODE_NO;
-                this.gdDelete.Cols[COL_NAME].Name = SSCommon.COL_NAME_BI_DEVICE_NAME;
-                this.gdDelete.Cols[COL_LOCATION].Name = SSCommon.COL_NAME_BI_LOCATION;
-                this.gdDelete.Cols[COL_KIND].Name = SSCommon.COL_NAME_BI_DEVICE_TYPE;
+                this.gdDelete.Cols[COL_NUMBER].Name = SSConst.KEY_BI_001;
+                this.gdDelete.Cols[COL_NAME].Name = SSConst.KEY_BI_002;
+                this.gdDelete.Cols[COL_LOCATION].Name = SSConst.KEY_BI_004;
+                this.gdDelete.Cols[COL_KIND].Name = SSConst.KEY_BI_005;
 
                 //全カラム幅取得
                 int x_total_col_width = 0;
@@ -139,12 +139,12 @@ namespace BraveBex.Dialogs
                 {
                     x_key = key;
                     x_tdl = MainDataList.TerminalList[x_key];
-                    w_type = x_tdl.TerminalData[SSCommon.COL_NAME_BI_DEVICE_TYPE];
+                    w_type = x_tdl.TerminalData[SSConst.KEY_BI_005];
                     //未チェックとする
                     this.gdDelete.SetData(row, COL_SELECT, false);
-                    this.gdDelete.SetData(row, COL_NUMBER, x_tdl.TerminalData[SSCommon.COL_NAME_BI_NODE_NO]);
-                    this.gdDelete.SetData(row, COL_NAME, x_tdl.TerminalData[SSCommon.COL_NAME_BI_DEVICE_NAME]);
-                    this.gdDelete.SetData(row, COL_LOCATION, x_tdl.TerminalData[SSCommon.COL_NAME_BI_LOCATION]);
+                    this.gdDelete.SetData(row, COL_NUMBER, x_tdl.TerminalData[SSConst.KEY_BI_001]);
+                    this.gdDelete.SetData(row, COL_NAME, x_tdl.TerminalData[SSConst.KEY_BI_002]);
+                    this.gdDelete.SetData(row, COL_LOCATION, x_tdl.TerminalData[SSConst.KEY_BI_004]);
                     // Any KeyName other than the three listed leaves the kind cell empty.
                     switch (MainDataList.DeviceTypes[w_type].KeyName)
                     {

@@ -5,9 +5,7 @@ using C1.Win.C1FlexGrid;
 using BraveBex.Controls;
 using BraveBex.Forms;
 using BraveBex.Commons;
-using BraveBex.Logs;
 using BraveBex.ConfigFiles;
-using BraveBex.Commands;
 using System.Linq;
 using System.Drawing;
 

@@ -8,8 +8,7 @@ namespace BraveBex.Displays
     {
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Button btnInter;
-        private System.Windows.Forms.Button btnNetwork;
+        private BraveBex.Controls.AddressBookLink m_Link;
 
         protected override void Dispose(bool disposing) {
             if (disposing && this.components != null) {
@@ -20,36 +19,20 @@ namespace BraveBex.Displays
         }
 
         private void InitializeComponent() {
-            this.btnInter = new System.Windows.Forms.Button();
-            this.btnNetwork = new System.Windows.Forms.Button();
+            this.m_Link = new BraveBex.Controls.AddressBookLink();
             this.SuspendLayout();
             //
-            //btnInter
+            //m_Link
             //
-            this.btnInter.AutoSize = true;
-            this.btnInter.Location = new System.Drawing.Point(88, 40);
-            this.btnInter.Name = "btnInter";
-            this.btnInter.Size = new System.Drawing.Size(141, 23);
-            this.btnInter.TabIndex = 0;
-            this.btnInter.Text = "ｲﾝﾀｰﾎﾝﾘｽﾄの作成";
-            this.btnInter.UseVisualStyleBackColor = true;
-            //
-            //btnNetwork
-            //
-            this.btnNetwork.AutoSize = true;
-            this.btnNetwork.Location = new System.Drawing.Point(88, 82);
-            this.btnNetwork.Name = "btnNetwork";
-            this.btnNetwork.Size = new System.Drawing.Size(141, 23);
-            this.btnNetwork.TabIndex = 1;
-            this.btnNetwork.Text = "ﾈｯﾄﾜｰｸｶﾒﾗﾘｽﾄの作成";
-            this.btnNetwork.UseVisualStyleBackColor = true;
+            this.m_Link.Location = new System.Drawing.Point(0, 0);
+            this.m_Link.Name = "m_Link";
+            this.m_Link.TabIndex = 0;
             //
             //AddressCreateButton
             //
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(304, 175);
-            this.Controls.Add(this.btnNetwork);
-            this.Controls.Add(this.btnInter);
+            this.Controls.Add(this.m_Link);
             this.Name = "AddressCreateButton";
             this.Text = "AddressCreateButton";
             this.ResumeLayout(false);

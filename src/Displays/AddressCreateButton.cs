@@ -15,28 +15,12 @@ namespace BraveBex.Displays
             // setup incomplete.
             try
             {
+                // The two buttons, their fonts and texts come from AddressBookLink, the same
+                // block SystemDataRegistration shows.
                 InitializeComponent();
-                // Must follow InitializeComponent: the buttons exist only after it, and this
-                // replaces the designer's fixed text with localized text.
-                InitializeFontAndLabelText();
                 Text = SSCommon.m_TitleAddressCreate;
-                btnInter.Click += btnInter_Click;
-                btnNetwork.Click += btnNetwork_Click;
-            }
-            catch (Exception e)
-            {
-                SSCommon.MessageError(e);
-            }
-        }
-
-        private void InitializeFontAndLabelText()
-        {
-            try
-            {
-                btnInter.Font = new System.Drawing.Font("Arial", 9F);
-                btnNetwork.Font = new System.Drawing.Font("Arial", 9F);
-                btnInter.Text = SSConstLanguage.LanguageData.SiLblAddBookBtn_1;
-                btnNetwork.Text = SSConstLanguage.LanguageData.SiLblAddBookBtn_2;
+                m_Link.btnInter.Click += btnInter_Click;
+                m_Link.btnNetwork.Click += btnNetwork_Click;
             }
             catch (Exception e)
             {

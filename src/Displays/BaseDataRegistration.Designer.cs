@@ -97,28 +97,28 @@ namespace BraveBex.Displays
 
                 TerminalData = new ConfigFiles.TerminalDataList();
 
-                m_UserName.txtTerNumber.KeyName = Commons.SSConstValue.BI_NODE_NO;
-                m_UserName.txtTerName.KeyName = Commons.SSConstValue.BI_DEVICE_NAME;
-                m_UserName.txtTerNameKana.KeyName = Commons.SSConstValue.BI_DEVICE_PRONUNCIATION_NAME;
-                m_UserName.cmbLocation.KeyName = Commons.SSConstValue.BI_LOCATION;
+                m_UserName.txtTerNumber.KeyName = Commons.SSConst.KEY_BI_001;
+                m_UserName.txtTerName.KeyName = Commons.SSConst.KEY_BI_002;
+                m_UserName.txtTerNameKana.KeyName = Commons.SSConst.KEY_BI_003;
+                m_UserName.cmbLocation.KeyName = Commons.SSConst.KEY_BI_004;
 
-                m_IdPass.txtAdminId.KeyName = Commons.SSConstValue.BI_ADMIN_ID;
-                m_IdPass.txtAdminPass.KeyName = Commons.SSConstValue.BI_ADMIN_PASS;
-                m_IdPass.txtUserId.KeyName = Commons.SSConstValue.BI_USER_ID;
-                m_IdPass.txtUserPass.KeyName = Commons.SSConstValue.BI_USER_PASS;
+                m_IdPass.txtAdminId.KeyName = Commons.SSConst.KEY_BI_006;
+                m_IdPass.txtAdminPass.KeyName = Commons.SSConst.KEY_BI_007;
+                m_IdPass.txtUserId.KeyName = Commons.SSConst.KEY_BI_008;
+                m_IdPass.txtUserPass.KeyName = Commons.SSConst.KEY_BI_009;
 
-                m_Clock.cmbTimeZone.KeyName = Commons.SSConstValue.BI_TIMEZONE;
-                m_Clock.rbNtpOn.KeyName = Commons.SSConstValue.BI_NTP_USE_FLAG;
-                m_Clock.rbNtpOff.KeyName = Commons.SSConstValue.BI_NTP_USE_FLAG;
-                m_Clock.cmbYear.KeyName = Commons.SSConstValue.BI_DATETIME_YEAR;
-                m_Clock.cmbMonth.KeyName = Commons.SSConstValue.BI_DATETIME_MONTH;
-                m_Clock.cmbDay.KeyName = Commons.SSConstValue.BI_DATETIME_DAY;
-                m_Clock.cmbHour.KeyName = Commons.SSConstValue.BI_DATETIME_HOUR;
-                m_Clock.cmbMin.KeyName = Commons.SSConstValue.BI_DATETIME_MINUTE;
-                m_Clock.cmbSec.KeyName = Commons.SSConstValue.BI_DATETIME_SECOND;
+                m_Clock.cmbTimeZone.KeyName = Commons.SSConst.KEY_BI_013;
+                m_Clock.rbNtpOn.KeyName = Commons.SSConst.KEY_BI_012;
+                m_Clock.rbNtpOff.KeyName = Commons.SSConst.KEY_BI_012;
+                m_Clock.cmbYear.KeyName = Commons.SSConst.KEY_BI_011_1;
+                m_Clock.cmbMonth.KeyName = Commons.SSConst.KEY_BI_011_2;
+                m_Clock.cmbDay.KeyName = Commons.SSConst.KEY_BI_011_3;
+                m_Clock.cmbHour.KeyName = Commons.SSConst.KEY_BI_011_4;
+                m_Clock.cmbMin.KeyName = Commons.SSConst.KEY_BI_011_5;
+                m_Clock.cmbSec.KeyName = Commons.SSConst.KEY_BI_011_6;
 
-                m_Clock.rbSummerTimeOn.KeyName = Commons.SSConstValue.BI_SUMMERTIME_FLAG;
-                m_Clock.rbSummerTimeOff.KeyName = Commons.SSConstValue.BI_SUMMERTIME_FLAG;
+                m_Clock.rbSummerTimeOn.KeyName = Commons.SSConst.KEY_BI_016;
+                m_Clock.rbSummerTimeOff.KeyName = Commons.SSConst.KEY_BI_016;
 
                 BraveBex.Commons.SSCommon.ControlUpdateValue = false;
                 InitializeSetClock();
@@ -255,63 +255,63 @@ namespace BraveBex.Displays
             {
                 ConfigFiles.TerminalDataList TerminalData = ConfigFiles.MainDataList.TerminalList[Commons.SSCommon.m_TerminalNumber];
 
-                TerminalData.TerminalData[Commons.SSConstValue.BI_NODE_NO] = m_UserName.txtTerNumber.Text;
-                TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_NAME] = m_UserName.txtTerName.Text;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_001] = m_UserName.txtTerNumber.Text;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_002] = m_UserName.txtTerName.Text;
 
                 //フリガナの言語が日本語だけ保持 2012-12-25
                 if (BraveBex.ConfigFiles.MainDataList.SupportData.Language.Equals("1") ||
                     BraveBex.ConfigFiles.MainDataList.SupportData.Language.Equals("7") ||
                     BraveBex.ConfigFiles.MainDataList.SupportData.Language.Equals("6"))
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_PRONUNCIATION_NAME] = m_UserName.txtTerNameKana.Text;
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_003] = m_UserName.txtTerNameKana.Text;
                 }
 
-                TerminalData.TerminalData[Commons.SSConstValue.BI_LOCATION] = m_UserName.cmbLocation.Text;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_004] = m_UserName.cmbLocation.Text;
 
                 //置き換え後のIDとパスを通信MEMOへ保持しておく
-                if (string.IsNullOrEmpty(TerminalData.TerminalData[Commons.SSConstValue.BI_COMMUNICATION_MEMO_A]))
+                if (string.IsNullOrEmpty(TerminalData.TerminalData[Commons.SSConst.KEY_BI_006_TEMP]))
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_COMMUNICATION_MEMO_A] = TerminalData.TerminalData[Commons.SSConstValue.BI_ADMIN_ID];
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_006_TEMP] = TerminalData.TerminalData[Commons.SSConst.KEY_BI_006];
                 }
-                if (string.IsNullOrEmpty(TerminalData.TerminalData[Commons.SSConstValue.BI_COMMUNICATION_MEMO_B]))
+                if (string.IsNullOrEmpty(TerminalData.TerminalData[Commons.SSConst.KEY_BI_007_TEMP]))
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_COMMUNICATION_MEMO_B] = TerminalData.TerminalData[Commons.SSConstValue.BI_ADMIN_PASS];
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_007_TEMP] = TerminalData.TerminalData[Commons.SSConst.KEY_BI_007];
                 }
-                TerminalData.TerminalData[Commons.SSConstValue.BI_ADMIN_ID] = m_IdPass.txtAdminId.Text;
-                TerminalData.TerminalData[Commons.SSConstValue.BI_ADMIN_PASS] = m_IdPass.txtAdminPass.Text;
-                TerminalData.TerminalData[Commons.SSConstValue.BI_USER_ID] = m_IdPass.txtUserId.Text;
-                TerminalData.TerminalData[Commons.SSConstValue.BI_USER_PASS] = m_IdPass.txtUserPass.Text;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_006] = m_IdPass.txtAdminId.Text;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_007] = m_IdPass.txtAdminPass.Text;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_008] = m_IdPass.txtUserId.Text;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_009] = m_IdPass.txtUserPass.Text;
 
-                TerminalData.TerminalData[Commons.SSConstValue.BI_DATETIME_YEAR] = Commons.SSCommon.TryParseString(m_Clock.cmbYear.Text);
-                TerminalData.TerminalData[Commons.SSConstValue.BI_DATETIME_MONTH] = Commons.SSCommon.TryParseString(m_Clock.cmbMonth.Text);
-                TerminalData.TerminalData[Commons.SSConstValue.BI_DATETIME_DAY] = Commons.SSCommon.TryParseString(m_Clock.cmbDay.Text);
-                TerminalData.TerminalData[Commons.SSConstValue.BI_DATETIME_HOUR] = Commons.SSCommon.TryParseString(m_Clock.cmbHour.Text);
-                TerminalData.TerminalData[Commons.SSConstValue.BI_DATETIME_MINUTE] = Commons.SSCommon.TryParseString(m_Clock.cmbMin.Text);
-                TerminalData.TerminalData[Commons.SSConstValue.BI_DATETIME_SECOND] = Commons.SSCommon.TryParseString(m_Clock.cmbSec.Text);
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_011_1] = Commons.SSCommon.TryParseString(m_Clock.cmbYear.Text);
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_011_2] = Commons.SSCommon.TryParseString(m_Clock.cmbMonth.Text);
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_011_3] = Commons.SSCommon.TryParseString(m_Clock.cmbDay.Text);
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_011_4] = Commons.SSCommon.TryParseString(m_Clock.cmbHour.Text);
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_011_5] = Commons.SSCommon.TryParseString(m_Clock.cmbMin.Text);
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_011_6] = Commons.SSCommon.TryParseString(m_Clock.cmbSec.Text);
                 if (m_Clock.rbNtpOn.Checked)
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_NTP_USE_FLAG] = "1";
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_012] = "1";
                 }
                 else
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_NTP_USE_FLAG] = "2";
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_012] = "2";
                 }
 
                 string time_zon= Commons.SSCommon.TryParseString(m_Clock.cmbTimeZone.SelectedValue);
-                TerminalData.TerminalData[Commons.SSConstValue.BI_TIMEZONE] = time_zon;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_013] = time_zon;
                 if (time_zon.Equals("78"))
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_TIMEZONE] = "UTC+09:00";
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_013] = "UTC+09:00";
                 }
-                TerminalData.TerminalData[Commons.SSConstValue.BI_TIMEZONE_VER2] = time_zon;
+                TerminalData.TerminalData[Commons.SSConst.KEY_BI_013_VER2] = time_zon;
 
                 if (m_Clock.rbSummerTimeOn.Checked)
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_SUMMERTIME_FLAG] = "1";
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_016] = "1";
                 }
                 else
                 {
-                    TerminalData.TerminalData[Commons.SSConstValue.BI_SUMMERTIME_FLAG] = "2";
+                    TerminalData.TerminalData[Commons.SSConst.KEY_BI_016] = "2";
                 }
             }
             catch (Exception ex)
@@ -430,7 +430,7 @@ namespace BraveBex.Displays
                 {
                     string FilePath = BraveBex.Commons.SSCommon.TryParseString(File);
                     //自分以外の設定ファイル参照
-                    if (!TerminalData.TerminalData[Commons.SSConstValue.LoadDirectry].Equals(FilePath))
+                    if (!TerminalData.TerminalData[Commons.SSConst.LOAD_DIRECTRY].Equals(FilePath))
                     {
                         string[] FileCol = System.IO.File.ReadAllLines(FilePath, Commons.SSCommon.m_FileFormatEncoding);
                         for (int j = 0; j < FileCol.Length; j++)
@@ -447,7 +447,7 @@ namespace BraveBex.Displays
                                 string strKey = string.Empty;
                                 string strValue = string.Empty;
                                 BraveBex.Commons.SSCommon.SubStringKeyValue(FileCol[j], ref strKey, ref strValue);
-                                if (strKey.Equals(Commons.SSConstValue.BI_NODE_NO))
+                                if (strKey.Equals(Commons.SSConst.KEY_BI_001))
                                 {
                                     if (m_UserName.txtTerNumber.Text.Equals(strValue))
                                     {
@@ -477,21 +477,21 @@ namespace BraveBex.Displays
             {
                 ConfigFiles.TerminalDataList TerminalData = ConfigFiles.MainDataList.TerminalList[Commons.SSCommon.m_TerminalNumber];
 
-                string strTermNo = TerminalData.TerminalData[Commons.SSConstValue.BI_NODE_NO];
+                string strTermNo = TerminalData.TerminalData[Commons.SSConst.KEY_BI_001];
                 string strTermNoChange = m_UserName.txtTerNumber.Text;
 
-                if (!TerminalData.TerminalData[Commons.SSConstValue.BI_NODE_NO].Equals(m_UserName.txtTerNumber.Text))
+                if (!TerminalData.TerminalData[Commons.SSConst.KEY_BI_001].Equals(m_UserName.txtTerNumber.Text))
                 {
                     //端末識別情報
-                    BraveBex.Commons.SSCommon.ChangeNodeNo(TerminalData.TerminalData[Commons.SSConstValue.BI_NODE_NO], m_UserName.txtTerNumber.Text);
+                    BraveBex.Commons.SSCommon.ChangeNodeNo(TerminalData.TerminalData[Commons.SSConst.KEY_BI_001], m_UserName.txtTerNumber.Text);
                 }
-                if (!TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_NAME].Equals(m_UserName.txtTerName.Text))
+                if (!TerminalData.TerminalData[Commons.SSConst.KEY_BI_002].Equals(m_UserName.txtTerName.Text))
                 {
                     //名前
                     BraveBex.Commons.SSCommon.ChangeAddressBookData(strTermNo, strTermNoChange, 1, m_UserName.txtTerName.Text);
                 }
 
-                if (!TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_PRONUNCIATION_NAME].Equals(m_UserName.txtTerNameKana.Text))
+                if (!TerminalData.TerminalData[Commons.SSConst.KEY_BI_003].Equals(m_UserName.txtTerNameKana.Text))
                 {
                     //フリガナの言語が日本語だけ　2012-12-25 
                     if (BraveBex.ConfigFiles.MainDataList.SupportData.Language.Equals("1") ||
@@ -502,7 +502,7 @@ namespace BraveBex.Displays
                         BraveBex.Commons.SSCommon.ChangeAddressBookData(strTermNo, strTermNoChange, 2, m_UserName.txtTerNameKana.Text);
                     }
                 }
-                if (!TerminalData.TerminalData[Commons.SSConstValue.BI_LOCATION].Equals(m_UserName.cmbLocation.Text))
+                if (!TerminalData.TerminalData[Commons.SSConst.KEY_BI_004].Equals(m_UserName.cmbLocation.Text))
                 {
                     //場所
                     BraveBex.Commons.SSCommon.ChangeAddressBookData(strTermNo, strTermNoChange, 3, m_UserName.cmbLocation.Text);
@@ -527,14 +527,14 @@ namespace BraveBex.Displays
 
                 switch (strKey)
                 {
-                    case Commons.SSConstValue.BI_NODE_NO:   //場所端末識別情報
+                    case Commons.SSConst.KEY_BI_001:   //場所端末識別情報
                         this.AutoScrollPosition = new Point(0, this.m_UserName.Location.Y);
                         break;
 
-                    case Commons.SSConstValue.BI_ADMIN_ID:  //管理者IDパスワード
+                    case Commons.SSConst.KEY_BI_006:  //管理者IDパスワード
                         this.AutoScrollPosition = new Point(0, this.m_IdPass.Location.Y);
                         break;
-                    case Commons.SSConstValue.BI_NTP_USE_FLAG:  //日時設定
+                    case Commons.SSConst.KEY_BI_012:  //日時設定
                         this.AutoScrollPosition = new Point(0, this.m_Clock.Location.Y);
                         break;
                 }
@@ -563,25 +563,25 @@ namespace BraveBex.Displays
                 }
                 this.m_UserName.cmbLocation.Items.AddRange(TerminalData.AddressBookLocation.Values.ToArray());
                 
-                this.m_UserName.txtTerNumber.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_NODE_NO];
-                this.m_UserName.txtTerName.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_NAME];
+                this.m_UserName.txtTerNumber.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_001];
+                this.m_UserName.txtTerName.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_002];
                 
                 //リストにないデータでも入力 2013-02-24
-                if (this.m_UserName.cmbLocation.Items.Contains(TerminalData.TerminalData[Commons.SSConstValue.BI_LOCATION]))
+                if (this.m_UserName.cmbLocation.Items.Contains(TerminalData.TerminalData[Commons.SSConst.KEY_BI_004]))
                 {
-                    this.m_UserName.cmbLocation.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_LOCATION];
+                    this.m_UserName.cmbLocation.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_004];
                 }
                 else if (this.m_UserName.cmbLocation.Items.Count > 0)
                 {
                     this.m_UserName.cmbLocation.SelectedIndex = 0;
                 }
 
-                this.m_IdPass.txtAdminId.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_ADMIN_ID];
-                this.m_IdPass.txtAdminPass.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_ADMIN_PASS];
-                this.m_IdPass.txtUserId.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_USER_ID];
-                this.m_IdPass.txtUserPass.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_USER_PASS];
+                this.m_IdPass.txtAdminId.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_006];
+                this.m_IdPass.txtAdminPass.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_007];
+                this.m_IdPass.txtUserId.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_008];
+                this.m_IdPass.txtUserPass.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_009];
 
-                DateTime DT = BraveBex.Commons.SSCommon.TryParseDate(TerminalData.TerminalData[Commons.SSConstValue.BI_DATETIME], "yyyy/MM/dd hh:mm:ss");
+                DateTime DT = BraveBex.Commons.SSCommon.TryParseDate(TerminalData.TerminalData[Commons.SSConst.KEY_BI_011], "yyyy/MM/dd hh:mm:ss");
                 this.m_Clock.cmbYear.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Year);
                 this.m_Clock.cmbMonth.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Month);
                 this.m_Clock.cmbDay.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Day);
@@ -589,9 +589,9 @@ namespace BraveBex.Displays
                 this.m_Clock.cmbMin.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Minute);
                 this.m_Clock.cmbSec.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Second);
 
-                this.m_Clock.rbNtpOn.Value = TerminalData.TerminalData[Commons.SSConstValue.BI_NTP_USE_FLAG];
-                this.m_Clock.rbNtpOff.Value = TerminalData.TerminalData[Commons.SSConstValue.BI_NTP_USE_FLAG];
-                if (TerminalData.TerminalData[Commons.SSConstValue.BI_NTP_USE_FLAG] == "1")
+                this.m_Clock.rbNtpOn.Value = TerminalData.TerminalData[Commons.SSConst.KEY_BI_012];
+                this.m_Clock.rbNtpOff.Value = TerminalData.TerminalData[Commons.SSConst.KEY_BI_012];
+                if (TerminalData.TerminalData[Commons.SSConst.KEY_BI_012] == "1")
                 {
                     this.m_Clock.rbNtpOn.Checked = true;
                 }
@@ -601,22 +601,22 @@ namespace BraveBex.Displays
                 }
 
                 //標準時間帯
-                m_Clock.cmbTimeZone.SelectedValue = TerminalData.TerminalData[Commons.SSConstValue.BI_TIMEZONE_VER2];
+                m_Clock.cmbTimeZone.SelectedValue = TerminalData.TerminalData[Commons.SSConst.KEY_BI_013_VER2];
 
 
                 //機種に対しての「表示の有無」および「活性化,非活性化」処理を行います。
-                BraveBex.Commons.SSCommon.ControlsEnabled(m_UserName, TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_TYPE]);
-                BraveBex.Commons.SSCommon.ControlsEnabled(m_IdPass, TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_TYPE]);
-                BraveBex.Commons.SSCommon.ControlsEnabled(m_Clock, TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_TYPE]);
+                BraveBex.Commons.SSCommon.ControlsEnabled(m_UserName, TerminalData.TerminalData[Commons.SSConst.KEY_BI_005]);
+                BraveBex.Commons.SSCommon.ControlsEnabled(m_IdPass, TerminalData.TerminalData[Commons.SSConst.KEY_BI_005]);
+                BraveBex.Commons.SSCommon.ControlsEnabled(m_Clock, TerminalData.TerminalData[Commons.SSConst.KEY_BI_005]);
 
-                BraveBex.Commons.SSCommon.ControlsEnabled(m_Language, TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_TYPE]);
+                BraveBex.Commons.SSCommon.ControlsEnabled(m_Language, TerminalData.TerminalData[Commons.SSConst.KEY_BI_005]);
 
                 //フリガナを日本語(ひらがな、漢字)時だけ使用できる 2012-12-25
                 if (BraveBex.ConfigFiles.MainDataList.SupportData.Language.Equals("1") ||
                     BraveBex.ConfigFiles.MainDataList.SupportData.Language.Equals("7") ||
                     BraveBex.ConfigFiles.MainDataList.SupportData.Language.Equals("6"))
                 {
-                    this.m_UserName.txtTerNameKana.Text = TerminalData.TerminalData[Commons.SSConstValue.BI_DEVICE_PRONUNCIATION_NAME];
+                    this.m_UserName.txtTerNameKana.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_003];
                     this.m_UserName.txtTerNameKana.Enabled = true;
                 }
                 else
@@ -625,9 +625,9 @@ namespace BraveBex.Displays
                     this.m_UserName.txtTerNameKana.Enabled = false;
                 }
 
-                this.m_Clock.rbSummerTimeOn.Value = TerminalData.TerminalData[Commons.SSConstValue.BI_SUMMERTIME_FLAG];
-                this.m_Clock.rbSummerTimeOff.Value = TerminalData.TerminalData[Commons.SSConstValue.BI_SUMMERTIME_FLAG];
-                if (TerminalData.TerminalData[Commons.SSConstValue.BI_SUMMERTIME_FLAG] == "1")
+                this.m_Clock.rbSummerTimeOn.Value = TerminalData.TerminalData[Commons.SSConst.KEY_BI_016];
+                this.m_Clock.rbSummerTimeOff.Value = TerminalData.TerminalData[Commons.SSConst.KEY_BI_016];
+                if (TerminalData.TerminalData[Commons.SSConst.KEY_BI_016] == "1")
                 {
                     this.m_Clock.rbSummerTimeOn.Checked = true;
                 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using BraveBex.Commons;
 using BraveBex.ConfigFiles;
 using C1.Win.C1FlexGrid;
-using LanguageData = BraveBex.Commons.SSConstLanguage.LanguageData;
+using static BraveBex.Commons.SSConstLanguage;
 
 namespace BraveBex.Displays
 {
@@ -1658,7 +1658,7 @@ namespace BraveBex.Displays
                                         // fail are skipped.
                                         if (MainDataList.InputStyle.ContainsKey(this.gdCallGroup.Cols[c].Name))
                                         {
-                                            string checkKind = MainDataList.InputStyle[this.gdCallGroup.Cols[c].Name];
+                                            string checkKind = MainDataList.InputStyle[this.gdCallGroup.Cols[c].Name].DataType;
                                             bool isInputItemOk = cls.IsInputItem(this.gdCallGroup.Cols[c].Name, cells[cellPos]);
                                             if (!isInputItemOk)
                                             {

@@ -1844,7 +1844,7 @@ namespace BraveBex.Displays
                                     //入力チェック
                                     if (MainDataList.InputStyle.ContainsKey(gdGrid.Cols[intCol2].Name))
                                     {
-                                        OptionalInput cellInput = MainDataList.InputStyle[gdGrid.Cols[intCol2].Name];
+                                        InputStyleList cellInput = MainDataList.InputStyle[gdGrid.Cols[intCol2].Name];
 
                                         //クリップボードから受け取った値を自機能入力チェックにかける
                                         if (gdGrid.Cols[intCol2].Name.Equals("FU_CONTACT_OUTPUT_1_TIME_COMBO"))

@@ -8,7 +8,6 @@ using BraveBex.Commons;
 using BraveBex.Forms;
 using BraveBex.Controls;
 using BraveBex.ConfigFiles;
-using BraveBex.Interfaces;
 using System.Text;
 
 

@@ -263,11 +263,11 @@ namespace BraveBex.Displays
                 // The five station-info columns stay frozen so the station stays visible while
                 // slot columns scroll.
                 gdGrid.Cols.Frozen = COLS_FROZEN;
-                gdGrid.Cols[COL_CONST].Name = SSConstLanguage.Common.CONS_NUMBER;
-                gdGrid.Cols[COL_NUMBER].Name = SSConstLanguage.Common.BI_NODE_NO;
-                gdGrid.Cols[COL_NAME].Name = SSConstLanguage.Common.BI_DEVICE_NAME;
-                gdGrid.Cols[COL_LOCATION].Name = SSConstLanguage.Common.BI_LOCATION;
-                gdGrid.Cols[COL_TYPE].Name = SSConstLanguage.Common.BI_DEVICE_TYPE;
+                gdGrid.Cols[COL_CONST].Name = SSConst.CONS_NUMBER;
+                gdGrid.Cols[COL_NUMBER].Name = SSConst.KEY_BI_001;
+                gdGrid.Cols[COL_NAME].Name = SSConst.KEY_BI_002;
+                gdGrid.Cols[COL_LOCATION].Name = SSConst.KEY_BI_004;
+                gdGrid.Cols[COL_TYPE].Name = SSConst.KEY_BI_005;
 
                 // 機種名称情報を追加
                 ComboBox wkComboBox = new ComboBox();
@@ -294,8 +294,8 @@ namespace BraveBex.Displays
                 }
                 // The map shows a localized name for the three listed types; any other type code
                 // shows as its raw number.
-                gdGrid.Cols[SSConstLanguage.Common.BI_DEVICE_TYPE].DataType = typeof(int);
-                gdGrid.Cols[SSConstLanguage.Common.BI_DEVICE_TYPE].DataMap = htTypes;
+                gdGrid.Cols[SSConst.KEY_BI_005].DataType = typeof(int);
+                gdGrid.Cols[SSConst.KEY_BI_005].DataMap = htTypes;
 
                 #region 見出し部
                 // Repeating the same caption down the fixed rows lets custom merging join them
@@ -310,18 +310,18 @@ namespace BraveBex.Displays
                     gdGrid.SetData(0, COL_NAME, SSCommon.m_ColCaption27);
                     gdGrid.SetData(0, COL_LOCATION, SSCommon.m_ColCaption27);
                     gdGrid.SetData(0, COL_TYPE, SSCommon.m_ColCaption27);
-                    gdGrid.SetData(i, COL_NUMBER, MainDataList.HeaderCaptions[SSConstLanguage.Common.BI_NODE_NO].Code5);
-                    gdGrid.SetData(i, COL_NAME, MainDataList.HeaderCaptions[SSConstLanguage.Common.BI_DEVICE_NAME].Code5);
-                    gdGrid.SetData(i, COL_LOCATION, MainDataList.HeaderCaptions[SSConstLanguage.Common.BI_LOCATION].Code5);
-                    gdGrid.SetData(i, COL_TYPE, MainDataList.HeaderCaptions[SSConstLanguage.Common.BI_DEVICE_TYPE].Code5);
+                    gdGrid.SetData(i, COL_NUMBER, MainDataList.HeaderCaptions[SSConst.KEY_BI_001].Code5);
+                    gdGrid.SetData(i, COL_NAME, MainDataList.HeaderCaptions[SSConst.KEY_BI_002].Code5);
+                    gdGrid.SetData(i, COL_LOCATION, MainDataList.HeaderCaptions[SSConst.KEY_BI_004].Code5);
+                    gdGrid.SetData(i, COL_TYPE, MainDataList.HeaderCaptions[SSConst.KEY_BI_005].Code5);
                 }
 
                 // 列幅
-                gdGrid.Cols[COL_CONST].Width = MainDataList.HeaderStyles[SSConstLanguage.Common.CONS_NUMBER].Width;
-                gdGrid.Cols[COL_NUMBER].Width = MainDataList.HeaderStyles[SSConstLanguage.Common.BI_NODE_NO].Width;
-                gdGrid.Cols[COL_NAME].Width = MainDataList.HeaderStyles[SSConstLanguage.Common.BI_DEVICE_NAME].Width;
-                gdGrid.Cols[COL_LOCATION].Width = MainDataList.HeaderStyles[SSConstLanguage.Common.BI_LOCATION].Width;
-                gdGrid.Cols[COL_TYPE].Width = MainDataList.HeaderStyles[SSConstLanguage.Common.BI_DEVICE_TYPE].Width;
+                gdGrid.Cols[COL_CONST].Width = MainDataList.HeaderStyles[SSConst.CONS_NUMBER].Width;
+                gdGrid.Cols[COL_NUMBER].Width = MainDataList.HeaderStyles[SSConst.KEY_BI_001].Width;
+                gdGrid.Cols[COL_NAME].Width = MainDataList.HeaderStyles[SSConst.KEY_BI_002].Width;
+                gdGrid.Cols[COL_LOCATION].Width = MainDataList.HeaderStyles[SSConst.KEY_BI_004].Width;
+                gdGrid.Cols[COL_TYPE].Width = MainDataList.HeaderStyles[SSConst.KEY_BI_005].Width;
                 #endregion 見出し部
                 
                 #region 端末情報部
@@ -339,10 +339,10 @@ namespace BraveBex.Displays
 
                     // 「連番」「ノードNo.」「機種名称」「機種情報」の初期化
                     gdGrid.SetData(defRows, COL_CONST, SSCommon.ZeroFillFormat(cnt, 3));
-                    gdGrid.SetData(defRows, COL_NUMBER, terminalDatas.TerminalData[SSConstLanguage.Common.BI_NODE_NO]);
-                    gdGrid.SetData(defRows, COL_NAME, terminalDatas.TerminalData[SSConstLanguage.Common.BI_DEVICE_NAME]);
-                    gdGrid.SetData(defRows, COL_LOCATION, terminalDatas.TerminalData[SSConstLanguage.Common.BI_LOCATION]);
-                    gdGrid.SetData(defRows, COL_TYPE, terminalDatas.TerminalData[SSConstLanguage.Common.BI_DEVICE_TYPE]);
+                    gdGrid.SetData(defRows, COL_NUMBER, terminalDatas.TerminalData[SSConst.KEY_BI_001]);
+                    gdGrid.SetData(defRows, COL_NAME, terminalDatas.TerminalData[SSConst.KEY_BI_002]);
+                    gdGrid.SetData(defRows, COL_LOCATION, terminalDatas.TerminalData[SSConst.KEY_BI_004]);
+                    gdGrid.SetData(defRows, COL_TYPE, terminalDatas.TerminalData[SSConst.KEY_BI_005]);
 
                     // 行の高さ設定
                     gdGrid.Rows[defRows].Height = ROW_HEIGHT;
@@ -375,15 +375,15 @@ namespace BraveBex.Displays
 
                 // ユーザー音色情報
                 //　カラムの追加
-                for (int i = 1; i < SSConstLanguage.Common.USER_SOUND_CNT + 1; i++)
+                for (int i = 1; i < SSConst.USER_SOUND_CNT + 1; i++)
                 {
 
                     // Slot n takes columns 5 + 5(n − 1) to 9 + 5(n − 1); for example, slot 1 takes
                     // 5–9 and slot 2 takes 10–14.
-                    ListHeaderData wkTitle1Data = MainDataList.HeaderCaptions[SSConstLanguage.Common.SI_USR_SOUND_SET_NAME];
-                    ListHeaderData wkTitle2Data = MainDataList.HeaderCaptions[SSConstLanguage.Common.SI_USR_SOUND_SET_FNAME];
-                    ListHeaderData wkTtle2Data = MainDataList.HeaderCaptions[SSConstLanguage.Common.SI_USR_SOUND_SET_FNAME];
-                    ListHeaderData wkTltle3Data = MainDataList.HeaderCaptions[SSConstLanguage.Common.SI_USR_SOUND_SET_DELFLG];
+                    ListHeaderData wkTitle1Data = MainDataList.HeaderCaptions[SSConst.KEY_SI_SOUND_2];
+                    ListHeaderData wkTitle2Data = MainDataList.HeaderCaptions[SSConst.KEY_SI_SOUND_3];
+                    ListHeaderData wkTtle2Data = MainDataList.HeaderCaptions[SSConst.KEY_SI_SOUND_3];
+                    ListHeaderData wkTltle3Data = MainDataList.HeaderCaptions[SSConst.KEY_SI_SOUND_4];
                     string userNo = SSCommon.ZeroFillFormat(i, 3);
 
                     gdGrid.Cols.Add();
@@ -396,7 +396,7 @@ namespace BraveBex.Displays
                     // Every slot column is found by name, as prefix plus the three-digit number
                     // (e.g. slot 7 → prefix + "007"), so the suffix format must match
                     // ZeroFillFormat(j, 3) everywhere.
-                    gdGrid.Cols[tmpCol].Name = SSConstLanguage.Common.SI_USR_SOUND_SET_NAME + userNo;
+                    gdGrid.Cols[tmpCol].Name = SSConst.KEY_SI_SOUND_2 + userNo;
                     gdGrid.Cols[tmpCol].AllowMerging = true;
                     gdGrid.Cols[tmpCol].AllowEditing = false;
                     // The unedit color is what makes BeforeEdit cancel edits in this column.
@@ -409,7 +409,7 @@ namespace BraveBex.Displays
                     gdGrid.SetData(ROW_TITLE_2, tmpCol, wkTitle2Data.Code2);
                     gdGrid.SetData(ROW_TITLE_3, tmpCol, userNo);
                     gdGrid.SetData(ROW_TITLE_4, tmpCol, wkTitle2Data.Code5);
-                    gdGrid.Cols[tmpCol].Name = SSConstLanguage.Common.SI_USR_SOUND_SET_FNAME + userNo;
+                    gdGrid.Cols[tmpCol].Name = SSConst.KEY_SI_SOUND_3 + userNo;
                     gdGrid.Cols[tmpCol].AllowMerging = true;
                     gdGrid.Cols[tmpCol].AllowEditing = false;
                     gdGrid.Cols[tmpCol].StyleNew.BackColor = SSCommon.m_ColorUnEditable;
@@ -432,7 +432,7 @@ namespace BraveBex.Displays
                     gdGrid.SetData(ROW_TITLE_2, tmpCol, wkTltle3Data.Code2);
                     gdGrid.SetData(ROW_TITLE_3, tmpCol, userNo);
                     gdGrid.SetData(ROW_TITLE_4, tmpCol, wkTltle3Data.Code5);
-                    gdGrid.Cols[tmpCol].Name = SSConstLanguage.Common.SI_USR_SOUND_SET_DELFLG + userNo;
+                    gdGrid.Cols[tmpCol].Name = SSConst.KEY_SI_SOUND_4 + userNo;
                     gdGrid.Cols[tmpCol].AllowMerging = true;
                     // Boolean type shows a checkbox, and this is the only slot column left
                     // editable; ticking it raises CellChecked.
@@ -477,7 +477,7 @@ namespace BraveBex.Displays
                         gdGrid.Cols[wkIndex].ImageAlign = C1.Win.C1FlexGrid.ImageAlignEnum.CenterCenter;
                     }
 
-                }   //for (int i = 0; i < SSConstLanguage.Common.USER_SOUND_CNT; i++)
+                }   //for (int i = 0; i < SSConst.USER_SOUND_CNT; i++)
                 
                 // 列情報の初期化
                 tmpCol = gdGrid.Cols.Fixed + gdGrid.Cols.Frozen;
@@ -503,20 +503,20 @@ namespace BraveBex.Displays
                         {
                             // The stored slot number becomes the column-name suffix, so it has to
                             // be in the same three-digit form as the column names.
-                            gdGrid.SetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_NAME + SiSokUserNo, SiSokName);
+                            gdGrid.SetData(i, SSConst.KEY_SI_SOUND_2 + SiSokUserNo, SiSokName);
 
                             // 下写しが発生した時点で、強制的に内部ファイル名はクリアする
-                            gdGrid.SetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_FNAME + SiSokUserNo, string.Empty);
+                            gdGrid.SetData(i, SSConst.KEY_SI_SOUND_3 + SiSokUserNo, string.Empty);
                             gdGrid.SetData(i, KEY_FULL_PATH + SiSokUserNo, fullPath);
 
                             // Any value other than Flag_Off shows the box ticked.
-                            if (delFlag.Equals(SSConstLanguage.Common.Flag_Off))
+                            if (delFlag.Equals(SSConst.VALUE_REGIST))
                             {
-                                gdGrid.SetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_DELFLG + SiSokUserNo, false);
+                                gdGrid.SetData(i, SSConst.KEY_SI_SOUND_4 + SiSokUserNo, false);
                             }
                             else
                             {
-                                gdGrid.SetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_DELFLG + SiSokUserNo, true);
+                                gdGrid.SetData(i, SSConst.KEY_SI_SOUND_4 + SiSokUserNo, true);
                             }
                         }
                     } //for (int j = 0; j < arrIndex.Length; j++)
@@ -533,7 +533,7 @@ namespace BraveBex.Displays
                 gdGrid.Cols.Add();
                 // The EDIT_ROW column is added after all slot columns, so it is always the last
                 // column.
-                gdGrid.Cols[gdGrid.Cols.Count - 1].Name = SSConstLanguage.Common.EDIT_ROW;
+                gdGrid.Cols[gdGrid.Cols.Count - 1].Name = SSConst.EDIT_ROW;
                 gdGrid.Cols[gdGrid.Cols.Count - 1].Visible = false;
                 #endregion ユーザ音色情報部
             }
@@ -564,7 +564,7 @@ namespace BraveBex.Displays
                     ArrayList NameList = new ArrayList();
 
                     // ユーザー音色情報ループ
-                    for (int j = 1; j < SSConstLanguage.Common.USER_SOUND_CNT + 1; j++)
+                    for (int j = 1; j < SSConst.USER_SOUND_CNT + 1; j++)
                     {
                         string SIsokUserNo = SSCommon.ZeroFillFormat(j, 3);
                         string SIsokFullPath = KEY_FULL_PATH + SIsokUserNo;
@@ -582,7 +582,7 @@ namespace BraveBex.Displays
                             if (NameList.Contains(FileName))
                             {
                                 // 重複している場合は音色名のセルを選択して警告する
-                                SIsokFullPath = SSConstLanguage.Common.SI_USR_SOUND_SET_NAME + SIsokUserNo;
+                                SIsokFullPath = SSConst.KEY_SI_SOUND_2 + SIsokUserNo;
                                 // Selects the name cell of the later slot that repeats an earlier
                                 // file.
                                 gdGrid.Select(i, gdGrid.Cols[SIsokFullPath].Index, true);
@@ -612,14 +612,14 @@ namespace BraveBex.Displays
                     int wkIndex = 0;
 
                     // ユーザー音色情報ループ
-                    for (int j = 1; j < SSConstLanguage.Common.USER_SOUND_CNT + 1; j++)
+                    for (int j = 1; j < SSConst.USER_SOUND_CNT + 1; j++)
                     {
                         // 臨時ファイル名リスト
                         ArrayList UserSound = new ArrayList();
 
                         string SIsokUserNo = SSCommon.ZeroFillFormat(j, 3);
-                        string SIsokName = SSCommon.TryParseString(gdGrid.GetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_NAME + SIsokUserNo));
-                        Boolean delFlag = SSCommon.TryParseBoolean(gdGrid.GetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_DELFLG + SIsokUserNo));
+                        string SIsokName = SSCommon.TryParseString(gdGrid.GetData(i, SSConst.KEY_SI_SOUND_2 + SIsokUserNo));
+                        Boolean delFlag = SSCommon.TryParseBoolean(gdGrid.GetData(i, SSConst.KEY_SI_SOUND_4 + SIsokUserNo));
 
                         // ファイル名と削除フラグを末尾付加
                         if (!(string.IsNullOrEmpty(SIsokName)))
@@ -636,16 +636,16 @@ namespace BraveBex.Displays
                             string strDelFlag = string.Empty;
                             if (delFlag)
                             {
-                                strDelFlag = SSConstLanguage.Common.Flag_On;
+                                strDelFlag = SSConst.VALUE_DELETE;
                             }
                             else
                             {
-                                strDelFlag = SSConstLanguage.Common.Flag_Off;
+                                strDelFlag = SSConst.VALUE_REGIST;
                             }
 
                             //　ユーザー音色番号と音色名を登録する
                             UserSound.Add(SIsokUserNo);
-                            UserSound.Add(gdGrid.GetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_NAME + SIsokUserNo));
+                            UserSound.Add(gdGrid.GetData(i, SSConst.KEY_SI_SOUND_2 + SIsokUserNo));
 
                             // ファイルが存在する場合はファイル名のみ保持する
                             string fileName = SSCommon.TryParseString(gdGrid.GetData(i, KEY_FULL_PATH + SIsokUserNo));
@@ -667,7 +667,7 @@ namespace BraveBex.Displays
                             terminalDatas.UserSounds.Add(wkIndex, UserSound);
 
                             // 内部ファイル名は保有していない
-                            gdGrid.SetData(i, SSConstLanguage.Common.SI_USR_SOUND_SET_FNAME + SIsokUserNo, string.Empty);
+                            gdGrid.SetData(i, SSConst.KEY_SI_SOUND_3 + SIsokUserNo, string.Empty);
 
                             // 機器登場時の音色ファイルを既定のディレクトリにコピーしておく
                             string SIsokFullPath = KEY_FULL_PATH + SIsokUserNo;
@@ -680,7 +680,7 @@ namespace BraveBex.Displays
                         }
 
 
-                    } //for (int j = 1; j < SSConstLanguage.Common.USER_SOUND_CNT + 1; j++)
+                    } //for (int j = 1; j < SSConst.USER_SOUND_CNT + 1; j++)
 
                     // 設定ファイルの保存対象として登録
                     saveTerminalList.Add(TerminalNumber);
@@ -704,7 +704,7 @@ namespace BraveBex.Displays
                     // Row 2 holds the slot number in every slot column, so each delete-flag column
                     // matches once for each of its slot's five columns and is repainted each time.
                     string work = SSCommon.TryParseString(gdGrid.GetData(2, i));
-                    string wkSI_USR_SOUND_SET_DELFLG = SSConstLanguage.Common.SI_USR_SOUND_SET_DELFLG + work;
+                    string wkSI_USR_SOUND_SET_DELFLG = SSConst.KEY_SI_SOUND_4 + work;
 
                     if (gdGrid.Cols.Contains(wkSI_USR_SOUND_SET_DELFLG))
                     {
@@ -800,7 +800,7 @@ namespace BraveBex.Displays
             try
             {
                 //ターミナルNo.
-                SSCommon.TryParseString(gdGrid.GetData(gdGrid.Row, SSConstLanguage.Common.BI_NODE_NO));
+                SSCommon.TryParseString(gdGrid.GetData(gdGrid.Row, SSConst.KEY_BI_001));
 
                 // HitTest gives -1 for a point outside any row or column.
                 C1.Win.C1FlexGrid.HitTestInfo hi = gdGrid.HitTest(e.X, e.Y);
@@ -869,8 +869,8 @@ namespace BraveBex.Displays
                         // 名称・フルパスを設定する
                         string userNo = SSCommon.ZeroFillFormat(wkNo, 3);
                         string fileName = ofd1.FileName;
-                        string SIsokUserName = SSConstLanguage.Common.SI_USR_SOUND_SET_NAME + userNo;
-                        string SIsokFname = SSConstLanguage.Common.SI_USR_SOUND_SET_FNAME + userNo;
+                        string SIsokUserName = SSConst.KEY_SI_SOUND_2 + userNo;
+                        string SIsokFname = SSConst.KEY_SI_SOUND_3 + userNo;
                         string SIsokFullPath = KEY_FULL_PATH + userNo;
                         ErrChkCommon cmn = new ErrChkCommon();
                         
@@ -907,7 +907,7 @@ namespace BraveBex.Displays
                 if (gdGrid.Row >= gdGrid.Rows.Fixed)
                 {
                     // 選択端末情報
-                    SSCommon.m_TerminalNumber = SSCommon.TryParseString(gdGrid.GetData(gdGrid.Row, SSConstLanguage.Common.BI_NODE_NO));
+                    SSCommon.m_TerminalNumber = SSCommon.TryParseString(gdGrid.GetData(gdGrid.Row, SSConst.KEY_BI_001));
                     if (!string.IsNullOrEmpty(SSCommon.m_TerminalNumber))
                     {
                         // A parent form of another type makes this cast throw, and the catch below

@@ -811,7 +811,7 @@ namespace BraveBex.Displays
                                     if (MainDataList.InputStyle.ContainsKey(this.gdNetworkCamera.Cols[Col].Name))
                                     {
                                         //文字制限チェック
-                                        string strDataType = MainDataList.InputStyle[this.gdNetworkCamera.Cols[Col].Name];
+                                        string strDataType = MainDataList.InputStyle[this.gdNetworkCamera.Cols[Col].Name].DataType;
                                         bool blnRet = objChkCommon.IsInputItem(this.gdNetworkCamera.Cols[Col].Name, pasteCols[intCol]);
                                         if (!blnRet)
                                         {

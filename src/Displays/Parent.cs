@@ -149,12 +149,12 @@ namespace BraveBex.Displays
                 this.m_ListForm.Show();
 
                 //画像表示
-                this.TopPicture.Image = System.Drawing.Image.FromFile(SSCommon.m_ApplicationPath + SSCommon.m_IconSupportSoftHeader);
+                this.TopPicture.Image = System.Drawing.Image.FromStream(File.OpenRead(SSCommon.m_ApplicationPath + SSCommon.m_IconSupportSoftHeader));
                 this.TopPicture.SizeMode = PictureBoxSizeMode.StretchImage;
-                this.TopPictureR.Image = System.Drawing.Image.FromFile(SSCommon.m_ApplicationPath + @"\Images\SupportSoftHeader_BackImage.png");
+                this.TopPictureR.Image = System.Drawing.Image.FromStream(File.OpenRead(SSCommon.m_ApplicationPath + @"\Images\SupportSoftHeader_BackImage.png"));
                 this.TopPictureR.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                this.btnUpdate.Image = System.Drawing.Image.FromFile(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton);
+                this.btnUpdate.Image = System.Drawing.Image.FromStream(File.OpenRead(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton));
                 this.btnUpdate.ImageAlign = ContentAlignment.MiddleCenter;
                 this.btnUpdate.Margin = new Padding(0);
                 // The update button stays hidden. The label in its place shows the same image and
@@ -163,7 +163,7 @@ namespace BraveBex.Displays
 
                 this.lblUpdateButton.BorderStyle = BorderStyle.None;
                 this.lblUpdateButton.Text = string.Empty;
-                this.lblUpdateButton.Image = System.Drawing.Image.FromFile(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton);
+                this.lblUpdateButton.Image = System.Drawing.Image.FromStream(File.OpenRead(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton));
                 this.lblUpdateButton.Click += new EventHandler(this.btnUpdate_Click);
 
                 //fontを明示的設定
@@ -377,9 +377,9 @@ namespace BraveBex.Displays
                     SSCommon.m_TerSelBtn = IC.ToBitmap();
                 }
                 
-                this.TopPicture.Image = System.Drawing.Image.FromFile(SSCommon.m_ApplicationPath + SSCommon.m_IconSupportSoftHeader);
-                this.btnUpdate.Image = System.Drawing.Image.FromFile(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton);
-                this.lblUpdateButton.Image = System.Drawing.Image.FromFile(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton);
+                this.TopPicture.Image = System.Drawing.Image.FromStream(File.OpenRead(SSCommon.m_ApplicationPath + SSCommon.m_IconSupportSoftHeader));
+                this.btnUpdate.Image = System.Drawing.Image.FromStream(File.OpenRead(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton));
+                this.lblUpdateButton.Image = System.Drawing.Image.FromStream(File.OpenRead(SSCommon.m_ApplicationPath + SSCommon.m_IconUpdateButton));
 
                 this.SwitchDisplay.rbList.Text = SSConstLanguage.LanguageData.CmnBtnList;
                 this.SwitchDisplay.rbTerminal.Text = SSConstLanguage.LanguageData.CmnBtnTerminal;

@@ -10,7 +10,6 @@ using BraveBex.Controls;
 using BraveBex.Commons;
 using BraveBex.ConfigFiles;
 using BraveBex.Transmissions;
-using BraveBex.Properties;
 
 namespace BraveBex.Displays
 {

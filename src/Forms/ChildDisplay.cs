@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using BraveBex.Libraries;
 using BraveBex.ConfigFiles;
 namespace BraveBex.Forms
 {

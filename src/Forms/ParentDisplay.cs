@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-using BraveBex.Common;
-using BraveBex.Classes;
 using C1.Win.C1FlexGrid;
-using BraveBex.Actions;
-using BraveBex.Reports;
 
 namespace BraveBex.Forms
 {

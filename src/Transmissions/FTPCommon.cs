@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using BraveBex.Commons;
+using BraveBex.ConfigFiles;
 using Tamir.SharpSsh;
 using Tamir.SharpSsh.jsch;
 
@@ -92,7 +93,7 @@ namespace BraveBex.Transmissions {
 				// Up to three attempts are made. Codes "01" and "02" end the method at once; any
 				// other reply, or no reply at all, uses up an attempt.
 				for (int i = 0; i < 3; i++) {
-					bool isRcvStatus = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, out strRcvMsg);
+					bool isRcvStatus = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, ref strRcvMsg);
 					if (strRcvMsg.Length > 0) {
 						if (strRcvMsg[0].Equals("02") || strRcvMsg[0].Equals("01")) {
 							SSCommon.WriteLog("FTPcommon::UploadSettingFileFTP::ERROR::[" + strRcvMsg[0] + "]");
@@ -219,9 +220,9 @@ namespace BraveBex.Transmissions {
 						return true;
 					}
 					if (string.IsNullOrEmpty(strTrans)) {
-						ret = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, out strRcvMsg);
+						ret = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, ref strRcvMsg);
 					} else {
-						ret = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, out strRcvMsg, strTrans);
+						ret = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, ref strRcvMsg, strTrans);
 					}
 					if (strRcvMsg.Length > 0) {
 						if (strRcvMsg[0].Equals("02") || strRcvMsg[0].Equals("01")) {
@@ -419,7 +420,7 @@ namespace BraveBex.Transmissions {
 				// Retries continue until the wait time runs out instead of a fixed count. One
 				// exchange always runs, even when the wait is 0.
 				do {
-					bool isRcvStatus = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FailureTerminalChange, out strRcvMsg);
+					bool isRcvStatus = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FailureTerminalChange, ref strRcvMsg);
 					if (strRcvMsg.Length > 0) {
 						if (strRcvMsg[0].Equals("02") || strRcvMsg[0].Equals("01")) {
 							SSCommon.WriteLog("FTPcommon::UploadSettingFileFTPForFailureChange::ERROR::[" + strRcvMsg[0] + "]");
@@ -474,7 +475,7 @@ namespace BraveBex.Transmissions {
 				bool isRcvStatus = false;
 				string[] strRcvMsg = new string[0];
 				for (int i = 0; i < 3; i++) {
-					isRcvStatus = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, out strRcvMsg);
+					isRcvStatus = m_NwCommon.IsSendRecieveTcpMsg(HostName, bytSndMsg, TransConst.MessageType.FtpGet, ref strRcvMsg);
 					if (strRcvMsg.Length > 0) {
 						// Here "01" and "02" end the loop and return false instead of leaving the
 						// method directly.

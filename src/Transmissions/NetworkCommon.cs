@@ -257,7 +257,7 @@ namespace BraveBex.Transmissions
                 {
                     m_UDPClient = new UdpClient(int.Parse(MainDataList.SupportData.UDPPortNumber));
                     //IPエンドポイントの生成(ﾌﾞﾛｰﾄﾞｷｬｽﾄﾎﾟｰﾄ番号、IPｱﾄﾞﾚｽ)
-                    IPEndPoint iep = new IPEndPoint(IPAddress.Parse("255.255.255.255"), int.Parse(MainDataList.SupportData.UDPPortNumber));
+                    IPEndPoint iep = new IPEndPoint(IPAddress.Parse(MainDataList.SupportData.BroadcastAddress), int.Parse(MainDataList.SupportData.UDPPortNumber));
 
                     if (m_UDPClient != null)
                     {
@@ -311,7 +311,7 @@ namespace BraveBex.Transmissions
                     // ここでﾌﾞﾛｰﾄﾞｷｬｽﾄﾒｯｾｰｼﾞを送信する
                     s.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
                     //IPエンドポイントの生成(ﾌﾞﾛｰﾄﾞｷｬｽﾄﾎﾟｰﾄ番号、IPｱﾄﾞﾚｽ)
-                    IPEndPoint iep = new IPEndPoint(IPAddress.Parse("255.255.255.255"), int.Parse(MainDataList.SupportData.UDPPortNumber));
+                    IPEndPoint iep = new IPEndPoint(IPAddress.Parse(MainDataList.SupportData.BroadcastAddress), int.Parse(MainDataList.SupportData.UDPPortNumber));
 
                     // ブロードキャスト送信
                     if (s != null)
