@@ -389,6 +389,9 @@ namespace BraveBex.Commons {
                             case "WAIT_SETTINGASSOCIATIONEXEC_TIME":
                                 strNewValue = obj.WaitSettingAssociationExecTime;
                                 break;
+                            case "BROADCAST_ADDRESS":
+                                strNewValue = obj.BroadcastAddress;
+                                break;
                             case "LANGUAGE": 
                                 //XML更新処理を追加
                                 strNewValue = obj.Language;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BraveBex.Commons;
-using C1.Win.C1FlexGrid;
 
 namespace BraveBex.Controls
 {

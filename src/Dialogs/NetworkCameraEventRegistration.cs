@@ -84,7 +84,7 @@ namespace BraveBex.Dialogs
                 }
 
                 // ｲﾍﾞﾝﾄは「取得」で追加します。
-                SetHeader(this.gdEvent, new string[] { SSCommon.m_ColCaption01, SSCommon.m_ColCaption12, SSCommon.m_ColCaption11, SSCommon.m_ColCaption13 }, new int[] { 60, 50, 100, 145 });
+                SetHeader(this.gdEvent, new string[] { SSCommon.m_ColCaption01, SSCommon.m_ColCaption12, SSCommon.m_ColCaption11, SSCommon.m_ColCaption13 }, new int[] { 50, 40, 110, 150 });
 
                 SetHeader(this.gdTerminal, new string[] { SSCommon.m_ColCaption01, SSCommon.m_ColCaption02, SSCommon.m_ColCaption03, SSCommon.m_ColCaption04 }, new int[] { 60, 150, 250, 270 });
                 foreach (TerminalDataList tTermData in MainDataList.TerminalList.Values)

@@ -40,7 +40,7 @@ namespace BraveBex.Displays
             // 
             this.lblMessage.Location = new System.Drawing.Point(24, 50);
             this.lblMessage.Name = "lblMessage";
-            this.lblMessage.Size = new System.Drawing.Size(760, 60);
+            this.lblMessage.Size = new System.Drawing.Size(700, 60);
             this.lblMessage.TabIndex = 1;
             this.lblMessage.Text = "メッセージ";
             // 

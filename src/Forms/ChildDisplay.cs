@@ -31,7 +31,7 @@ namespace BraveBex.Forms
 				this.VScroll = true;
 				this.HScroll = true;
 				this.BackColor = Color.LightYellow;
-				this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+				// Not maximized: Parent docks every MDI child to fill, and under Mono a child both maximized and docked resizes itself without end.
 			} catch (Exception e) {
 				// Rethrowing the caught variable resets the stack trace to this line.
 				throw e;

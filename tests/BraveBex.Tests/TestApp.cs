@@ -1,13 +1,16 @@
-// Test helpers: start the program as Program.Main does (after its install check, which looks beside the test
-// host's exe), on a copy of the shipped Config and Images, and answer the message boxes the program shows.
+// Test helpers: start the program as Program.Main does (after its install check), on a fresh copy of the shipped
+// Config and Images, and answer the message boxes the program shows.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 using BraveBex.Commons;
 using BraveBex.ConfigFiles;
+using BraveBex.Dialogs;
+using BraveBex.Displays;
 
 namespace BraveBex.Tests
 {
@@ -16,19 +19,22 @@ namespace BraveBex.Tests
         static readonly object m_Lock = new object();
         static string m_AppDir;
 
-        /// <summary>The program folder of this test run: a fresh copy of Config\ and Images\.</summary>
+        /// <summary>The program folder of this test run, with a fresh copy of Config\ and Images\.</summary>
         public static string Start()
         {
             lock (m_Lock)
             {
                 if (m_AppDir != null) return m_AppDir;
-                string dir = Path.Combine(Path.GetTempPath(), "bravebex-" + Guid.NewGuid().ToString("N"));
+                // The loaders read Config\ beside the running exe (Application.StartupPath), which here is the test
+                // host's folder: the shipped files are copied there afresh, and SystemData\ starts empty.
+                string dir = Application.StartupPath;
                 foreach (string sub in new[] { "Config", "Images" })
                 {
                     string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sub);
                     Directory.CreateDirectory(Path.Combine(dir, sub));
-                    foreach (string f in Directory.GetFiles(from)) File.Copy(f, Path.Combine(dir, sub, Path.GetFileName(f)));
+                    foreach (string f in Directory.GetFiles(from)) File.Copy(f, Path.Combine(dir, sub, Path.GetFileName(f)), true);
                 }
+                if (Directory.Exists(Path.Combine(dir, "SystemData"))) Directory.Delete(Path.Combine(dir, "SystemData"), true);
                 SSCommon.m_ApplicationPath = dir;
                 if (!SSCommon.ReplaceXMLFileVerstion()) throw new InvalidOperationException("config");
                 SSCommon.m_LoadSystemDirectry = SSCommon.LoadFileSupportSoft();
@@ -37,39 +43,139 @@ namespace BraveBex.Tests
                 MainDataList.SupportData.Language = "2";
                 LanguageCommon.SetFilePath();
                 LanguageCommon.ChangeLanguage(null);
+                Directory.CreateDirectory(Path.Combine(dir, "SystemData"));
+                MainDataList.SupportData.WriteLog = true;
+                Boxes.Init();
                 m_AppDir = dir;
                 return dir;
             }
         }
-    }
 
-    /// <summary>Answers every message box shown while it lives, and keeps their texts.</summary>
-    sealed class Boxes : IDisposable
-    {
-        public readonly List<string> Texts = new List<string>();
-        readonly Timer m_Timer = new Timer { Interval = 100 };
+        static Parent m_Parent;
 
-        public Boxes(DialogResult answer = DialogResult.OK, Action<Form> onDialog = null)
+        /// <summary>
+        /// The main window on a new system of the given number of terminals. The first call starts as the program
+        /// does with no system: showing the main window opens the new-system dialog. Later calls use File/New.
+        /// </summary>
+        public static Parent OpenSystem(int terminals = 3)
         {
-            m_Timer.Tick += (s, e) =>
+            Start();
+            Boxes.Take();
+            Boxes.OnDialog = f =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        Texts.Add(fi == null ? f.Text : (string)fi.GetValue(f));
-                        f.DialogResult = answer;
-                    }
-                    else if (onDialog != null)
-                    {
-                        onDialog(f);
-                    }
-                }
+                if (!(f is NewSystemCreate)) return;
+                Fill(f, "txtSysName", "Sys" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                Fill(f, "txtTerCount", terminals.ToString());
+                Click(f, "btnOK");
             };
-            m_Timer.Start();
+            try
+            {
+                if (m_Parent == null)
+                {
+                    m_Parent = new Parent();
+                    m_Parent.Show();
+                }
+                else
+                {
+                    Menu(m_Parent, "FILE_NEW");
+                }
+                Pump();
+            }
+            finally
+            {
+                Boxes.OnDialog = null;
+            }
+            Assert.Empty(Boxes.Take());
+            return m_Parent;
         }
 
-        public void Dispose() { m_Timer.Stop(); m_Timer.Dispose(); }
+        /// <summary>Clicks the menu item whose key (MenuBarCaption KEYNAME) is given, as the user would.</summary>
+        public static void Menu(Parent parent, string key)
+        {
+            string text = MainDataList.MainMenuItems.First(kv => kv.Value == key).Key;
+            ToolStripMenuItem item = ((MenuStrip)Find(parent, "msMenu")).Items.Cast<ToolStripItem>().OfType<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(m => m.Text == text);
+            item.PerformClick();
+        }
+
+        /// <summary>Lets the message loop run the events that showing and clicking queued.</summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        public static Control Find(Control f, string name) => f.Controls.Find(name, true)[0];
+        public static void Fill(Control f, string name, string text) => Find(f, name).Text = text;
+        public static void Click(Control f, string name) => ((Button)Find(f, name)).PerformClick();
+
+        /// <summary>The setting file of terminal <paramref name="node"/>, read back as the program reads it.</summary>
+        public static TerminalDataList ReadBack(string node)
+        {
+            var data = new TerminalDataList();
+            SSCommon.ClearTerDataList(ref data);
+            Assert.True(SSCommon.IsSettingDataRead(MainDataList.TerminalList[node].TerminalData[SSConst.LOAD_DIRECTRY], ref data));
+            return data;
+        }
+    }
+
+    /// <summary>
+    /// Answers the program's message boxes from a watcher thread (posting to the box's own thread, so a modal
+    /// loop on any thread is answered), and hands other modal dialogs to <see cref="OnDialog"/>.
+    /// </summary>
+    static class Boxes
+    {
+        /// <summary>What a message box is answered with.</summary>
+        public static DialogResult Answer = DialogResult.OK;
+        /// <summary>Called on the dialog's thread for each modal dialog that is not a message box.</summary>
+        public static Action<Form> OnDialog;
+        static readonly List<string> m_Texts = new List<string>();
+        static readonly HashSet<Form> m_Seen = new HashSet<Form>();
+
+        static Boxes()
+        {
+            var t = new System.Threading.Thread(Watch) { IsBackground = true };
+            t.Start();
+        }
+
+        public static void Init() { }
+
+        /// <summary>The texts of the message boxes shown since the last call.</summary>
+        public static List<string> Take()
+        {
+            lock (m_Texts) { var r = m_Texts.ToList(); m_Texts.Clear(); return r; }
+        }
+
+        static void Watch()
+        {
+            while (true)
+            {
+                System.Threading.Thread.Sleep(100);
+                Form[] forms;
+                try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { continue; }
+                foreach (Form f in forms)
+                {
+                    bool box = f.GetType().Name == "MessageBoxForm";
+                    if (!f.Modal || !f.IsHandleCreated || !f.Visible) continue;
+                    lock (m_Seen) { if (!m_Seen.Add(f)) continue; }
+                    try
+                    {
+                        f.BeginInvoke((MethodInvoker)delegate
+                        {
+                            if (box)
+                            {
+                                FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                                lock (m_Texts) m_Texts.Add(fi == null ? f.Text : (string)fi.GetValue(f));
+                                f.DialogResult = Answer;
+                            }
+                            else if (OnDialog != null)
+                            {
+                                OnDialog(f);
+                            }
+                        });
+                    }
+                    catch { }
+                }
+            }
+        }
     }
 }
