@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using BraveBex.Commons;
 using BraveBex.ConfigFiles;
@@ -11,7 +12,7 @@ namespace BraveBex.Tests
     public class StartTests
     {
         [Fact]
-        public void LoginRefusesWrongPasswordAndAcceptsTheStoredOne()
+        public void LoginRefusesAnEmptyOrWrongPassword()
         {
             TestApp.Start();
             Assert.Equal("admin", MainDataList.SupportData.AdminId);
@@ -19,17 +20,20 @@ namespace BraveBex.Tests
             {
                 login.Show();
                 Fill(login, "txtId", "admin");
+                Click(login, "btnLogin");
                 Fill(login, "txtPassword", "wrong");
                 Click(login, "btnLogin");
-                Assert.Equal(new[] { MessageCommon.MsgWarLoginIDorPW }, Boxes.Take());
+                Assert.Equal(new[] { MessageCommon.MsgWarLoginPWNotInput, MessageCommon.MsgWarLoginIDorPW }, Boxes.Take());
                 Assert.True(login.Visible);
             }
         }
 
         [Fact]
-        public void NewSystemListsItsTerminals()
+        public void LoginOpensTheMainWindowOnANewSystemThatListsItsTerminals()
         {
             var parent = OpenSystem(3);
+            Assert.True(parent.Visible);
+            Assert.False(Application.OpenForms.OfType<Login>().Single().Visible);
             Assert.Equal(3, MainDataList.TerminalList.Count);
             Assert.Equal(new[] { "1", "2", "3" }, MainDataList.TerminalList.Keys);
             Assert.True(ReadBack("2").TerminalData.ContainsKey(SSConst.KEY_BI_002));

@@ -55,7 +55,8 @@ namespace BraveBex.Tests
 
         /// <summary>
         /// The main window on a new system of the given number of terminals. The first call starts as the program
-        /// does with no system: showing the main window opens the new-system dialog. Later calls use File/New.
+        /// does with no system: the login opens the main window, which opens the new-system dialog. Later calls
+        /// use File/New.
         /// </summary>
         public static Parent OpenSystem(int terminals = 3)
         {
@@ -72,8 +73,13 @@ namespace BraveBex.Tests
             {
                 if (m_Parent == null)
                 {
-                    m_Parent = new Parent();
-                    m_Parent.Show();
+                    // As at the program's start: Login with the stored ID and password opens the main window.
+                    var login = new Login();
+                    login.Show();
+                    Fill(login, "txtId", MainDataList.SupportData.AdminId);
+                    Fill(login, "txtPassword", SSCommon.Base64Decode(MainDataList.SupportData.AdminPass));
+                    Click(login, "btnLogin");
+                    m_Parent = Application.OpenForms.OfType<Parent>().Single();
                 }
                 else
                 {
