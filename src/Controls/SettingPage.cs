@@ -24,6 +24,10 @@ namespace BraveBex.Controls
 
                 // ﾌｫﾝﾄ名・ﾗﾍﾞﾙ名の初期化を行います。
                 this.InitializeFontAndLabelText();
+
+                // 機能設定画面は rbUse.Value を保存し、表示時は ControlUpdateValue=false の間に
+                // Checked だけを設定するため、Value は誰が Checked を変えても追従させます。
+                this.rbUse.CheckedChanged += delegate { this.rbUse.Value = this.rbUse.Checked ? "1" : "2"; };
             }
             catch (Exception err)
             {
