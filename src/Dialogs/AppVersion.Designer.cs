@@ -76,7 +76,7 @@ namespace BraveBex.Dialogs
             this.lblVersionTitle.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblVersionTitle.Location = new System.Drawing.Point(12, 93);
             this.lblVersionTitle.Name = "lblVersionTitle";
-            this.lblVersionTitle.Size = new System.Drawing.Size(365, 15);
+            this.lblVersionTitle.Size = new System.Drawing.Size(365, 18);
             this.lblVersionTitle.TabIndex = 4;
             this.lblVersionTitle.Text = "ﾊﾞｰｼﾞｮﾝ";
             this.lblVersionTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

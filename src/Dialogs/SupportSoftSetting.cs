@@ -319,7 +319,7 @@ namespace BraveBex.Dialogs
                         foreach (string dPath in Directory.GetDirectories(strLoadSystemPath))
                         {
                             // パス付きフォルダ名からフォルダ名のみ取得
-                            string create_dPath = dPath.Replace(strLoadSystemPath + "\\", "");
+                            string create_dPath = Path.GetFileName(dPath);
                             // 既存のフォルダ名に入力文字列が一致した場合
                             if (create_dPath.Equals(txtSysName.Text) == true)
                             {
