@@ -231,6 +231,8 @@ namespace BraveBex.Tests
             var tree = (TreeView)Find(parent, "SysConfTreeMenu");
             TreeNode root = tree.Nodes[0];
             ToolStripItem menu = ((MenuStrip)Find(parent, "msMenu")).Items[0];
+            // The rebuilt files are named by the second: one made in the same second as the system is refused.
+            System.Threading.Thread.Sleep(1100);
             try
             {
                 Menu(parent, "LANGUAGE_FRE");

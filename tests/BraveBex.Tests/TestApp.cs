@@ -83,6 +83,8 @@ namespace BraveBex.Tests
                 }
                 else
                 {
+                    // An edit another test left unsaved is dropped, so File/New does not ask to save it.
+                    SSCommon.EditFlag = false;
                     Menu(m_Parent, "FILE_NEW");
                 }
                 Pump();

@@ -1,0 +1,56 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BraveBex.Commons;
+using BraveBex.Controls;
+using BraveBex.Displays;
+using C1.Win.C1FlexGrid;
+using Xunit;
+using static BraveBex.Tests.TestApp;
+
+namespace BraveBex.Tests
+{
+    /// <summary>The screens' own rules that rest on the grid.</summary>
+    [Collection("app")]
+    public class GridTests
+    {
+        static object Call(object o, string method, params object[] args) =>
+            o.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        [Fact]
+        public void ListCellMarkedUneditableByItsColourRefusesAnEdit()
+        {
+            Parent parent = OpenSystem(1);
+            var tree = (TreeView)Find(parent, "SysConfTreeMenu");
+            tree.SelectedNode = tree.Nodes.Find(SSConst.KEY_BI_001, true)[0];
+            Pump();
+            var grid = (SystemConfigGrid)parent.MdiChildren[0].Controls["gdSysConf"];
+            int row = grid.Rows.Fixed, col = grid.Cols[SSConst.KEY_BI_002].Index;
+
+            grid.GetCellRange(row, col).StyleNew.BackColor = SSCommon.m_ColorUnEditable;
+            grid.Select(row, col);
+            Call(grid, "OnKeyDown", new KeyEventArgs(Keys.F2));
+            Assert.Null(grid.Editor);
+        }
+
+        [Fact]
+        public void AddressBookSortThatTheScreenCancelsLeavesTheRowsAsTheyWere()
+        {
+            Parent parent = OpenSystem(3);
+            Menu(parent, "EDIT_ADDRESS");
+            Pump();
+            var grid = (C1FlexGrid)parent.MdiChildren.Select(f => f.Controls.Find("gdAddress", true).FirstOrDefault()).First(c => c != null);
+            int col = grid.Cols.Count - 1;   // a station column: the screen cancels its sort
+            string[] before = Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).Select(r => Convert.ToString(grid[r, 1])).ToArray();
+
+            var cell = (Rectangle)typeof(C1FlexGrid).GetMethod("CellRect", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { 0, col });
+            Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
+            Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
+
+            Assert.Equal(before, Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).Select(r => Convert.ToString(grid[r, 1])));
+            Assert.Empty(Boxes.Take());
+        }
+    }
+}
