@@ -269,7 +269,7 @@ namespace BraveBex.Dialogs
 
         /// <summary>
         /// 端末の設定ﾌｧｲﾙを機種ﾃﾝﾌﾟﾚｰﾄから作成する. Terminals are numbered 1 to the count; the
-        /// model is the template's (IX-MV) and can be changed in the list.
+        /// model is the template's (SSConst.VALUE_MACHINE_TYPE_MV) and can be changed in the list.
         /// </summary>
         private void CreateTerminalFiles(string strPath, int iCount)
         {
