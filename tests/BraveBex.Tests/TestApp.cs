@@ -83,9 +83,11 @@ namespace BraveBex.Tests
                 }
                 else
                 {
-                    // An edit another test left unsaved is dropped, so File/New does not ask to save it.
+                    // An edit another test left unsaved is dropped: File/New's save question is answered No.
                     SSCommon.EditFlag = false;
-                    Menu(m_Parent, "FILE_NEW");
+                    Boxes.Answer = DialogResult.No;
+                    try { Menu(m_Parent, "FILE_NEW"); }
+                    finally { Boxes.Answer = DialogResult.OK; }
                 }
                 Pump();
             }
@@ -93,7 +95,7 @@ namespace BraveBex.Tests
             {
                 Boxes.OnDialog = null;
             }
-            Assert.Empty(Boxes.Take());
+            Assert.Empty(Boxes.Take().Where(t => t != MessageCommon.MsgEdit));
             return m_Parent;
         }
 
