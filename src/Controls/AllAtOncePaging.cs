@@ -66,16 +66,22 @@ namespace BraveBex.Controls
         {
             try
             {
-                // 見出し1行。行は画面側が端末ごとに追加します。
-                this.m_Grid.Rows.Count = 1;
-                this.m_Grid.Rows.Fixed = 1;
+                // 見出し2行。行は画面側が端末ごとに追加します。
+                // Two header rows: CallSetting.IsInputData counts the ticked targets from row 2.
+                // Both rows hold the captions and merge into one.
+                this.m_Grid.Rows.Count = 2;
+                this.m_Grid.Rows.Fixed = 2;
                 this.m_Grid.Cols.Count = COLS_COUNT;
                 this.m_Grid.Cols.Fixed = 0;
-                this.m_Grid.SetData(0, 0, SSCommon.m_ColCaption09);
-                this.m_Grid.SetData(0, 1, SSCommon.m_ColCaption02);
-                this.m_Grid.SetData(0, 2, SSCommon.m_ColCaption03);
-                this.m_Grid.SetData(0, 3, SSCommon.m_ColCaption04);
-                this.m_Grid.SetData(0, 4, SSCommon.m_ColCaption01);
+                this.m_Grid.AllowMergingFixed = C1.Win.C1FlexGrid.AllowMergingEnum.Free;
+                string[] strCaptions = new string[] { SSCommon.m_ColCaption09, SSCommon.m_ColCaption02,
+                    SSCommon.m_ColCaption03, SSCommon.m_ColCaption04, SSCommon.m_ColCaption01 };
+                for (int col = 0; col < COLS_COUNT; col++)
+                {
+                    this.m_Grid.SetData(0, col, strCaptions[col]);
+                    this.m_Grid.SetData(1, col, strCaptions[col]);
+                    this.m_Grid.Cols[col].AllowMerging = true;
+                }
                 this.m_Grid.Cols[1].Name = "BI_NODE_NO";
                 this.m_Grid.Cols[2].Name = "BI_DEVICE_NAME";
                 this.m_Grid.Cols[3].Name = "BI_LOCATION";

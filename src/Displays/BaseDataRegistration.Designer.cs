@@ -430,7 +430,7 @@ namespace BraveBex.Displays
                 {
                     string FilePath = BraveBex.Commons.SSCommon.TryParseString(File);
                     //自分以外の設定ファイル参照
-                    if (!TerminalData.TerminalData[Commons.SSConst.LOAD_DIRECTRY].Equals(FilePath))
+                    if (!System.IO.Path.GetFullPath(TerminalData.TerminalData[Commons.SSConst.LOAD_DIRECTRY]).Equals(System.IO.Path.GetFullPath(FilePath)))
                     {
                         string[] FileCol = System.IO.File.ReadAllLines(FilePath, Commons.SSCommon.m_FileFormatEncoding);
                         for (int j = 0; j < FileCol.Length; j++)
