@@ -539,7 +539,7 @@ namespace BraveBex.Commons
                         {
                             System.Threading.Thread.Sleep(50);
                         } while (SSCommon.IsTcpSendExec);
-                        // Marks the route check as running. It is cleared after each terminal and
+                        // Marks the route check as running. It is cleared after each terminal, after the pass and
                         // in the catch block.
                         SSCommon.IsAbnormalRouteExec = true;
 
@@ -859,6 +859,7 @@ namespace BraveBex.Commons
                                 }
 
                             }
+                            SSCommon.IsAbnormalRouteExec = false;
                         }
                         else
                         {

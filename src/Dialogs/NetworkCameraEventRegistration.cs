@@ -164,7 +164,8 @@ namespace BraveBex.Dialogs
                 m_Form = SSCommon.CreateShowDialog(MessageCommon.MsgTransNetworkCameraEvent, MessageCommon.MsgTrans);
                 Thread tThread = new Thread(new ParameterizedThreadStart(GetCameraEvent));
                 tThread.IsBackground = true;
-                tThread.Start(new object[] { tStrTermNo, tArrCamera });
+                // Started once the dialog is up, so that EndForm always has a shown dialog to close.
+                m_Form.Shown += delegate { tThread.Start(new object[] { tStrTermNo, tArrCamera }); };
                 m_Form.ShowDialog();
 
                 if (!m_Result)

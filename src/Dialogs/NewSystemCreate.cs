@@ -147,6 +147,8 @@ namespace BraveBex.Dialogs
                 string strPath = CreateSystemFolder();
                 CreateTerminalFiles(strPath, iCount);
                 this.m_Parent.InitializeList(strPath, true);
+                // The monitor takes the new system's association list.
+                SSCommon.ReLoadAbnormalList();
 
                 this.m_CloseMode = CloseMode.OK;
                 this.Close();

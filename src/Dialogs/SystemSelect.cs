@@ -119,6 +119,8 @@ namespace BraveBex.Dialogs
                 SSCommon.IsLoadFileSystemData();
                 SSCommon.IsLoadTerminalFileList(strPath + "\\CommonData\\SettingFileList.txt");
                 this.m_Parent.InitializeList(strPath, false);
+                // The monitor takes this system's association list.
+                SSCommon.ReLoadAbnormalList();
 
                 this.m_CloseMode = CloseMode.OK;
                 this.Close();

@@ -170,7 +170,8 @@ namespace BraveBex.Displays
                 g_Form = SSCommon.CreateShowDialog(MessageCommon.MsgTransDateReflec, MessageCommon.MsgTrans);
                 Thread thread = new Thread(new ParameterizedThreadStart(SetTimeTerminals));
                 thread.IsBackground = true;
-                thread.Start(new object[] { aryTerminal, setTime });
+                // Started once the dialog is up, so that EndForm always has a shown dialog to close.
+                g_Form.Shown += delegate { thread.Start(new object[] { aryTerminal, setTime }); };
                 g_Form.ShowDialog();
 
                 if (m_Result)

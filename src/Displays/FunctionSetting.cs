@@ -978,11 +978,11 @@ namespace BraveBex.Displays {
                 tObjParam[0] = SSCommon.m_TerminalNumber;
                 tObjParam[1] = "02";
                 tObjParam[2] = this.m_SIF.txtSifIniFile.Text;
-                // The dialog is created before the thread starts, and ShowDialog blocks here until
-                // EndForm closes it.
+                // The thread starts once the dialog is shown, so that a quick failure still finds a
+                // dialog for EndForm to close; ShowDialog blocks here until EndForm closes it.
                 g_Form = SSCommon.CreateShowDialog(MessageCommon.MsgTransSIFUpload, MessageCommon.MsgTrans);
                 g_Thread = new Thread(new ParameterizedThreadStart(SIFUpLoad));
-                g_Thread.Start(tObjParam);
+                g_Form.Shown += delegate { g_Thread.Start(tObjParam); };
                 g_Form.ShowDialog();
             } catch (Exception ex) {
                 SSCommon.MessageError(ex);
@@ -1012,7 +1012,7 @@ namespace BraveBex.Displays {
                         tObjParam[2] = tStrFilePath;
                         g_Form = SSCommon.CreateShowDialog(MessageCommon.MsgTransSIFDownload, MessageCommon.MsgTrans);
                         g_Thread = new Thread(new ParameterizedThreadStart(SIFDownLoad));
-                        g_Thread.Start(tObjParam);
+                        g_Form.Shown += delegate { g_Thread.Start(tObjParam); };
                         g_Form.ShowDialog();
                     }
                     // This stores the folder the dialog opened in, whether or not a file was
@@ -1074,7 +1074,7 @@ namespace BraveBex.Displays {
                 tObjParam[2] = this.m_SIF.txtSifConfIniFile.Text;
                 g_Form = SSCommon.CreateShowDialog(MessageCommon.MsgTransSIFUpload, MessageCommon.MsgTrans);
                 g_Thread = new Thread(new ParameterizedThreadStart(SIFUpLoad));
-                g_Thread.Start(tObjParam);
+                g_Form.Shown += delegate { g_Thread.Start(tObjParam); };
                 g_Form.ShowDialog();
             } catch (Exception ex) {
                 SSCommon.MessageError(ex);
@@ -1103,7 +1103,7 @@ namespace BraveBex.Displays {
                         tObjParam[2] = tStrFilePath;
                         g_Form = SSCommon.CreateShowDialog(MessageCommon.MsgTransSIFDownload, MessageCommon.MsgTrans);
                         g_Thread = new Thread(new ParameterizedThreadStart(SIFDownLoad));
-                        g_Thread.Start(tObjParam);
+                        g_Form.Shown += delegate { g_Thread.Start(tObjParam); };
                         g_Form.ShowDialog();
                     }
                     MainDataList.SupportData.BefSifDirectory = tDlgFile.InitialDirectory;

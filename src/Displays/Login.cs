@@ -106,9 +106,8 @@ namespace BraveBex.Displays
                 SetParentBounds(frmParent);
                 frmParent.FormClosed += new FormClosedEventHandler(this.Parent_FormClosed);
 
-                // 異常監視の開始. The route thread marks SSCommon.IsAbnormalRouteExec false only
-                // after checking an associated terminal; see SettingAssociation for the screens
-                // that talk to terminals not yet associated.
+                // 異常監視の開始. The route thread clears SSCommon.IsAbnormalRouteExec after each
+                // terminal and after each pass, so the screens that wait on it go on.
                 new NetworkCommon().StartAbnormalOverWatch();
                 // 1年以上前の監視記録ﾌｧｲﾙを削除
                 SSCommon.DeleteRecordFiles();

@@ -93,12 +93,13 @@ namespace C1.Win.C1FlexGrid
                 m_Grid.StructureChanged();
             }
         }
-        public int Fixed { get { return m_Fixed; } set { m_Fixed = Math.Max(0, value); m_Grid.StructureChanged(); } }
+        // As in the library, more fixed items than Count add items, and removing fixed items lowers Fixed.
+        public int Fixed { get { return m_Fixed; } set { m_Fixed = Math.Max(0, value); if (Count < m_Fixed) Count = m_Fixed; m_Grid.StructureChanged(); } }
         public int Frozen { get { return m_Frozen; } set { m_Frozen = Math.Max(0, value); m_Grid.StructureChanged(); } }
         public int DefaultSize { get { return m_DefaultSize; } set { m_DefaultSize = value; m_Grid.LayoutChanged(); } }
 
         internal RowCol Init(RowCol item, int index) { item.m_Grid = m_Grid; item.m_Index = index; return item; }
-        internal virtual void RemoveItems(int index, int count) { m_Items.RemoveRange(index, count); Reindex(); }
+        internal virtual void RemoveItems(int index, int count) { m_Items.RemoveRange(index, count); m_Fixed -= Math.Max(0, Math.Min(count, m_Fixed - index)); Reindex(); }
         internal void Reindex() { for (int i = 0; i < m_Items.Count; i++) m_Items[i].m_Index = i; }
         internal RowCol Item(int index) { return m_Items[index]; }
     }

@@ -41,6 +41,7 @@ class Terminal
     string m_firmwareFile;                        // firmware image being unzipped / updated
     int m_firmwareStep;                           // 0 none, 1 unzipped, 2 updated
     UdpClient m_udp;
+    List<Terminal> m_segment;                     // every terminal, when this address is the broadcast target
 
     static void Main(string[] args)
     {
@@ -65,9 +66,11 @@ class Terminal
             Console.Error.WriteLine("usage: Terminal.exe --udp P --tcp P --root DIR --user U --pass PW [--bcast ADDR]... ADDR,MAC,MODEL,NODE,NAME[,FW[,ID,PW]]...");
             Environment.Exit(2);
         }
+        // A broadcast (for example to 127.255.255.255) reaches every terminal. A target that is a terminal's own
+        // address stands for the LAN segment: what that terminal receives, every terminal receives.
+        foreach (Terminal t in terms) if (bcast.Contains(t.m_addr.ToString())) t.m_segment = terms;
         foreach (Terminal t in terms) t.Start();
-        // A broadcast (for example to 127.255.255.255) reaches every terminal.
-        foreach (string b in bcast)
+        foreach (string b in bcast.Where(b => !terms.Any(t => t.m_addr.Equals(IPAddress.Parse(b)))))
         {
             UdpClient u = Bind(IPAddress.Parse(b));
             Loop(() => { IPEndPoint from = null; byte[] req = u.Receive(ref from); foreach (Terminal t in terms) t.OnUdp(req, from); });
@@ -99,7 +102,12 @@ class Terminal
     void Start()
     {
         m_udp = Bind(m_addr);
-        Loop(() => { IPEndPoint from = null; byte[] req = m_udp.Receive(ref from); OnUdp(req, from); });
+        Loop(() =>
+        {
+            IPEndPoint from = null;
+            byte[] req = m_udp.Receive(ref from);
+            foreach (Terminal t in m_segment ?? new List<Terminal> { this }) t.OnUdp(req, from);
+        });
         var tcp = new TcpListener(m_addr, s_tcpPort);
         tcp.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
         tcp.Start();

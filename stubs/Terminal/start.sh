@@ -8,7 +8,8 @@
 #   start.sh stop
 #
 # The ports are the program's UDP_PORT_NUMBER and TCP_PORT_NUMBER. --bcast (default 127.255.255.255) is the
-# address whose broadcasts reach every terminal; a search sent to a terminal's own address reaches that one.
+# address whose broadcasts reach every terminal; when it is one terminal's own address (the program's
+# BROADCAST_ADDRESS, 127.0.0.2), what is sent there reaches every terminal, as on a LAN segment.
 # 255.255.255.255 only inside a network namespace of its own, where nothing leaves the machine
 # (ip link set lo up; ip route add 255.255.255.255/32 dev lo src 127.0.0.1), with the program in it too.
 set -euo pipefail

@@ -20,7 +20,7 @@ namespace BraveBex.Tests
         public void Dispose() => SSCommon.EditFlag = false;
 
         /// <summary>Terminal view of terminal <paramref name="node"/>, tree node <paramref name="key"/> selected as a click does.</summary>
-        static Form Open(Parent p, string key, string node = "1")
+        internal static Form Open(Parent p, string key, string node = "1")
         {
             SSCommon.m_TerminalNumber = node;
             ((RadioButton)Find(p, "rbTerminal")).Checked = true;

@@ -19,20 +19,57 @@ namespace BraveBex.Tests
         static object Call(object o, string method, params object[] args) =>
             o.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(o, args);
 
-        [Fact]
-        public void ListCellMarkedUneditableByItsColourRefusesAnEdit()
+        /// <summary>The list view's grid, on the page of the terminals' names.</summary>
+        static SystemConfigGrid OpenList()
         {
             Parent parent = OpenSystem(1);
             var tree = (TreeView)Find(parent, "SysConfTreeMenu");
             tree.SelectedNode = tree.Nodes.Find(SSConst.KEY_BI_001, true)[0];
             Pump();
-            var grid = (SystemConfigGrid)parent.MdiChildren[0].Controls["gdSysConf"];
+            return (SystemConfigGrid)parent.MdiChildren[0].Controls["gdSysConf"];
+        }
+
+        [Fact]
+        public void ListCellMarkedUneditableByItsColourRefusesAnEdit()
+        {
+            var grid = OpenList();
             int row = grid.Rows.Fixed, col = grid.Cols[SSConst.KEY_BI_002].Index;
 
             grid.GetCellRange(row, col).StyleNew.BackColor = SSCommon.m_ColorUnEditable;
             grid.Select(row, col);
             Call(grid, "OnKeyDown", new KeyEventArgs(Keys.F2));
             Assert.Null(grid.Editor);
+
+            // A paste from this cell up to the next editable column fills only that column's cell.
+            object kept = grid[row, col];
+            int next = Enumerable.Range(col + 1, grid.Cols.Count - col - 1)
+                .First(c => grid.Cols[c].Visible && grid.Cols[c].StyleDisplay.BackColor != SSCommon.m_ColorUnEditable);
+            Clipboard.SetText(string.Join("\t", Enumerable.Repeat("Pasted", next - col + 1)));
+            grid.Select(row, col);
+            Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+            Assert.Equal("Pasted", Convert.ToString(grid[row, next]));
+            Assert.Equal(kept, grid[row, col]);
+        }
+
+        [Fact]
+        public void ListCellEditIsMarkedOnlyWhenTheValidatedTextDiffersFromTheOldValue()
+        {
+            var grid = OpenList();
+            int row = grid.Rows.Fixed, col = grid.Cols[SSConst.KEY_BI_002].Index;
+            string old = Convert.ToString(grid[row, col]);
+            Action<string> type = text =>
+            {
+                grid.Select(row, col);
+                Call(grid, "OnKeyDown", new KeyEventArgs(Keys.F2));
+                grid.Editor.Text = text;
+                Call(grid.Editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            };
+
+            type(old);
+            Assert.NotEqual(SSCommon.m_ColorEdit, grid.GetCellRange(row, col).StyleDisplay.BackColor);
+            type(old + "2");
+            Assert.Equal(SSCommon.m_ColorEdit, grid.GetCellRange(row, col).StyleDisplay.BackColor);
+            Assert.Equal(old + "2", Convert.ToString(grid[row, col]));
         }
 
         [Fact]

@@ -12,6 +12,10 @@ using BraveBex.ConfigFiles;
 using BraveBex.Dialogs;
 using BraveBex.Displays;
 
+// One test at a time, all on one thread: the program's windows are created and pumped by the thread that runs
+// the tests.
+[assembly: CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
+
 namespace BraveBex.Tests
 {
     static class TestApp
@@ -62,6 +66,10 @@ namespace BraveBex.Tests
         {
             Start();
             Boxes.Take();
+            // What earlier tests' screens left to finalize (fonts, images) is freed now, while the UI thread
+            // is idle: Mono's libgdiplus can corrupt its heap when the finalizer frees while the UI draws.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Boxes.OnDialog = f =>
             {
                 if (!(f is NewSystemCreate)) return;
@@ -85,9 +93,21 @@ namespace BraveBex.Tests
                 {
                     // An edit another test left unsaved is dropped: File/New's save question is answered No.
                     SSCommon.EditFlag = false;
+                    string list = SSCommon.m_LoadSystemDirectry + "\\CommonData\\SettingAssociationList.txt";
+                    bool monitored = File.Exists(list) && File.ReadAllLines(list).Length > 1;
                     Boxes.Answer = DialogResult.No;
                     try { Menu(m_Parent, "FILE_NEW"); }
                     finally { Boxes.Answer = DialogResult.OK; }
+                    if (monitored)
+                    {
+                        // The monitor pings the list it read last, one terminal each 10 s, and takes up the new
+                        // system's list after its next ping, which may find an old terminal's number failing at the
+                        // new system's address: that is waited out and its message dropped.
+                        for (int i = 0; SSCommon.IsAssoFileReadT && i < 300; i++) Pump();
+                        System.Threading.Thread.Sleep(300);
+                        Pump();
+                        Boxes.Take();
+                    }
                 }
                 Pump();
             }
