@@ -165,6 +165,7 @@ namespace BraveBex.Dialogs
 
                 this.m_Form = SSCommon.CreateShowDialog(MessageCommon.MsgTransTerminalSearch);
                 this.m_Thread = new Thread(new ThreadStart(this.TermSearch));
+                this.m_Thread.IsBackground = true;
                 this.m_Form.Shown += delegate { this.m_Thread.Start(); };
                 this.m_Form.ShowDialog();
             }
@@ -201,6 +202,7 @@ namespace BraveBex.Dialogs
 
                 this.m_Form = SSCommon.CreateCancelDialog(MessageCommon.MsgExecSystemRestore, MessageCommon.MsgTrans);
                 this.m_Thread = new Thread(new ThreadStart(this.Restore));
+                this.m_Thread.IsBackground = true;
                 this.m_Form.Shown += delegate { this.m_Thread.Start(); };
                 this.m_Form.ShowDialog();
             }
