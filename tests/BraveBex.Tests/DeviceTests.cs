@@ -29,7 +29,7 @@ namespace BraveBex.Tests
             var parent = OpenSystem(2);
             Menu(parent, "TOOL_SEARCH");
             Pump();
-            var grid = (C1FlexGrid)Find(Child<TerminalSearch>(parent), "gdSearchTerminal");
+            var grid = (C1FlexGrid)Find(ScreenTests2.Child<TerminalSearch>(parent), "gdSearchTerminal");
             var rows = Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed)
                 .Select(r => grid.GetData(r, 4) + " " + grid.GetData(r, 5)).ToList();
             Assert.Contains(Ip[0] + " " + Mac[0], rows);
@@ -61,7 +61,7 @@ namespace BraveBex.Tests
             var tree = (TreeView)Find(parent, "SysConfTreeMenu");
             tree.SelectedNode = tree.Nodes.Find("SI_USR_SOUND_SET_NO", true)[0];
             Pump();
-            var sounds = Grid(Child<ListUserSound>(parent));
+            var sounds = Grid(ScreenTests2.Child<ListUserSound>(parent));
             Boxes.OnDialog = f =>
             {
                 foreach (var cb in Descendants(f).OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDown)) cb.Text = wav;
@@ -70,7 +70,7 @@ namespace BraveBex.Tests
             int row = RowOf(sounds, sounds.Cols["BI_NODE_NO"].Index, "1"), col = sounds.Cols["SI_USR_SOUND_SET_FNAME_BTN001"].Index;
             sounds.Select(row, col);
             var rc = (System.Drawing.Rectangle)typeof(C1FlexGrid).GetMethod("CellRect", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sounds, new object[] { row, col });
-            Raise(sounds, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, rc.X + 2, rc.Y + 2, 0));
+            FunctionTests.Raise(sounds, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, rc.X + 2, rc.Y + 2, 0));
             Boxes.OnDialog = null;
             Save(parent);
             Assert.Equal(new[] { MessageCommon.MsgEdit, MessageCommon.MsgCompUpdate }, Boxes.Take());
@@ -126,31 +126,17 @@ namespace BraveBex.Tests
 
         // ---- helpers ----
 
-        static T Child<T>(Parent p) where T : Form => p.MdiChildren.OfType<T>().Single();
-
         /// <summary>What the stand-in terminal at <paramref name="ip"/> keeps of the kind given.</summary>
         static string Kept(string ip, string kind) => Directory.GetFiles(Path.Combine(Root, "state", ip, kind)).Single();
 
         internal static int RowOf(C1FlexGrid g, int col, string value) =>
             Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).First(r => Convert.ToString(g.GetData(r, col)) == value);
 
-        static void Raise(Control c, string on, EventArgs e) =>
-            typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-
         /// <summary>Clicks a grid cell.</summary>
         static void ClickCell(C1FlexGrid g, int row, int col)
         {
             g.Select(row, col);
-            Raise(g, "OnClick", EventArgs.Empty);
-        }
-
-        /// <summary>Types a value into a grid cell and presses Enter.</summary>
-        static void Type(C1FlexGrid g, int row, string col, string text)
-        {
-            g.Select(row, g.Cols[col].Index);
-            Raise(g, "OnKeyPress", new KeyPressEventArgs(text[0]));
-            g.Editor.Text = text;
-            Raise(g.Editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            FunctionTests.Raise(g, "OnClick", EventArgs.Empty);
         }
 
         /// <summary>File → Save, answering Yes to the save question.</summary>
@@ -172,17 +158,17 @@ namespace BraveBex.Tests
             var tree = (TreeView)Find(parent, "SysConfTreeMenu");
             tree.SelectedNode = tree.Nodes.Find("NE_ADDRESS_SET_METHOD", true)[0];
             Pump();
-            var list = Child<ListSetting>(parent).gdSysConf;
+            var list = ScreenTests2.Child<ListSetting>(parent).gdSysConf;
             for (int n = 0; n < ips.Length; n++)
             {
                 string[] part = ips[n].Split('.');
-                for (int i = 0; i < 4; i++) Type(list, RowOf(list, list.Cols["BI_NODE_NO"].Index, (n + 1).ToString()), "NE_IPV4_SRC_ADDR_" + (i + 1), part[i]);
+                for (int i = 0; i < 4; i++) ListTests.Type(list, RowOf(list, list.Cols["BI_NODE_NO"].Index, (n + 1).ToString()), "NE_IPV4_SRC_ADDR_" + (i + 1), part[i]);
             }
             Save(parent);
             Assert.Equal(new[] { MessageCommon.MsgEdit, MessageCommon.MsgCompUpdate }, Boxes.Take());
             Menu(parent, "TOOL_ASS");
             Pump();
-            var ass = Child<SettingAssociation>(parent);
+            var ass = ScreenTests2.Child<SettingAssociation>(parent);
             var files = (C1FlexGrid)Find(ass, "gdSettingList");
             var found = (C1FlexGrid)Find(ass, "gdTerList");
             for (int n = 0; n < ips.Length; n++)
@@ -201,7 +187,7 @@ namespace BraveBex.Tests
         {
             Menu(parent, menu);
             Pump();
-            var f = Child<T>(parent);
+            var f = ScreenTests2.Child<T>(parent);
             fill?.Invoke(f);
             Click(f, "btnAllSelect");
             Click(f, button);

@@ -31,7 +31,7 @@ namespace BraveBex.Tests
             return p.ActiveMdiChild;
         }
 
-        static void Raise(Control c, string method, EventArgs e) =>
+        internal static void Raise(Control c, string method, EventArgs e) =>
             c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
 
         /// <summary>Clicks the update label of the main window (the image label the user sees).</summary>

@@ -57,17 +57,10 @@ namespace BraveBex.Tests
             var grid = OpenList();
             int row = grid.Rows.Fixed, col = grid.Cols[SSConst.KEY_BI_002].Index;
             string old = Convert.ToString(grid[row, col]);
-            Action<string> type = text =>
-            {
-                grid.Select(row, col);
-                Call(grid, "OnKeyDown", new KeyEventArgs(Keys.F2));
-                grid.Editor.Text = text;
-                Call(grid.Editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-            };
 
-            type(old);
+            ListTests.Type(grid, row, SSConst.KEY_BI_002, old);
             Assert.NotEqual(SSCommon.m_ColorEdit, grid.GetCellRange(row, col).StyleDisplay.BackColor);
-            type(old + "2");
+            ListTests.Type(grid, row, SSConst.KEY_BI_002, old + "2");
             Assert.Equal(SSCommon.m_ColorEdit, grid.GetCellRange(row, col).StyleDisplay.BackColor);
             Assert.Equal(old + "2", Convert.ToString(grid[row, col]));
         }

@@ -28,7 +28,7 @@ namespace BraveBex.Tests
         }
 
         /// <summary>Types a value into a cell: F2, the text, Enter.</summary>
-        static void Type(SystemConfigGrid grid, int row, string col, string text)
+        internal static void Type(SystemConfigGrid grid, int row, string col, string text)
         {
             grid.Select(row, grid.Cols[col].Index);
             Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.F2));

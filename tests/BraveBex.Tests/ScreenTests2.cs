@@ -21,7 +21,7 @@ namespace BraveBex.Tests
     {
         const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
-        static T Child<T>(Parent p) where T : Form => p.MdiChildren.OfType<T>().Single();
+        internal static T Child<T>(Parent p) where T : Form => p.MdiChildren.OfType<T>().Single();
 
         /// <summary>A mouse click on a control (the grids select rows on Click).</summary>
         static void ClickOn(Control c) => typeof(Control).GetMethod("OnClick", Hidden).Invoke(c, new object[] { EventArgs.Empty });
