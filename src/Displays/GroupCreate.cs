@@ -1468,7 +1468,7 @@ namespace BraveBex.Displays
                         {
                             string buf = SSCommon.TryParseString(this.gdGroup.GetData(i, COL_NUM)); //»ÝÌ[hÖÌi[ÏÉ
                             // This is the group number of this column. A station is marked when
-                            // its U or M list contains it.
+                            // its U or M list holds it after item 0, the station's own number.
                             string strNode = SSCommon.TryParseString(this.gdGroup.GetData(ROW_GROUP_NUM, tmpCol));								// s»[hÔ
 
                             // O[hÔ¯Ìê
@@ -1512,7 +1512,7 @@ namespace BraveBex.Displays
                             // AhXauOJ[\ÌÝèf[^AKØÈê (¨êè)
                             if (TData.CallGroupU.ContainsKey(buf))
                             {
-                                for (int k = 0; k < TData.CallGroupU[buf].Count; k++)
+                                for (int k = 1; k < TData.CallGroupU[buf].Count; k++)
                                 {
                                     if (strNode.Equals( TData.CallGroupU[buf][k]))
                                     {
@@ -1526,7 +1526,7 @@ namespace BraveBex.Displays
                             {
                                 // M is checked after U, so a station that is in both lists for the
                                 // same group shows "M".
-                                for (int k = 0; k < TData.CallGroupM[buf].Count; k++)
+                                for (int k = 1; k < TData.CallGroupM[buf].Count; k++)
                                 {
                                     if (strNode.Equals( TData.CallGroupM[buf][k]))
                                     {
@@ -2083,7 +2083,7 @@ namespace BraveBex.Displays
                             // AhXauOJ[\ÆÌÝèf[^AKØÈê (¨êè)
                             if (TData.CallGroupU.ContainsKey(buf))
                             {
-                                for (int k = 0; k < TData.CallGroupU[buf].Count; k++)
+                                for (int k = 1; k < TData.CallGroupU[buf].Count; k++)
                                 {
                                     if (strNode.Equals( TData.CallGroupU[buf][k]))
                                     {
@@ -2095,7 +2095,7 @@ namespace BraveBex.Displays
                             // AhXauOJ[\ÆÌÝèf[^AKØÈê (}`)
                             if (TData.CallGroupM.ContainsKey(buf))
                             {
-                                for (int k = 0; k < TData.CallGroupM[buf].Count; k++)
+                                for (int k = 1; k < TData.CallGroupM[buf].Count; k++)
                                 {
                                     if (strNode.Equals( TData.CallGroupM[buf][k]))
                                     {
@@ -2245,7 +2245,7 @@ namespace BraveBex.Displays
                                     // U[vÌf[^AKØÈê (¨êè)
                                     if (termData.CallGroupU.ContainsKey(strNumA))
                                     {
-                                        for (int d = 0; d < termData.CallGroupU[strNumA].Count; d++)
+                                        for (int d = 1; d < termData.CallGroupU[strNumA].Count; d++)
                                         {
                                             if (otherNode.Equals(termData.CallGroupU[strNumA][d]))
                                             {
@@ -2259,7 +2259,7 @@ namespace BraveBex.Displays
                                     {
                                         // As in GridNodeChange, M is checked last, so a station in
                                         // both lists for the same group gets "M".
-                                        for (int d = 0; d < termData.CallGroupM[strNumA].Count; d++)
+                                        for (int d = 1; d < termData.CallGroupM[strNumA].Count; d++)
                                         {
                                             if (otherNode.Equals(termData.CallGroupM[strNumA][d]))
                                             {
