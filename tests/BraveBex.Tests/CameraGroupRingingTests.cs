@@ -48,7 +48,7 @@ namespace BraveBex.Tests
         public void TypedCameraIdAndPasswordAreSaved()
         {
             var p = OpenSystem(2);
-            SSCommon.WriteRegistedCamera(new Dictionary<int, ArrayList> { { 0, new ArrayList { "01", "Gate", "", "", "", "192.168.0.50", "", "" } } });
+            SSCommon.WriteRegistedCamera(new Dictionary<int, ArrayList> { { 0, new ArrayList { "01", "Gate", "", "", "", "127.0.0.50", "", "" } } });
             Click(Find(FunctionTests.Open(p, "FU_NW_CAMERA_REPORT_TONE"), "NetWorkCameraLink"), "btnRegistCamera");
             Pump();
             var g = (C1FlexGrid)Find(ScreenTests2.Child<RegisteredNetworkCamera>(p), "gdRegisted");
