@@ -10,7 +10,7 @@ namespace BraveBex.Controls
     /// <summary>
     /// 一覧表設定の選択パネルクラス. Parent.SwitchMainPanel creates one for each list panel kind
     /// and sizes its upper panel from Height. Kinds with a screen or dialog of their own (terminal
-    /// delete, IP auto allocation, date and time, electric lock, ringtone) get a button for it.
+    /// delete, IP auto allocation, date and time, electric lock, ringtone, camera search) get a button for it.
     /// </summary>
     public partial class SelectListPanel : UserControl
     {
@@ -79,6 +79,8 @@ namespace BraveBex.Controls
                     break;
                 case SSConst.MainPanel.RegistCamera:
                     strTexts = new string[] { lang.SelListRegistCamera_1, lang.SelListRegistCamera_2 };
+                    strButton = lang.CamAddLblDisplayTitle;
+                    imgButton = SSCommon.m_ImgNWCamReg;
                     break;
                 case SSConst.MainPanel.CallGroup:
                     strTexts = new string[] { lang.SelListCallGroup_1 };
@@ -130,14 +132,15 @@ namespace BraveBex.Controls
         #region イベント処理
         /// <summary>
         /// ボタンクリック. Unsaved edits are asked about first, as the other screen buttons do. The
-        /// dialogs change terminal data, so the list grid is read again after them.
+        /// dialogs change terminal data, so the list grid is read again after them. The camera search
+        /// adds to the registered-camera screen's own unsaved rows, which that screen saves.
         /// </summary>
         private void btnOpen_Click(object sender, EventArgs e)
         {
             try
             {
                 BraveBex.Displays.Parent form = (BraveBex.Displays.Parent)this.FindForm();
-                if (!form.IsFinishSave())
+                if (this.m_SelPanel != SSConst.MainPanel.RegistCamera && !form.IsFinishSave())
                 {
                     return;
                 }
@@ -174,6 +177,15 @@ namespace BraveBex.Controls
                     case SSConst.MainPanel.Ringtone:
                         form.NodeSelectFormChange = true;
                         form.SwitchShowChildForm(new RingtoneSetting(), SSConst.MainPanel.RingtonePanel);
+                        break;
+                    case SSConst.MainPanel.RegistCamera:
+                        using (NetworkCameraSearch dlg = new NetworkCameraSearch())
+                        {
+                            if (dlg.ShowDialog() == DialogResult.OK)
+                            {
+                                ((RegisteredNetworkCamera)form.MdiChildren[0]).RefRegistedData(dlg.Cameras, dlg.Profiles);
+                            }
+                        }
                         break;
                 }
             }

@@ -353,7 +353,7 @@ namespace BraveBex.Dialogs
         /// <summary>
         /// 見出し1行と列を設定します（0列目は選択ﾁｪｯｸ、他は編集不可）
         /// </summary>
-        private void SetHeader(BaseGrid tGrid, string[] tStrCaption, int[] tIntWidth)
+        internal static void SetHeader(BaseGrid tGrid, string[] tStrCaption, int[] tIntWidth)
         {
             tGrid.Rows.Count = 1;
             tGrid.Rows.Fixed = 1;
@@ -375,7 +375,7 @@ namespace BraveBex.Dialogs
         /// <summary>
         /// 未選択の行を追加します
         /// </summary>
-        private void AddRow(BaseGrid tGrid, params string[] tStrData)
+        internal static void AddRow(BaseGrid tGrid, params string[] tStrData)
         {
             int tIntRow = tGrid.Rows.Count;
             tGrid.Rows.Add();
@@ -389,7 +389,7 @@ namespace BraveBex.Dialogs
         /// <summary>
         /// 選択ﾁｪｯｸの有無
         /// </summary>
-        private bool IsChecked(BaseGrid tGrid, int tIntRow)
+        internal static bool IsChecked(BaseGrid tGrid, int tIntRow)
         {
             CheckEnum tEnm = tGrid.GetCellCheck(tIntRow, COL_SELECT);
             return (tEnm == CheckEnum.Checked || tEnm == CheckEnum.TSChecked);

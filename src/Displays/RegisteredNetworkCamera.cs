@@ -1229,9 +1229,8 @@ namespace BraveBex.Displays
 					}
 				}
 
-				// For each key in lists, every row, hidden or not, gets a new video combo. A row
-				// whose address is not a key ends up with an empty list, and save then writes no
-				// profile lines for it.
+				// A row whose address is a key of lists gets a new video combo of those profiles;
+				// the other rows keep theirs, which save writes back to the profile file.
 				string[] temp2 = lists.Keys.ToArray();
 				for (int i = 0; i < temp2.Length; i++)
 				{
@@ -1255,9 +1254,8 @@ namespace BraveBex.Displays
 						if (lists.ContainsKey(value))
 						{
 							cmb.Items.AddRange(lists[value].ToArray());
+							gdRegisted.GetCellRange(row, gdRegisted.Cols[COL_VIDEO].Index).StyleNew.Editor = cmb;
 						}
-
-						gdRegisted.GetCellRange(row, gdRegisted.Cols[COL_VIDEO].Index).StyleNew.Editor = cmb;
 					}
 					SSCommon.EditFlag = true;
 				}

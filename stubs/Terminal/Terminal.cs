@@ -6,8 +6,12 @@
 // what was uploaded and applied is kept and handed back on download.
 //
 // Usage: mono Terminal.exe --udp PORT --tcp PORT --root DIR --user SFTPUSER --pass SFTPPASS [--bcast ADDR]...
-//                          ADDR,MAC,MODEL,NODE,NAME[,FIRMWARE[,ID,PW]]...
+//                          [--camera ADDR,MAKER,MODEL,ID,PW,PROFILE...]... ADDR,MAC,MODEL,NODE,NAME[,FIRMWARE[,ID,PW]]...
 // DIR/ADDR is the terminal's SFTP root (device folders below it), DIR/state/ADDR keeps what it has applied.
+// Each --camera is a network camera on the terminals' LAN (none by default): every terminal finds it when asked
+// to search (0x000d) and writes the camera list file, nvt_list.txt in its upload folder, one camera a line:
+//     ADDRESS&&&MAKER&&&MODEL
+// and answers 0x0011 for it, given its ID and password, with its profiles (video profile names).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,6 +34,7 @@ class Terminal
 
     static int s_udpPort, s_tcpPort;
     static string s_sftpUser, s_sftpPass;
+    static readonly List<string[]> s_cameras = new List<string[]>();
 
     readonly object m_lock = new object();
     readonly IPAddress m_addr;
@@ -58,6 +63,7 @@ class Terminal
                 case "--user": s_sftpUser = args[++i]; break;
                 case "--pass": s_sftpPass = args[++i]; break;
                 case "--bcast": bcast.Add(args[++i]); break;
+                case "--camera": s_cameras.Add(args[++i].Split(',')); break;
                 default: terms.Add(new Terminal(root, args[i].Split(','))); break;
             }
         }
@@ -285,14 +291,22 @@ class Terminal
             case 0x0f:
             case 0x10:
                 return Reply(type, 0, 0);
-            case 0x0d:                      // camera list: this terminal knows no camera
-                File.WriteAllText(Uploaded("nvt_list.txt"), "");
+            case 0x0d:                      // camera search: the list file
+                File.WriteAllLines(Uploaded("nvt_list.txt"), s_cameras.Select(c => string.Join("&&&", c.Take(3))));
                 return Named(type, "nvt_list.txt");
             case 0x0e:                      // warnings / recovered routes: none ([8] = 0)
             case 0x15:
                 return Reply(type, 0, 3);
-            case 0x11:                      // camera image: user(128), pw(128), no profile
-                return Reply(type, 0, 257);
+            case 0x11:                      // camera image: address type, address(16), ID, PW -> user(128), pw(128), count, profiles(65 each)
+                var cam = new IPAddress(q.Skip(HEADER + 1).Take(mode == 0 ? 4 : 16).ToArray()).ToString();
+                string[] c = s_cameras.FirstOrDefault(k => k[0] == cam && k[3] == Decode(q, HEADER + 17) && k[4] == Decode(q, HEADER + 61));
+                if (c == null) return Reply(type, 1, 0);
+                r = Reply(type, 0, 257 + 65 * (c.Length - 5));
+                Put(r, 8, Encoding.UTF8.GetBytes(c[3]), 128);
+                Put(r, 136, Encoding.UTF8.GetBytes(c[4]), 128);
+                r[264] = (byte)(c.Length - 5);
+                for (int i = 5; i < c.Length; i++) Put(r, 265 + 65 * (i - 5), Encoding.UTF8.GetBytes(c[i]), 65);
+                return r;
             case 0x12:                      // camera event: no topic
                 return Reply(type, 0, 1);
             case 0x13:                      // SIF / parameter file: kind, file name

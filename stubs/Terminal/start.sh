@@ -4,7 +4,7 @@
 # Run as root. Running it again sets up what is missing and restarts the stand-in with the terminals given;
 # what the terminals were sent is kept under $TERMINAL_ROOT.
 #
-#   start.sh --udp PORT --tcp PORT [--bcast ADDR] ADDR,MAC,MODEL,NODE,NAME[,FIRMWARE[,ID,PW]]...
+#   start.sh --udp PORT --tcp PORT [--bcast ADDR] [--camera ADDR,MAKER,MODEL,ID,PW,PROFILE...]... ADDR,MAC,MODEL,NODE,NAME[,FIRMWARE[,ID,PW]]...
 #   start.sh stop
 #
 # The ports are the program's UDP_PORT_NUMBER and TCP_PORT_NUMBER. --bcast (default 127.255.255.255) is the
@@ -12,6 +12,9 @@
 # BROADCAST_ADDRESS, 127.0.0.2), what is sent there reaches every terminal, as on a LAN segment.
 # 255.255.255.255 only inside a network namespace of its own, where nothing leaves the machine
 # (ip link set lo up; ip route add 255.255.255.255/32 dev lo src 127.0.0.1), with the program in it too.
+# Each --camera (none by default) is a network camera the terminals find when asked to search: they write the
+# camera list file (nvt_list.txt in the upload folder, one camera a line: ADDRESS&&&MAKER&&&MODEL) and give
+# its profiles to whoever names its ID and password (see Terminal.cs).
 set -euo pipefail
 ROOT=${TERMINAL_ROOT:-/var/lib/terminal-standin}
 USER_NAME=${TERMINAL_SFTP_USER:-termsftp}
@@ -29,12 +32,13 @@ stop() {
 }
 if [ "${1:-}" = stop ]; then stop; exit 0; fi
 
-udp= tcp= bcast=127.255.255.255 terms=()
+udp= tcp= bcast=127.255.255.255 terms=() cams=()
 while [ $# -gt 0 ]; do
   case "$1" in
     --udp) udp=$2; shift 2 ;;
     --tcp) tcp=$2; shift 2 ;;
     --bcast) bcast=$2; shift 2 ;;
+    --camera) cams+=(--camera "$2"); shift 2 ;;
     *) terms+=("$1"); shift ;;
   esac
 done
@@ -81,7 +85,7 @@ mkdir -p /run/sshd
 /usr/sbin/sshd -f "$conf" -E "$ROOT/sshd.log"
 
 # The stand-in runs as the SFTP account, so that what it writes the program can overwrite and fetch.
-args=(--udp "$udp" --tcp "$tcp" --root "$ROOT" --user "$USER_NAME" --pass "$PASS" --bcast "$bcast" "${terms[@]}")
+args=(--udp "$udp" --tcp "$tcp" --root "$ROOT" --user "$USER_NAME" --pass "$PASS" --bcast "$bcast" "${cams[@]}" "${terms[@]}")
 HOME="$ROOT/state" setsid setpriv --reuid="$USER_NAME" --regid="$USER_NAME" --init-groups \
   --inh-caps=+net_bind_service --ambient-caps=+net_bind_service \
   mono "$ROOT/bin/Terminal.exe" "${args[@]}" > "$ROOT/terminal.log" 2>&1 < /dev/null &

@@ -140,7 +140,7 @@ namespace BraveBex.Tests
         }
 
         /// <summary>File → Save, answering Yes to the save question.</summary>
-        static void Save(Parent parent)
+        internal static void Save(Parent parent)
         {
             Boxes.Answer = DialogResult.Yes;
             Menu(parent, "FILE_SAVE");
@@ -152,7 +152,7 @@ namespace BraveBex.Tests
         /// A new system whose terminals 1, 2, … get the addresses given in the list view (IP address page) and are
         /// then associated, one by one, with the stand-in terminal at that address on the association screen.
         /// </summary>
-        static Parent Associated(params string[] ips)
+        internal static Parent Associated(params string[] ips)
         {
             var parent = OpenSystem(2);
             var tree = (TreeView)Find(parent, "SysConfTreeMenu");
