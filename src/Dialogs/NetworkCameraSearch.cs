@@ -157,9 +157,12 @@ namespace BraveBex.Dialogs
                 if (this.rdoIPAddress.Checked)
                 {
                     string tStrAddress = this.txtIPAddress.Text;
-                    if (string.IsNullOrEmpty(tStrAddress)) { SSCommon.MessageWarning(MessageCommon.MsgWarNWCamRegNoInputIP); return; }
-                    if (string.IsNullOrEmpty(this.txtID.Text)) { SSCommon.MessageWarning(MessageCommon.MsgWarNWCamRegNoInputID); return; }
-                    if (string.IsNullOrEmpty(this.txtPassword.Text)) { SSCommon.MessageWarning(MessageCommon.MsgWarNWCamRegNoInputPW); return; }
+                    // The language files give one text for a missing address, ID or password.
+                    if (string.IsNullOrEmpty(tStrAddress) || string.IsNullOrEmpty(this.txtID.Text) || string.IsNullOrEmpty(this.txtPassword.Text))
+                    {
+                        SSCommon.MessageWarning(SSConstLanguage.LanguageData.MsgWarNwCamRegNoInput);
+                        return;
+                    }
                     tArrCamera.Add(new string[] { tStrAddress, tStrAddress, this.txtID.Text, this.txtPassword.Text });
                 }
                 else
