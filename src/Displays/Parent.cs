@@ -3672,6 +3672,14 @@ namespace BraveBex.Displays
         {
             try
             {
+                // Under Mono the windows of the top pictures lie above the labels of the top panel,
+                // though the labels stand first in its list: sent back and brought to the front once
+                // the window is shown, they come up (and a click on the update label saves).
+                foreach (Control ctl in new Control[] { this.lblUpdateButton, this.lblUnitType, this.lblUnitTypeTitle, this.lblUnitTypeName, this.lblUnitTypeNameTitle })
+                {
+                    ctl.SendToBack();
+                    ctl.BringToFront();
+                }
                 // A known system directory is loaded directly. Otherwise the user picks a system
                 // if one exists under SystemData, or creates a new one.
                 if (!string.IsNullOrEmpty(SSCommon.m_LoadSystemDirectry))
