@@ -251,6 +251,17 @@ namespace BraveBex.Dialogs
                 foreach (string tStrTermNo in tArrTerm)
                 {
                     TerminalDataList tTermData = MainDataList.TerminalList[tStrTermNo];
+                    // The empty entry of a new station (FU_NW_CAMERA_INTERLOCK="") is dropped, as the
+                    // function screen's save does.
+                    Dictionary<int, ArrayList> tDicLock = new Dictionary<int, ArrayList>();
+                    foreach (ArrayList tData in tTermData.NwCameraInterLock.Values)
+                    {
+                        if (!string.IsNullOrEmpty(SSCommon.GetArrayItem(tData, 0)))
+                        {
+                            tDicLock.Add(tDicLock.Count, tData);
+                        }
+                    }
+                    tTermData.NwCameraInterLock = tDicLock;
                     foreach (string[] tStrEvent in tArrEvent)
                     {
                         tTermData.NwCameraInterLock.Add(tTermData.NwCameraInterLock.Count, new ArrayList(tStrEvent));

@@ -254,6 +254,7 @@ namespace BraveBex.Dialogs
             string strPath = SSCommon.m_ApplicationPath + "\\SystemData\\" + this.txtSysName.Text;
 
             Directory.CreateDirectory(strPath + "\\CommonData");
+            Directory.CreateDirectory(strPath + "\\CommonData" + SSConst.MONITORLOG_DIRECTORY);
             Directory.CreateDirectory(strPath + "\\Setting\\old");
             Directory.CreateDirectory(strPath + "\\Setting_ForUser\\old");
             Directory.CreateDirectory(strPath + "\\Sound");

@@ -551,6 +551,13 @@ namespace BraveBex.Dialogs
                     return;
                 }
                 this.m_Parent.InitializeList(SSCommon.m_LoadSystemDirectry, false);
+                // A restored file still holds the ID and password memos of its last upload: they
+                // are cleared as after a transfer, so the terminal is reached with its own admin ID.
+                foreach (string[] target in this.m_Restored)
+                {
+                    SSCommon.AdminIDPWDelete(target[1]);
+                    SSCommon.WriteSettingFile(target[1]);
+                }
                 SSCommon.MessageConpleate(MessageCommon.MsgCompSystemRestore);
             }
             catch (Exception ex)

@@ -1928,11 +1928,11 @@ namespace BraveBex.Displays {
                                 } else {
                                     tStrTerm = ComboBoxItems.UnlockSet[SSCommon.GetArrayItem(tTermData.UnlockSet[tIntArr2[j]], 1)];
                                 }
-                                this.m_Elect.m_Grid.SetData(i, 2, tStrTerm);
-                                this.m_Elect.m_Grid.SetData(i, 3, SSCommon.GetArrayItem(tTermData.UnlockSet[tIntArr2[j]], 2));
+                                this.m_Elect.m_Grid.SetData(tIntVal2, 2, tStrTerm);
+                                this.m_Elect.m_Grid.SetData(tIntVal2, 3, SSCommon.GetArrayItem(tTermData.UnlockSet[tIntArr2[j]], 2));
 
                                 if (SSCommon.GetArrayItem(tTermData.UnlockSet[tIntArr2[j]], 1).Equals("1")) {
-                                    CellRange tCellRange = this.m_Elect.m_Grid.GetCellRange(i, 3);
+                                    CellRange tCellRange = this.m_Elect.m_Grid.GetCellRange(tIntVal2, 3);
                                     tCellRange.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                                 }
                             }

@@ -1348,11 +1348,9 @@ namespace BraveBex.Displays
                    
 
                     // The file this terminal was loaded from is skipped, so its own address is
-                    // never reported as a duplicate of itself. The test is an exact string
-                    // comparison against the path built from Path and the file name, so
-                    // LoadDirectry must be spelled the same way (same separators, same case) for
-                    // the skip to work.
-                    if (!(terminal.TerminalData["LoadDirectry"].Equals(strFullName)))
+                    // never reported as a duplicate of itself. The full paths are compared, so
+                    // LoadDirectry may be spelled with other separators than the listed file.
+                    if (!(System.IO.Path.GetFullPath(terminal.TerminalData["LoadDirectry"]).Equals(System.IO.Path.GetFullPath(strFullName))))
                     {
                         string[] Input = System.IO.File.ReadAllLines(strFullName, SSCommon.m_FileFormatEncoding);
                         for (int i = 0; i < Input.Length; i++)
