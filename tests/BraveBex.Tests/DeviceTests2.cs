@@ -58,7 +58,7 @@ namespace BraveBex.Tests
     public class DeviceTests2 : IClassFixture<Terminals2>
     {
         /// <summary>Terminal <paramref name="node"/> at a stand-in's address, associated with its MAC if given.</summary>
-        static void Link(string node, string addr, string mac = null)
+        internal static void Link(string node, string addr, string mac = null)
         {
             SSCommon.WriteSettingFileIP(node, addr, "255.0.0.0", "", "NE_IPV4_SRC_ADDR");
             if (mac != null)
@@ -225,7 +225,10 @@ namespace BraveBex.Tests
             Link("1", Terminals2.A, Terminals2.MacA);
             string name = "R" + Guid.NewGuid().ToString("N").Substring(0, 6);
             MainDataList.TerminalList["1"].TerminalData["BI_DEVICE_NAME"] = name;
+            // Uploaded after a change of password: the file still holds the previous one in its memo.
+            MainDataList.TerminalList["1"].TerminalData["BI_COMMUNICATION_MEMO_B"] = "old";
             SSCommon.WriteSettingFile("1");
+            MainDataList.TerminalList["1"].TerminalData["BI_COMMUNICATION_MEMO_B"] = "";
             string file = MainDataList.TerminalList["1"].TerminalData[SSConst.LOAD_DIRECTRY];
             Assert.True(new FTPCommon { HostName = Terminals2.A }.UploadSettingFileFTP(Path.GetDirectoryName(file), Path.GetFileName(file), "1"));
             var nc = new NetworkCommon();
@@ -258,6 +261,11 @@ namespace BraveBex.Tests
             Assert.EndsWith(sys, SSCommon.m_LoadSystemDirectry);
             Assert.Equal(name, MainDataList.TerminalList["1"].TerminalData["BI_DEVICE_NAME"]);
             Assert.Equal(Terminals2.MacA, ReadBack("1").TerminalData["BI_ASSOCIATION_KEY"]);
+            // The restored system reaches the terminal with its present password.
+            Menu(p, "EDIT_DATETIME");
+            Pump();
+            Click(p.ActiveMdiChild, "btnUpdate");
+            Assert.Equal(new[] { MessageCommon.MsgCompSetTime }, Boxes.Take());
         }
 
         [Fact]
