@@ -13,6 +13,8 @@ namespace C1.Win.C1FlexGrid
         readonly VScrollBar m_VBar = new VScrollBar();
         readonly HScrollBar m_HBar = new HScrollBar();
         readonly TextBox m_TextBox = new TextBox();
+        // The editor of a cell whose style has a DataMap: a drop-down list of the map's texts.
+        readonly ComboBox m_MapCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
         readonly HashSet<Control> m_Hooked = new HashSet<Control>();
         ScrollBars m_ScrollBars = ScrollBars.Both;
         Control m_Editor;
@@ -658,7 +660,12 @@ namespace C1.Win.C1FlexGrid
             RowColEventArgs be = new RowColEventArgs(r, c);
             BeforeEdit?.Invoke(this, be);
             if (be.Cancel) return;
-            Control ed = st.Editor ?? m_TextBox;
+            Control ed = st.Editor ?? (st.DataMap != null ? (Control)m_MapCombo : m_TextBox);
+            if (ed == m_MapCombo)
+            {
+                m_MapCombo.Items.Clear();
+                foreach (DictionaryEntry de in st.DataMap) m_MapCombo.Items.Add(Convert.ToString(de.Value));
+            }
             Hook(ed);
             if (ed.Parent != this) Controls.Add(ed);
             m_Editor = ed; m_EditRow = r; m_EditCol = c;

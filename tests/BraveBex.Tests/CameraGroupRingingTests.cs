@@ -85,13 +85,16 @@ namespace BraveBex.Tests
         public void RingingCountOutsideItsItemsIsRefused()
         {
             var p = OpenSystem(2);
+            MainDataList.TerminalList["1"].TerminalData["CA_RINGING_COUNT"] = "11";
             var tree = (TreeView)Find(p, "SysConfTreeMenu");
             tree.SelectedNode = tree.Nodes.Find("CA_AUTO_ANSWER", true)[0];
             Pump();
             var g = (C1FlexGrid)Find(ScreenTests2.Child<ListCallToneRegist>(p), "gdGrid");
-            Type(g, DeviceTests.RowOf(g, 1, "1"), g.Cols["CA_RINGING_COUNT"].Index, "11");
+            // The cell's drop-down offers 1 to 10 only: station 1 holds 11 as a file from elsewhere may, and a
+            // save after an edit of station 2 checks every row.
+            Type(g, DeviceTests.RowOf(g, 1, "2"), g.Cols["CA_RINGING_COUNT"].Index, "10");
             Assert.Equal(new[] { MessageCommon.MsgWarListUpdate }, Save(p));
-            Assert.NotEqual("11", ReadBack("1").TerminalData["CA_RINGING_COUNT"]);
+            Assert.NotEqual("10", ReadBack("2").TerminalData["CA_RINGING_COUNT"]);
         }
     }
 }

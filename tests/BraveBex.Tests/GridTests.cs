@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -81,6 +82,27 @@ namespace BraveBex.Tests
 
             Assert.Equal(before, Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).Select(r => Convert.ToString(grid[r, 1])));
             Assert.Empty(Boxes.Take());
+        }
+
+        [Fact]
+        public void CellWithADataMapIsEditedThroughADropDownOfItsTexts()
+        {
+            Parent parent = OpenSystem(1);
+            var tree = (TreeView)Find(parent, "SysConfTreeMenu");
+            tree.SelectedNode = tree.Nodes.Find("CA_AUTO_ANSWER", true)[0];
+            Pump();
+            var grid = (C1FlexGrid)Find(ScreenTests2.Child<ListCallToneRegist>(parent), "gdGrid");
+            int row = DeviceTests.RowOf(grid, 1, "1"), col = grid.Cols["CA_RINGING_COUNT"].Index;
+            var map = grid.GetCellRange(row, col).StyleDisplay.DataMap.Cast<DictionaryEntry>().ToArray();
+
+            grid.Select(row, col);
+            Call(grid, "OnKeyDown", new KeyEventArgs(Keys.F2));
+            var list = Assert.IsType<ComboBox>(grid.Editor);
+            Assert.Equal(map.Select(e => Convert.ToString(e.Value)), list.Items.Cast<string>());
+            list.SelectedIndex = list.Items.Count - 1;
+            FunctionTests.Raise(list, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Assert.Equal(map.Last().Key, grid[row, col]);
+            SSCommon.EditFlag = false;
         }
     }
 }
