@@ -19,7 +19,7 @@ namespace BraveBex.Tests
             c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
 
         /// <summary>Selects the tree node of the key as a click does, and returns the list grid.</summary>
-        static SystemConfigGrid Node(Parent parent, string key)
+        internal static SystemConfigGrid Node(Parent parent, string key)
         {
             var tree = (TreeView)Find(parent, "SysConfTreeMenu");
             tree.SelectedNode = tree.Nodes.Find(key, true)[0];
@@ -36,7 +36,7 @@ namespace BraveBex.Tests
             Raise(grid.Editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
-        static void Update(Parent parent) => Raise(Find(parent, "lblUpdateButton"), "OnClick", EventArgs.Empty);
+        internal static void Update(Parent parent) => Raise(Find(parent, "lblUpdateButton"), "OnClick", EventArgs.Empty);
 
         /// <summary>Clicks the list panel's button; the dialog it opens is handled by <paramref name="dialog"/>.</summary>
         static void PanelButton(Parent parent, Action<Form> dialog)
