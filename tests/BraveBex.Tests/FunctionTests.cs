@@ -81,6 +81,17 @@ namespace BraveBex.Tests
         }
 
         [Fact]
+        public void MailDestinationAddressIsSaved()
+        {
+            var p = OpenSystem(1);
+            var mail = Find(Open(p, "FU_SMTP_SERVER_NAME"), "Mail");
+            Find(mail, "txtTransAddress1").Text = "desk@example.com";
+            Update(p);
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Boxes.Take());
+            Assert.Equal("desk@example.com", ReadBack("1").TerminalData["FU_DST_EMAIL_ADDR_1"]);
+        }
+
+        [Fact]
         public void ElectricLockGridSavesAnUnlockKeyAndRefusesABadOne()
         {
             var p = OpenSystem(2);
