@@ -37,13 +37,6 @@ namespace BraveBex.Tests
             FunctionTests.Raise(g.Editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
-        static List<string> Save(Parent p)
-        {
-            FunctionTests.Raise(Find(p, "lblUpdateButton"), "OnClick", EventArgs.Empty);
-            Pump();
-            return Boxes.Take();
-        }
-
         [Fact]
         public void TypedCameraIdAndPasswordAreSaved()
         {
@@ -54,7 +47,7 @@ namespace BraveBex.Tests
             var g = (C1FlexGrid)Find(ScreenTests2.Child<RegisteredNetworkCamera>(p), "gdRegisted");
             Type(g, 2, g.Cols["SI_OTHER_PRODUCT_BOOK_ID"].Index, "cam1");
             Type(g, 2, g.Cols["SI_OTHER_PRODUCT_BOOK_PW"].Index, "pw1");
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
             var cams = new Dictionary<int, ArrayList>();
             SSCommon.IsReadRegistedCamera(ref cams);
             Assert.Equal(new object[] { "cam1", "pw1" }, new[] { cams[0][3], cams[0][4] });
@@ -75,9 +68,9 @@ namespace BraveBex.Tests
             Type(g, GroupCreate.ROW_GROUP_NUM, 6, "2");
             Type(g, GroupCreate.ROW_GROUP_NAME, 6, "Yard");
             Type(g, DeviceTests.RowOf(g, GroupCreate.COL_NUM, "3"), 6, "U");
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
             // The screen now reads the saved lists back; a later save writes what it read.
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
             Assert.Equal(new object[] { "2", "11" }, ReadBack("1").CallGroupU["2"].ToArray());
         }
 
@@ -93,7 +86,7 @@ namespace BraveBex.Tests
             // The cell's drop-down offers 1 to 10 only: station 1 holds 11 as a file from elsewhere may, and a
             // save after an edit of station 2 checks every row.
             Type(g, DeviceTests.RowOf(g, 1, "2"), g.Cols["CA_RINGING_COUNT"].Index, "10");
-            Assert.Equal(new[] { MessageCommon.MsgWarListUpdate }, Save(p));
+            Assert.Equal(new[] { MessageCommon.MsgWarListUpdate }, ScreenTests.Save(p));
             Assert.NotEqual("10", ReadBack("2").TerminalData["CA_RINGING_COUNT"]);
         }
     }

@@ -21,14 +21,6 @@ namespace BraveBex.Tests
     {
         public void Dispose() => SSCommon.EditFlag = false;
 
-        /// <summary>Clicks the Update label and returns the message boxes it showed.</summary>
-        static string[] Update(Parent p)
-        {
-            FunctionTests.Raise(Find(p, "lblUpdateButton"), "OnClick", EventArgs.Empty);
-            Pump();
-            return Boxes.Take().ToArray();
-        }
-
         [Fact]
         public void MonitorWritesItsRecordInANewSystem()
         {
@@ -46,10 +38,10 @@ namespace BraveBex.Tests
             var ne = FunctionTests.Open(p, "NE_ADDRESS_SET_METHOD");
             string[] ip = { "127", "0", "0", "31" };
             for (int i = 0; i < 4; i++) Fill(ne, "txtIpAddress4" + (i + 1), ip[i]);
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Update(p));
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
             // A change of the SIP port alone, the station's address as it was.
             Fill(ne, "txtSIPSigPort", "5070");
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Update(p));
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
             Assert.Equal("5070", ReadBack("1").TerminalData["NE_SIP_SIGNALING_PORT"]);
         }
 
@@ -64,7 +56,7 @@ namespace BraveBex.Tests
             var list = (SystemConfigGrid)p.MdiChildren[0].Controls["gdSysConf"];
             ListTests.Type(list, list.Rows.Fixed + 2, "BI_NODE_NO", "3");
             ListTests.Type(list, list.Rows.Fixed + 2, "BI_DEVICE_TYPE", ComboBoxItems.DeviceTypes["3"]);
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Update(p));
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
             var fs = FunctionTests.Open(p, "FU_UNLOCK_SOUND");
             Assert.Empty(Boxes.Take());
             var g = (C1FlexGrid)Find(Find(fs, "ElectricLock"), "m_Grid");
@@ -98,7 +90,7 @@ namespace BraveBex.Tests
             var p = OpenSystem(1);
             var bi = FunctionTests.Open(p, "BI_NODE_NO");
             Fill(bi, "txtTerName", "Hall");
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Update(p));
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
             Assert.Equal("2012", ReadBack("1").TerminalData["BI_DATETIME_YEAR"]);
         }
     }

@@ -48,7 +48,7 @@ namespace BraveBex.Tests
         }
 
         /// <summary>Clicks the Update label and returns the messages it showed.</summary>
-        static List<string> Save(Parent p)
+        internal static List<string> Save(Parent p)
         {
             Boxes.Take();
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(p, "lblUpdateButton"), new object[] { EventArgs.Empty });
