@@ -251,10 +251,7 @@ namespace BraveBex.Displays
                 if (this.SysConfTreeMenu.Nodes.Count > 0)
                 {
                     //最初のFormのみ配下項目自動選択
-                    // Selected with events suppressed: SwitchChildForm below opens the node's screen.
-                    this.m_NodeClickCancel = true;
                     this.SysConfTreeMenu.SelectedNode = this.SysConfTreeMenu.Nodes[0].FirstNode;
-                    this.m_NodeClickCancel = false;
                     this.SysConfTreeMenu.Select();
                 }
 
