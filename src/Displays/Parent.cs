@@ -836,13 +836,14 @@ namespace BraveBex.Displays
 
                     // Per-terminal view: the node key's first two letters choose the screen. A
                     // screen of the same type is kept and only its focus moves, so unsaved input
-                    // on it survives a move within the group.
+                    // on it survives a move within the group; one already closed (by the list view
+                    // of a newly opened system) is made anew.
                     strSelNodeName = strNodeKeyName.Substring(0, 2);
 
                     switch (strSelNodeName)
                     {
                         case "BI":
-                            if (this.m_PersonalForm.GetType().Name != typeof(BaseDataRegistration).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(BaseDataRegistration).Name)
                             {
                                 this.SwitchShowChildForm(new BaseDataRegistration()
                                     , SSConst.MainPanel.NotList);
@@ -851,7 +852,7 @@ namespace BraveBex.Displays
                             frmBD.SetControlFocus(strNodeKeyName);
                             break;
                         case "NE":
-                            if (this.m_PersonalForm.GetType().Name != typeof(NetworkSetting).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(NetworkSetting).Name)
                             {
                                 this.SwitchShowChildForm(new NetworkSetting()
                                     , SSConst.MainPanel.NotList);
@@ -860,7 +861,7 @@ namespace BraveBex.Displays
                             frmNS.SetControlFocus(strNodeKeyName);
                             break;
                         case "SI":
-                            if (this.m_PersonalForm.GetType().Name != typeof(SystemDataRegistration).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(SystemDataRegistration).Name)
                             {
                                 this.SwitchShowChildForm(new SystemDataRegistration(strNodeKeyName)
                                     , SSConst.MainPanel.NotList);
@@ -869,7 +870,7 @@ namespace BraveBex.Displays
                             frmSD.SetControlFocus(strNodeKeyName);
                             break;
                         case "CU":
-                            if (this.m_PersonalForm.GetType().Name != typeof(TerminalUtilSetting).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(TerminalUtilSetting).Name)
                             {
                                 this.SwitchShowChildForm(new TerminalUtilSetting(strNodeKeyName)
                                     , SSConst.MainPanel.NotList);
@@ -878,7 +879,7 @@ namespace BraveBex.Displays
                             frmCU.SetControlFocus(strNodeKeyName);
                             break;
                         case "CA":
-                            if (this.m_PersonalForm.GetType().Name != typeof(CallSetting).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(CallSetting).Name)
                             {
                                 this.SwitchShowChildForm(new CallSetting(strNodeKeyName)
                                     , SSConst.MainPanel.NotList);
@@ -887,7 +888,7 @@ namespace BraveBex.Displays
                             frmCA.SetControlFocus(strNodeKeyName);
                             break;
                         case "FU":
-                            if (this.m_PersonalForm.GetType().Name != typeof(FunctionSetting).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(FunctionSetting).Name)
                             {
                                 this.SwitchShowChildForm(new FunctionSetting(strNodeKeyName)
                                     , SSConst.MainPanel.NotList);
@@ -899,7 +900,7 @@ namespace BraveBex.Displays
                             frmFU.SetControlFocus(strNodeKeyName);
                             break;
                         case "TS":
-                            if (this.m_PersonalForm.GetType().Name != typeof(TransferScheduleSetting).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(TransferScheduleSetting).Name)
                             {
                                 this.SwitchShowChildForm
                                         (new TransferScheduleSetting(strNodeKeyName)
@@ -909,7 +910,7 @@ namespace BraveBex.Displays
                             frmTS.SetControlFocus(strNodeKeyName);
                             break;
                         case "DS":
-                            if (this.m_PersonalForm.GetType().Name != typeof(BodyEquipmentSetting).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(BodyEquipmentSetting).Name)
                             {
                                 this.SwitchShowChildForm(new BodyEquipmentSetting(strNodeKeyName)
                                     , SSConst.MainPanel.NotList);
@@ -918,7 +919,7 @@ namespace BraveBex.Displays
                             frmDS.SetControlFocus(strNodeKeyName);
                             break;
                         case "ME":
-                            if (this.m_PersonalForm.GetType().Name != typeof(MaintenanceSetting).Name)
+                            if (this.m_PersonalForm.IsDisposed || this.m_PersonalForm.GetType().Name != typeof(MaintenanceSetting).Name)
                             {
                                 this.SwitchShowChildForm(new MaintenanceSetting(strNodeKeyName)
                                     , SSConst.MainPanel.NotList);
