@@ -1,5 +1,6 @@
 // The list view after the location dialog (issue 18): Parent.UpdateLocation reloads the list grid when the selected
 // tree node's text is the grid caption DLG_GRID_USER_NAME_REGIST, the node of the station columns.
+using System;
 using BraveBex.Commons;
 using BraveBex.Displays;
 using C1.Win.C1FlexGrid;
@@ -11,17 +12,20 @@ namespace BraveBex.Tests
     [Collection("app")]
     public class LocationTests
     {
-        /// <summary>Enters the names in the location dialog of the Edit menu and registers them.</summary>
-        static void Register(Parent parent, params string[] names)
+        /// <summary>
+        /// Enters the names in the location dialog that <paramref name="open"/> opens and registers them; a refused
+        /// registration is cancelled.
+        /// </summary>
+        internal static void Register(Action open, params string[] names)
         {
             Boxes.OnDialog = d =>
             {
                 var grid = (C1FlexGrid)Find(d, "gdLocation");
                 for (int i = 0; i < names.Length; i++) grid.SetData(1 + i, 1, names[i]);
                 Click(d, "btnRegister");
+                if (d.Visible) Click(d, "btnCancel");
             };
-            try { Menu(parent, "EDIT_LOCATION"); Pump(); } finally { Boxes.OnDialog = null; }
-            Assert.Equal(new[] { MessageCommon.MsgCompLocation }, Boxes.Take());
+            try { open(); Pump(); } finally { Boxes.OnDialog = null; }
         }
 
         [Fact]
@@ -30,13 +34,15 @@ namespace BraveBex.Tests
             var parent = OpenSystem(3);
             var grid = ListTests.Node(parent, "BI_NODE_NO");
             int row = grid.Rows.Fixed + 1;
-            Register(parent, "Hall");
+            Register(() => Menu(parent, "EDIT_LOCATION"), "Hall");
+            Assert.Equal(new[] { MessageCommon.MsgCompLocation }, Boxes.Take());
             ListTests.Type(grid, row, "BI_LOCATION", "Hall");
             ListTests.Update(parent);
             Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Boxes.Take());
 
             // Renamed: the list shows the new name at once, and a later list save keeps it.
-            Register(parent, "Gate");
+            Register(() => Menu(parent, "EDIT_LOCATION"), "Gate");
+            Assert.Equal(new[] { MessageCommon.MsgCompLocation }, Boxes.Take());
             Assert.Equal("Gate", grid.GetData(row, "BI_LOCATION"));
             ListTests.Type(grid, row, "BI_DEVICE_NAME", "Lobby");
             ListTests.Update(parent);

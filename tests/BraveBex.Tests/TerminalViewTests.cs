@@ -165,21 +165,9 @@ namespace BraveBex.Tests
         {
             var parent = OpenSystem(3);
             // Registered once from the Edit menu (refused: the same name twice), then from the SI screen's location button.
-            Action<string, string, Action> register = (a, b, open) =>
-            {
-                Boxes.OnDialog = d =>
-                {
-                    var grid = (C1FlexGrid)Find(d, "gdLocation");
-                    grid.SetData(1, 1, a);
-                    grid.SetData(2, 1, b);
-                    Click(d, "btnRegister");
-                    if (d.Visible) Click(d, "btnCancel");
-                };
-                try { open(); Pump(); } finally { Boxes.OnDialog = null; }
-            };
-            register("Hall", "Hall", () => Menu(parent, "EDIT_LOCATION"));
+            LocationTests.Register(() => Menu(parent, "EDIT_LOCATION"), "Hall", "Hall");
             Assert.Equal(new[] { MessageCommon.MsgWarLocationOverlap }, Boxes.Take());
-            register("Hall", "Gate", () => Click(Open(parent, "SI"), "btnLocation"));
+            LocationTests.Register(() => Click(Open(parent, "SI"), "btnLocation"), "Hall", "Gate");
             Assert.Equal(new[] { MessageCommon.MsgCompLocation }, Boxes.Take());
 
             var f = Open(parent, "BI");
