@@ -693,9 +693,6 @@ namespace BraveBex.Commons
                         case "FU_UNLOCK_KEY":
                             arrWLine.Add(CreateFileFormatLine(strKey, rTerData.TerminalData["FU_UNLOCK_KEY"]));
                             break;
-                        // The test looks at the first item of the first entry only. When that item
-                        // is empty, no entry rebuilds strValue, and each line repeats whatever
-                        // strValue held before.
                         case "FU_IP_UNLOCK_SET":
                             if (blUL)
                             {
@@ -706,7 +703,7 @@ namespace BraveBex.Commons
                                 kDatas = rTerData.UnlockSet.Keys.ToArray();
                                 for (int j = 0; j < kDatas.Length; j++)
                                 {
-                                    if (!string.IsNullOrEmpty(TryParseString(GetArrayItem(rTerData.UnlockSet[kDatas[0]], 0))))
+                                    if (!string.IsNullOrEmpty(TryParseString(GetArrayItem(rTerData.UnlockSet[kDatas[j]], 0))))
                                     {
                                         strValue = TryParseString(GetArrayItem(rTerData.UnlockSet[kDatas[j]], 0));
                                         strValue = strValue + SSConst.SEPARATOR_DATA + GetArrayItem(rTerData.UnlockSet[kDatas[j]], 1);

@@ -356,7 +356,7 @@ namespace BraveBex.Dialogs
         /// </summary>
         private void EndForm()
         {
-            this.m_Form.Close();
+            this.m_Form.DialogResult = DialogResult.OK;
         }
         #endregion 通信
 

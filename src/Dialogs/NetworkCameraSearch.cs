@@ -389,7 +389,7 @@ namespace BraveBex.Dialogs
         {
             SSCommon.IsTcpSendExec = false;
             SSCommon.m_EndFormFlag = true;
-            this.Invoke(new EndFormDelegate(delegate { this.m_Form.Close(); }));
+            this.Invoke(new EndFormDelegate(delegate { this.m_Form.DialogResult = DialogResult.OK; }));
         }
         #endregion 通信
     }

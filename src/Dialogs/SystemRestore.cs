@@ -321,7 +321,7 @@ namespace BraveBex.Dialogs
         /// </summary>
         private void EndSearch()
         {
-            this.m_Form.Close();
+            this.m_Form.DialogResult = DialogResult.OK;
             foreach (object objMsg in MainDataList.TerminalSearchRecieve.Values)
             {
                 string[] strMsg = (string[])objMsg;
@@ -544,7 +544,7 @@ namespace BraveBex.Dialogs
             try
             {
                 this.m_Thread = null;
-                this.m_Form.Close();
+                this.m_Form.DialogResult = DialogResult.OK;
                 if (this.m_Restored.Count == 0)
                 {
                     SSCommon.MessageError(MessageCommon.MsgWarSystemRestoreFail);

@@ -581,6 +581,7 @@ namespace BraveBex.Displays
                         m_UnlockList.Remove((object)strKey);
                         m_Grid.RemoveItem(row);
                         count++;
+                        SSCommon.EditFlag = true;
                     }
                 }
 
@@ -621,6 +622,7 @@ namespace BraveBex.Displays
                         m_Grid.SetData(index, COL_NAME, data.TerminalData["BI_DEVICE_NAME"]);
                         m_Grid.SetData(index, COL_LOCATION, data.TerminalData["BI_LOCATION"]);
                         m_UnlockList.Add(dlg.SelectDevice);
+                        SSCommon.EditFlag = true;
                     }
                 }
 

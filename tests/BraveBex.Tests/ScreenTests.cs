@@ -224,10 +224,7 @@ namespace BraveBex.Tests
         public void ElectricLockKeyAndOutputTimeSavedAndOutOfRangeRefused()
         {
             var p = OpenSystem(3);
-            Node(p, "FU_UNLOCK_SOUND");
-            Click(p, "btnOpen");                       // the list panel's button to the electric lock screen
-            Pump();
-            var f = Assert.IsType<ElectricLockSetting>(p.MdiChildren[0]);
+            var f = ElectricLock(p);
             Click(Find(p, "ShowTerminalPanel"), "btnNext");   // the upper panel moves the screen to station 2
             Assert.Equal("2", Find(f, "lblOperateNum").Text);
             PickTerminal(f, "btnSelect1", "3");        // the terminal it unlocks
@@ -240,6 +237,51 @@ namespace BraveBex.Tests
             Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
             Assert.Equal("1234", ReadBack("3").TerminalData["FU_UNLOCK_KEY"]);
             Assert.Equal("5000", ReadBack("1").TerminalData["FU_CONTACT_OUTPUT_1_TIME_SEL"]);
+        }
+
+        /// <summary>The electric lock screen of station 1, opened by the list panel's button.</summary>
+        static ElectricLockSetting ElectricLock(Parent p)
+        {
+            Node(p, "FU_UNLOCK_SOUND");
+            Click(p, "btnOpen");
+            Pump();
+            return Assert.IsType<ElectricLockSetting>(p.MdiChildren[0]);
+        }
+
+        [Fact]
+        public void UnlockKeyReachesEveryStationsEntryOfADoorStationAddedInTheList()
+        {
+            var p = OpenSystem(3);
+            ((RadioButton)Find(p, "rbList")).Checked = true;
+            var list = ListTests.Node(p, "BI_NODE_NO");
+            ListTests.Type(list, list.Rows.Fixed + 3, "BI_NODE_NO", "4");
+            ListTests.Type(list, list.Rows.Fixed + 3, "BI_DEVICE_TYPE", ComboBoxItems.DeviceTypes["1"]);
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            var f = ElectricLock(p);
+            PickTerminal(f, "btnSelect1", "4");
+            Fill(f, "txtUnlockKey", "4711");
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            foreach (string node in new[] { "1", "2", "3" })
+                Assert.Contains(ReadBack(node).UnlockSet.Values, e => (string)e[0] == "4" && (string)e[2] == "4711");
+        }
+
+        [Fact]
+        public void AnAddedUnlockRowMakesTheStationSwitchAskAndYesSavesIt()
+        {
+            var p = OpenSystem(3);
+            var f = ElectricLock(p);
+            var panel = Find(p, "ShowTerminalPanel");
+            Click(panel, "btnNext");
+            Click(panel, "btnNext");
+            Assert.Equal("3", Find(f, "lblOperateNum").Text);
+            Click(f, "btnOperateExec");                // Run: every station may unlock station 3
+            PickTerminal(f, "btnSelect1", "3");
+            Boxes.Take();
+            PickTerminal(f, "btnAdd", "1");
+            Boxes.Answer = DialogResult.Yes;
+            try { Click(panel, "btnBack"); Pump(); } finally { Boxes.Answer = DialogResult.OK; }
+            Assert.Equal(MessageCommon.MsgEdit, Boxes.Take().FirstOrDefault());
+            Assert.Contains(ReadBack("3").UnlockSet.Values, e => (string)e[0] == "1" && (string)e[1] == "1");
         }
 
         /// <summary>Puts station <paramref name="to"/> in the address book of station <paramref name="of"/> and saves.</summary>
