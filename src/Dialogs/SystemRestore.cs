@@ -545,6 +545,8 @@ namespace BraveBex.Dialogs
             {
                 this.m_Thread = null;
                 this.m_Form.DialogResult = DialogResult.OK;
+                // Its modal loop ends when this returns: hidden now, it does not stand behind the messages below.
+                this.m_Form.Hide();
                 if (this.m_Restored.Count == 0)
                 {
                     SSCommon.MessageError(MessageCommon.MsgWarSystemRestoreFail);
