@@ -36,6 +36,17 @@ namespace BraveBex.Tests
             Raise(grid.Editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
+        /// <summary>Types a new station of the given model into the list's first empty row, and saves it.</summary>
+        internal static void AddStation(Parent parent, string node, string model)
+        {
+            ((RadioButton)Find(parent, "rbList")).Checked = true;
+            var list = Node(parent, "BI_NODE_NO");
+            int row = list.Rows.Fixed + MainDataList.TerminalList.Count;
+            Type(list, row, "BI_NODE_NO", node);
+            Type(list, row, "BI_DEVICE_TYPE", ComboBoxItems.DeviceTypes[model]);
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(parent));
+        }
+
         internal static void Update(Parent parent) => Raise(Find(parent, "lblUpdateButton"), "OnClick", EventArgs.Empty);
 
         /// <summary>Clicks the list panel's button; the dialog it opens is handled by <paramref name="dialog"/>.</summary>

@@ -49,14 +49,7 @@ namespace BraveBex.Tests
         public void FunctionsScreenOpensAfterAStationIsAddedInTheList()
         {
             var p = OpenSystem(2);
-            ((RadioButton)Find(p, "rbList")).Checked = true;
-            var tree = (TreeView)Find(p, "SysConfTreeMenu");
-            tree.SelectedNode = tree.Nodes.Find("BI_NODE_NO", true)[0];
-            Pump();
-            var list = (SystemConfigGrid)p.MdiChildren[0].Controls["gdSysConf"];
-            ListTests.Type(list, list.Rows.Fixed + 2, "BI_NODE_NO", "3");
-            ListTests.Type(list, list.Rows.Fixed + 2, "BI_DEVICE_TYPE", ComboBoxItems.DeviceTypes["3"]);
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, ScreenTests.Save(p));
+            ListTests.AddStation(p, "3", "3");
             var fs = FunctionTests.Open(p, "FU_UNLOCK_SOUND");
             Assert.Empty(Boxes.Take());
             var g = (C1FlexGrid)Find(Find(fs, "ElectricLock"), "m_Grid");

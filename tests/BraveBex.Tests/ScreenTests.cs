@@ -252,11 +252,7 @@ namespace BraveBex.Tests
         public void UnlockKeyReachesEveryStationsEntryOfADoorStationAddedInTheList()
         {
             var p = OpenSystem(3);
-            ((RadioButton)Find(p, "rbList")).Checked = true;
-            var list = ListTests.Node(p, "BI_NODE_NO");
-            ListTests.Type(list, list.Rows.Fixed + 3, "BI_NODE_NO", "4");
-            ListTests.Type(list, list.Rows.Fixed + 3, "BI_DEVICE_TYPE", ComboBoxItems.DeviceTypes["1"]);
-            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            ListTests.AddStation(p, "4", "1");              // a Type DA door station
             var f = ElectricLock(p);
             PickTerminal(f, "btnSelect1", "4");
             Fill(f, "txtUnlockKey", "4711");
@@ -274,7 +270,7 @@ namespace BraveBex.Tests
             Click(panel, "btnNext");
             Click(panel, "btnNext");
             Assert.Equal("3", Find(f, "lblOperateNum").Text);
-            Click(f, "btnOperateExec");                // Run: every station may unlock station 3
+            Click(f, "btnOperateExec");                // Run: station 3 may unlock every station
             PickTerminal(f, "btnSelect1", "3");
             Boxes.Take();
             PickTerminal(f, "btnAdd", "1");
