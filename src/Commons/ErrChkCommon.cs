@@ -578,7 +578,7 @@ namespace BraveBex.Commons
                 IPAddress address = null;
                 if (!IPAddress.TryParse(tstrValue, out address))
                 {
-                    return true;
+                    return ret;
                 }
                 // チェックを行う
                 int tmp;
@@ -1469,6 +1469,11 @@ namespace BraveBex.Commons
             {
                 foreach (string strT in tDicTemp.Keys)
                 {
+                    if (!tDicMain.ContainsKey(strT))
+                    {
+                        ret = false;
+                        return ret;
+                    }
                     foreach (string strM in tDicMain.Keys)
                     {
                         if (strT.Equals(strM))
