@@ -3743,9 +3743,9 @@ namespace BraveBex.Commons
             // Rebuilds every station's settings file from the template for the current language.
             // For each terminal it copies a new file, records its path and stamps the language,
             // writes the data, then deletes the old file and its Setting_ForUser copy. Last, it
-            // writes the file list and refreshes Setting_ForUser. Any exception is shown to the
-            // user and ends the whole pass. Terminals not yet reached keep their old files, and
-            // the list file is not written.
+            // writes the file list and refreshes Setting_ForUser. Any exception ends the whole
+            // pass and is passed on to the caller, which shows it. Terminals not yet reached keep
+            // their old files, and the list file is not written.
             string saveDir = string.Empty;
             string newfileName = string.Empty;
             string newFilePath = string.Empty;
@@ -3874,9 +3874,10 @@ namespace BraveBex.Commons
             }
             catch (Exception e)
             {
-                // Shown to the user and not rethrown, so ChangeLanguage carries on and updates the
-                // session path.
-                SSCommon.MessageError(e);
+                // Logged and passed on, so ChangeLanguage does not report success or update the
+                // session path; its caller shows the message.
+                SSCommon.WriteLog("LanguageCommon::FileChangeLanguageMoveOld::Error::" + e);
+                throw;
             }
         }
 
