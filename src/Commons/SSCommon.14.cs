@@ -250,8 +250,7 @@ namespace BraveBex.Commons
         /// </remarks>
         public static int TryParseInt32(this object tvalues)
         {
-            // -1 is the result only for null or empty input. When the text is not empty but does
-            // not parse, int.TryParse writes 0 into intRet, so "abc" returns 0, not -1 as the
+            // -1 is the result for null or empty input, and for text that does not parse, as the
             // remarks say.
             int intRet = -1;
 
@@ -260,7 +259,7 @@ namespace BraveBex.Commons
                 if (!string.IsNullOrEmpty(TryParseString(tvalues)))
                 {
                     // The number is parsed with the current culture's number format.
-                    int.TryParse(TryParseString(tvalues), out intRet);
+                    if (!int.TryParse(TryParseString(tvalues), out intRet)) intRet = -1;
                 }
             }
             catch (Exception er)
@@ -310,10 +309,8 @@ namespace BraveBex.Commons
             {
                 if (!string.IsNullOrEmpty(strFormat))
                 {
-                    // string.Format is called with the value as the format string and strFormat as
-                    // its argument. A value that holds a "{0}" placeholder gets strFormat put into
-                    // it, and stray braces in the value throw FormatException.
-                    DateTime.TryParse((string.Format(TryParseString(tvalues), strFormat)), out dateTime);
+                    // The value is parsed exactly with strFormat; the stored text always uses '/' and ':'.
+                    DateTime.TryParseExact(TryParseString(tvalues), strFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateTime);
                 }
                 else
                 {
@@ -1292,9 +1289,8 @@ namespace BraveBex.Commons
 
             try
             {
-                // Application.ExecutablePath is the path of the exe file itself, not its folder,
-                // so this path points beneath the file name.
-                string strWorks = Application.ExecutablePath + @"\CommonData";
+                // The CommonData folder of the loaded system.
+                string strWorks = m_LoadSystemDirectry + @"\CommonData";
 
                 if (!File.Exists(strWorks + @"\LocationList.txt")) return bRet;
                 if (!File.Exists(strWorks + @"\NetworkCameraList.txt")) return bRet;

@@ -581,7 +581,7 @@ namespace BraveBex.Displays
                 this.m_IdPass.txtUserId.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_008];
                 this.m_IdPass.txtUserPass.Text = TerminalData.TerminalData[Commons.SSConst.KEY_BI_009];
 
-                DateTime DT = BraveBex.Commons.SSCommon.TryParseDate(TerminalData.TerminalData[Commons.SSConst.KEY_BI_011], "yyyy/MM/dd hh:mm:ss");
+                DateTime DT = BraveBex.Commons.SSCommon.TryParseDate(TerminalData.TerminalData[Commons.SSConst.KEY_BI_011], "yyyy/M/d H:m:s");
                 this.m_Clock.cmbYear.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Year);
                 this.m_Clock.cmbMonth.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Month);
                 this.m_Clock.cmbDay.Text = BraveBex.Commons.SSCommon.TryParseString(DT.Day);
