@@ -561,9 +561,14 @@ namespace BraveBex.Commons
                                 soundnewitem.Add(_selectTerminalListData.UserSounds[_soundkey[i]][1]);
                                 soundnewitem.Add(_selectTerminalListData.UserSounds[_soundkey[i]][2]);
                                 soundnewitem.Add(_selectTerminalListData.UserSounds[_soundkey[i]][3]);
-                                // The new key is Count + 1. This assumes the target keys run from
-                                // 1 without gaps.
-                                _tempData.UserSounds.Add(_tempData.UserSounds.Count + 1, soundnewitem);
+                                // The new key starts at Count + 1 and moves up past any key
+                                // already in use.
+                                int _newkey = _tempData.UserSounds.Count + 1;
+                                while (_tempData.UserSounds.ContainsKey(_newkey))
+                                {
+                                    _newkey++;
+                                }
+                                _tempData.UserSounds.Add(_newkey, soundnewitem);
                                 // The source file lives at SoundDirectry\BI_NODE_NO\file name,
                                 // where the file name is item 2.
                                 string _soundDir = _selectTerminalListData.TerminalData["SoundDirectry"];
