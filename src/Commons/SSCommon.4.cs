@@ -131,7 +131,7 @@ namespace BraveBex.Commons
                                 // The six date and time fields below all come from this parsed
                                 // value. A malformed string therefore affects all six, while the
                                 // raw text is still kept above.
-                                DateTime dt = TryParseDate(strResult, "yyyy/MM/dd hh:mm:ss");
+                                DateTime dt = TryParseDate(strResult, "yyyy/M/d H:m:s");
                                 rLoadData.TerminalData[SSConst.KEY_BI_011_1] = TryParseString(dt.Year);
                                 rLoadData.TerminalData[SSConst.KEY_BI_011_2] = TryParseString(dt.Month);
                                 rLoadData.TerminalData[SSConst.KEY_BI_011_3] = TryParseString(dt.Day);
