@@ -179,11 +179,24 @@ namespace BraveBex.Commons
                             icount++;
                         }
                     }
+                    bRet = true;
                 }
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (fs != null)
+                {
+                    fs.Dispose();
+                    fs.Close();
+                }
+                if (rd != null)
+                {
+                    rd.Close();
+                }
             }
             return bRet;
         }
@@ -406,6 +419,7 @@ namespace BraveBex.Commons
                     {
                         rMenus[i] = iMenu[i];
                     }
+                    bRet = true;
                 }
             }
             catch (Exception ex)
