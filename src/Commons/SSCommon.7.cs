@@ -685,11 +685,10 @@ namespace BraveBex.Commons {
                                     strItemFlag = xr.Value;
                                     blnItemSet = true;
                                 }
+                            }
 
-                                // blnItemSet stays true for the remaining attributes, so every
-                                // attribute after ITEMFLAG adds the entry again. Add throws on a
-                                // repeated SETTINGDATA key, including the same device loaded
-                                // twice.
+                                // The entry is stored once after all attributes are read; a
+                                // repeated SETTINGDATA key replaces the earlier entry.
                                 if (blnItemSet) {
 
                                     clsData = new DeviceTypeData();
@@ -699,9 +698,8 @@ namespace BraveBex.Commons {
                                     clsData.ItemFlag = strItemFlag;
                                     // Device types are keyed by SETTINGDATA, the value terminals
                                     // store in BI_DEVICE_TYPE.
-                                    MainDataList.DeviceTypes.Add(strSettingData, clsData);
+                                    MainDataList.DeviceTypes[strSettingData] = clsData;
                                 }
-                            }
                         }
                     }
                 }
@@ -1021,10 +1019,16 @@ namespace BraveBex.Commons {
 
                 // ファイル移動を実施する
                 File.Move(strOldFullPath, strOldDir);
-                // File.Copy does not overwrite; if a file with the generated name exists (two
-                // calls for the same terminal within the same timestamp from CreateSaveFileName),
-                // this throws after the old file was already moved.
-                File.Copy(strAppPath, strNewFullPath);
+                // File.Copy does not overwrite. When it fails (no template for the model, or another
+                // file with the generated name), the old file is moved back, so the terminal keeps a
+                // valid setting file. A new name equal to the old one (same terminal, same second) is
+                // free again after the move.
+                try {
+                    File.Copy(strAppPath, strNewFullPath);
+                } catch (Exception) {
+                    File.Move(strOldDir, strOldFullPath);
+                    throw;
+                }
 
                 rNewData.TerminalData["LoadDirectry"] = strNewFullPath;
 
