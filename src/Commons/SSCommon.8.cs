@@ -71,6 +71,7 @@ namespace BraveBex.Commons
                         if (tSerial.Equals(tstrNum))
                         {
                             tList.RemoveAt(i);
+                            i--;
                         }
                     }
                 }
@@ -539,9 +540,9 @@ namespace BraveBex.Commons
                         {
                             System.Threading.Thread.Sleep(50);
                         } while (SSCommon.IsTcpSendExec);
-                        // Marks the route check as running. It is cleared after each terminal, after the pass and
-                        // in the catch block.
-                        SSCommon.IsAbnormalRouteExec = true;
+                        // Marks the route check as running, unless monitoring is paused. It is cleared
+                        // after each terminal, after the pass and in the catch block.
+                        SSCommon.IsAbnormalRouteExec = SSCommon.IsAbnormalExec;
 
                         if (SSCommon.IsAbnormalRouteExec)
                         {
@@ -721,8 +722,11 @@ namespace BraveBex.Commons
                                                             trec += tstrNumber;
 
                                                             //トリガー設定
-                                                            m_AbnormalNode = tstrNumber;
-                                                            m_AbnormalMsg = AbnormalMsgType.None;
+                                                            if (m_AbnormalMsg == AbnormalMsgType.None)
+                                                            {
+                                                                m_AbnormalNode = tstrNumber;
+                                                                m_AbnormalMsg = AbnormalMsgType.None;
+                                                            }
 
                                                             try
                                                             {
@@ -988,14 +992,25 @@ namespace BraveBex.Commons
                                         // Pings the terminal's source address for the active
                                         // transmission type. Any status other than Success counts
                                         // as a failure and raises the terminal dialog trigger.
-                                        PingReply rt = tPing.Send(tMsg);
-                                        if (rt.Status == IPStatus.Success)
+                                        PingReply rt = null;
+                                        try
+                                        {
+                                            rt = tPing.Send(tMsg);
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            SSCommon.WriteLog("SSCommon::CheckAbnormalTerminal::Exception::" + ex);
+                                        }
+                                        if (rt != null && rt.Status == IPStatus.Success)
                                         {
                                             //正常の場合
                                             tResult = "○";
                                             //上記保持メッセージを一時変数に格納する。
-                                            m_AbnormalNode = tstrNumber;
-                                            m_AbnormalMsg = AbnormalMsgType.None;
+                                            if (m_AbnormalMsg == AbnormalMsgType.None)
+                                            {
+                                                m_AbnormalNode = tstrNumber;
+                                                m_AbnormalMsg = AbnormalMsgType.None;
+                                            }
                                             tAbnormalDataList.Success = true;
                                         }
                                         else
