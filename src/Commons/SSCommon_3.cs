@@ -844,9 +844,9 @@ namespace BraveBex.Commons
           }
         }
 
-        // Group 0 is always written as it is, with its leading zeros kept. A zero run beginning at
-        // group 0 is therefore not shortened.
-        _ipV4add = ipV6adds[0] + ":";
+        // Group 0 is written as it is, with its leading zeros kept, unless a zero run of two or
+        // more groups begins there; then the output starts with "::".
+        _ipV4add = (j == 0 && j != k) ? "::" : ipV6adds[0] + ":";
         // When j equals k, meaning a single zero group or none, no "::" is used and every group is
         // written out.
         if (j != k && _chageName != false)
