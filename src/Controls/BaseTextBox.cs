@@ -38,15 +38,14 @@ namespace BraveBex.Controls
         /// <param name="tstrKeyName">キー名称</param>
         public BaseTextBox(string tstrKeyName)
         {
-            // A key missing from InputStyle throws here; the catch leaves the control with no
-            // length limit and no event handlers, so it neither filters keys nor sets the edit
-            // flag.
+            // A key missing from InputStyle keeps the TextBox default length; the event handlers
+            // are still attached, so the edit flag is still set on changes.
             try
             {
                 KeyName = tstrKeyName;
                 // A MaxLength of -1 in the input rules means no limit, so the TextBox default is
                 // kept.
-                if (MainDataList.InputStyle[tstrKeyName].MaxLength > -1)
+                if (MainDataList.InputStyle.ContainsKey(tstrKeyName) && MainDataList.InputStyle[tstrKeyName].MaxLength > -1)
                 {
                     this.MaxLength = MainDataList.InputStyle[tstrKeyName].MaxLength;
                 }
