@@ -302,6 +302,8 @@ namespace BraveBex.Controls
 
                 //クリア
                 this.cmbTerNumber.Items.Clear();
+                this.cmbTerNumber.Enabled = true;
+                this.btnExe.Enabled = true;
 
                 //コンボボックスを編集
                 string[] keys = MainDataList.TerminalList.Keys.ToArray();
