@@ -482,13 +482,12 @@ namespace BraveBex.Controls
                 // instead.
                 if (e.KeyCode == Keys.Delete)
                 {
-                    // Unlike AfterEdit this range is not normalised; when the selection was made
-                    // upward or leftward RowSel/ColSel are smaller than Row/Col and the loops do
-                    // nothing.
-                    int iStart = Row;
-                    int iEnd = RowSel;
-                    int jStart = Col;
-                    int jEnd = ColSel;
+                    // Like AfterEdit, the range is normalised so a selection made upward or
+                    // leftward is covered as well.
+                    int iStart = Math.Min(Row, RowSel);
+                    int iEnd = Math.Max(Row, RowSel);
+                    int jStart = Math.Min(Col, ColSel);
+                    int jEnd = Math.Max(Col, ColSel);
 
                     for (int i = iStart; i <= iEnd; ++i)
                     {
