@@ -33,9 +33,8 @@ namespace BraveBex.Controls
 
                 if (File.Exists(strFilePath))
                 {
-                    FileStream fs = new FileStream(strFilePath, FileMode.Open, FileAccess.Read);
-                    XmlTextReader xr = new XmlTextReader(fs);
-
+                    using (FileStream fs = new FileStream(strFilePath, FileMode.Open, FileAccess.Read))
+                    using (XmlTextReader xr = new XmlTextReader(fs))
                     while (xr.Read())
                     {
                         xr.MoveToContent();
