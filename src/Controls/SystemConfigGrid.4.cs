@@ -366,7 +366,7 @@ namespace BraveBex.Controls
                         this.Cols[tstrKeyName].Editor = myColComboBox;
                         break;
                     case "DS_HF_SND_SOUND_VOLUME":
-                        myColComboBox.Items.AddRange(ComboBoxItems.HandSetReceiveSoundVolume.ToArray());
+                        myColComboBox.Items.AddRange(ComboBoxItems.HandsFreeSendSoundVolume.ToArray());
                         this.Cols[tstrKeyName].Editor = myColComboBox;
                         break;
                     case "DS_HF_RCV_SOUND_VOLUME":
