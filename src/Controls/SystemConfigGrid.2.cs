@@ -985,10 +985,10 @@ namespace BraveBex.Controls
                     }
                     //デバイスタイプに応じた編集制限を再設定する
                     string strDeviceType = SSCommon.TryParseString(this.GetData(i, "BI_DEVICE_TYPE"));
-                    if (!string.IsNullOrEmpty(strDeviceType))
+                    // A device type missing from DeviceTypes is skipped like an empty one, so
+                    // the row keeps its styles and the later rows are still processed.
+                    if (!string.IsNullOrEmpty(strDeviceType) && MainDataList.DeviceTypes.ContainsKey(strDeviceType))
                     {
-                        // Device type is looked up directly in DeviceTypes; an unknown non-empty
-                        // type throws and aborts the loop, leaving later rows unprocessed.
                         SetDeviceEnabled(MainDataList.DeviceTypes[strDeviceType].ItemFlag, i, true);
                     }
                 }

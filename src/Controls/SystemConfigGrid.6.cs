@@ -1206,12 +1206,15 @@ namespace BraveBex.Controls
                             //機種情報を取得後に対象グリット項目の制御
                             //-------------------------------------------
                             //機体情報
-                            DeviceTypeData typedata = MainDataList.DeviceTypes[data.TerminalData["BI_DEVICE_TYPE"]];
-                            // The device type from the terminal must exist in
-                            // MainDataList.DeviceTypes. An unknown type throws, and the whole load
-                            // fails through the rethrow. The ItemFlag styling is applied after the
-                            // data and the forwarding handler calls.
-                            SetDeviceEnabled(typedata.ItemFlag, tintRow);
+                            // The ItemFlag styling is applied after the data and the forwarding
+                            // handler calls. A device type missing from MainDataList.DeviceTypes
+                            // skips this step, so the row keeps the styles set so far, as the
+                            // model switch in SetSpecialItemData does for such a type.
+                            if (MainDataList.DeviceTypes.ContainsKey(data.TerminalData["BI_DEVICE_TYPE"]))
+                            {
+                                DeviceTypeData typedata = MainDataList.DeviceTypes[data.TerminalData["BI_DEVICE_TYPE"]];
+                                SetDeviceEnabled(typedata.ItemFlag, tintRow);
+                            }
 
                             //データ取得後に入力不可で上書き(念の為記載)
                             C1.Win.C1FlexGrid.CellRange devicetype = this.GetCellRange(tintRow, this.Cols["BI_DEVICE_TYPE"].Index);

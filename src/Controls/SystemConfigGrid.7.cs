@@ -521,7 +521,7 @@ namespace BraveBex.Controls
                 // cell gets the uneditable colour and a null value, so a model never shows a value
                 // for a setting it does not support. Models not listed in the cases keep every
                 // cell as set above.
-                switch (MainDataList.DeviceTypes[strDeviceType].KeyName)
+                switch (MainDataList.DeviceTypes.ContainsKey(strDeviceType) ? MainDataList.DeviceTypes[strDeviceType].KeyName : string.Empty)
                 {
                     // This model loses only the video TOS value.
                     case "IX-MV":
