@@ -77,7 +77,8 @@ namespace BraveBex.Controls
                                 // paste turns that text back into a key by the same maps.
                                 cellData += SSCommon.TryParseString(GetCellRange(rw, col).DataDisplay);
                                 // No tab follows the last column, even when that column is hidden.
-                                // If c2 is hidden, the visible row ends in a stray tab.
+                                // If c2 is hidden, the tab after the last visible column is removed
+                                // at the end of the row.
                                 if (col != range.c2)
                                 {
                                     cellData += "\t";
@@ -85,6 +86,10 @@ namespace BraveBex.Controls
                             }
                         }
                         // 末尾を改行
+                        if (!this.Cols[range.c2].Visible && cellData.EndsWith("\t"))
+                        {
+                            cellData = cellData.Remove(cellData.Length - 1, 1);
+                        }
                         cellData += "\n";
                     }
                 }
@@ -125,6 +130,7 @@ namespace BraveBex.Controls
                 {
                     // 文字列の出力
                     clip = (string)clipData.GetData(DataFormats.UnicodeText);
+                    clip = clip.Replace("\r\n", "\n");
 
                     // 最終Rowの余計な改行を取る
                     if (clip.EndsWith("\n"))
@@ -163,8 +169,8 @@ namespace BraveBex.Controls
                     CellRange checkRange = this.Selection;
                     for (int i = r1; i <= r2; i++)
                     {
-                        // r2 is clipped before the loop, so this branch is reached only if rows
-                        // are removed while pasting.
+                        // r2 is clipped before the loop, so this branch is reached only if hidden
+                        // rows widen r2 past the grid or rows are removed while pasting.
                         if (this.Rows.Count - 1 < i)
                         {
                             r2 = this.Rows.Count - 1;
@@ -390,13 +396,18 @@ namespace BraveBex.Controls
                                 // スプレットに編集済みのフラグを設定
                                 this.SetData(i, "EDIT_ROW", true);
                                 SSCommon.EditFlag = true;
+                                aryrow++;
+                            }
+                            else
+                            {
+                                // Hidden rows consume no clipboard line, so the range is widened by one.
+                                r2++;
                             }
                         }
                         catch (Exception ex)
                         {
                             throw ex;
                         }
-                        aryrow++;
                     }
 
                     // 動かした範囲を領域指定する
