@@ -175,7 +175,7 @@ namespace BraveBex.Controls {
 			try {
 				// The range spans from the cursor cell to the selection end, so it may run upward
 				// or leftward if the selection was made that way.
-				return this.GetCellRange(Row, Col, ColSel, RowSel);
+				return this.GetCellRange(Row, Col, RowSel, ColSel);
 			} catch (Exception err) {
 				throw err;
 			}
