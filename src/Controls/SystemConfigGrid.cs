@@ -172,9 +172,9 @@ namespace BraveBex.Controls
                 // base.Cols[-1] from being indexed.
                 if (hit.Column == -1 || hit.Row == -1) return;
 
-                // Clicks on the 5 header rows return here. Because of this, the IPv4 header-sort
-                // branch below can never be reached through this handler.
-                if (hit.Row < base.Rows.Fixed) return;
+                // Clicks on the 5 header rows return here, except on the IPv4 source address
+                // columns, whose header clicks reach the sort branch below.
+                if (hit.Row < base.Rows.Fixed && !base.Cols[hit.Column].Name.StartsWith("NE_IPV4_SRC_ADDR_")) return;
                 #endregion
 
                 #region --- ボタンチェック
@@ -546,11 +546,20 @@ namespace BraveBex.Controls
                 menu.Items[1].Click +=
                     (e, p) =>
                     {
-                        CellRangePaste();
-                        // After pasting, the AfterEdit handler is called for the current cursor
-                        // cell only, so any after-edit processing runs once and not for every
-                        // pasted cell.
-                        SystemConfigGrid_AfterEdit(this, new RowColEventArgs(Row, Col));
+                        // A paste error is shown as a message, as on the Ctrl+V path, instead of
+                        // leaving the click handler.
+                        try
+                        {
+                            CellRangePaste();
+                            // After pasting, the AfterEdit handler is called for the current cursor
+                            // cell only, so any after-edit processing runs once and not for every
+                            // pasted cell.
+                            SystemConfigGrid_AfterEdit(this, new RowColEventArgs(Row, Col));
+                        }
+                        catch (Exception pex)
+                        {
+                            SSCommon.MessageError(pex);
+                        }
                     };
 
                 this.ContextMenuStrip = menu;
