@@ -209,12 +209,12 @@ namespace BraveBex.Dialogs {
                     m_GdAutoAddress.SetData(index, COL_IPV4_2, terminalData.TerminalData["NE_IPV4_SRC_ADDR_2"]);
                     m_GdAutoAddress.SetData(index, COL_IPV4_3, terminalData.TerminalData["NE_IPV4_SRC_ADDR_3"]);
                     m_GdAutoAddress.SetData(index, COL_IPV4_4, terminalData.TerminalData["NE_IPV4_SRC_ADDR_4"]);
-                    // The sort key is the four octet strings joined with nothing between them. For
-                    // example, 192, 168, 1, 10 gives "192168110".
-                    String ipaddrsort = terminalData.TerminalData["NE_IPV4_SRC_ADDR_1"]
-                                      + terminalData.TerminalData["NE_IPV4_SRC_ADDR_2"]
-                                      + terminalData.TerminalData["NE_IPV4_SRC_ADDR_3"]
-                                      + terminalData.TerminalData["NE_IPV4_SRC_ADDR_4"];
+                    // The sort key is the four octet strings, each padded to three digits, joined
+                    // with nothing between them. For example, 192, 168, 1, 10 gives "192168001010".
+                    String ipaddrsort = SSCommon.TryParseString(terminalData.TerminalData["NE_IPV4_SRC_ADDR_1"]).PadLeft(3, '0')
+                                      + SSCommon.TryParseString(terminalData.TerminalData["NE_IPV4_SRC_ADDR_2"]).PadLeft(3, '0')
+                                      + SSCommon.TryParseString(terminalData.TerminalData["NE_IPV4_SRC_ADDR_3"]).PadLeft(3, '0')
+                                      + SSCommon.TryParseString(terminalData.TerminalData["NE_IPV4_SRC_ADDR_4"]).PadLeft(3, '0');
                     m_GdAutoAddress.SetData(index, COL_SORT_IPV4, ipaddrsort);
                     m_GdAutoAddress.SetData(index, COL_IPV6, terminalData.TerminalData["NE_IPV6_SRC_ADDR"]);
                     // Every row starts unmarked, because flgUpdate holds only default false
