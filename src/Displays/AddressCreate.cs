@@ -274,7 +274,7 @@ namespace BraveBex.Displays
                 this.gdAddress.Cols[1].DataType = typeof(string);
                 this.gdAddress.Cols[2].DataType = typeof(string);
                 this.gdAddress.Cols[3].DataType = typeof(string);
-                this.gdAddress.Cols[4].DataType = typeof(string);
+                this.gdAddress.Cols[4].DataType = typeof(int);
 
                 this.gdAddress.Cols[0].TextAlign = TextAlignEnum.RightCenter;
                 this.gdAddress.Cols[1].TextAlign = TextAlignEnum.RightCenter;
@@ -411,10 +411,10 @@ namespace BraveBex.Displays
                 if (e.KeyCode == Keys.Delete)
                 {
                     CellStyle style;
-                    int intBaseRow = gdAddress.Row;
-                    int intBaseCol = gdAddress.Col;
-                    int intSelRow = gdAddress.RowSel;
-                    int intSelCol = gdAddress.ColSel;
+                    int intBaseRow = Math.Min(gdAddress.Row, gdAddress.RowSel);
+                    int intBaseCol = Math.Min(gdAddress.Col, gdAddress.ColSel);
+                    int intSelRow = Math.Max(gdAddress.Row, gdAddress.RowSel);
+                    int intSelCol = Math.Max(gdAddress.Col, gdAddress.ColSel);
 
                     // Cells showing the locked colour are skipped. CellEditable compares against
                     // an empty string, so only cells that hold a value get marked. This handler
