@@ -1259,7 +1259,7 @@ namespace BraveBex.Displays
                 if ("-1".Equals(objDataList.TerminalData["DS_MAX_CALL_TIME"]))
                 {
                     //「制限なし」
-                    wdic_Temp = ComboBoxItems.CallRingTime;
+                    wdic_Temp = ComboBoxItems.MaxCallTime;
                     this.m_Phone.cmbMaxTime.Text = SSCommon.GetDicsValue(wdic_Temp, objDataList.TerminalData["DS_MAX_CALL_TIME"]);
                     // Visibility is set here directly because on the first load, run from the
                     // constructor, the SelectedIndexChanged handler is not yet attached and would
