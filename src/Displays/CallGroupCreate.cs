@@ -1297,14 +1297,15 @@ namespace BraveBex.Displays
                             {
                                 int rowsel = this.gdCallGroup.RowSel;
                                 int colsel = this.gdCallGroup.ColSel;
-                                for (int row = intRow; row <= rowsel; row++)
+                                for (int row = Math.Min(intRow, rowsel); row <= Math.Max(intRow, rowsel); row++)
                                 {
-                                    for (int col = intCol; col <= colsel; col++)
+                                    for (int col = Math.Max(COLS_FROZEN, Math.Min(intCol, colsel)); col <= Math.Max(intCol, colsel); col++)
                                     {
                                         CellStyle cs = this.gdCallGroup.GetCellRange(row, col).StyleDisplay;
                                         if (cs.BackColor != SSCommon.m_ColorUnEditable)
                                         {
                                             CellEditable(row, col, "");
+                                            this.gdCallGroup.SetData(row, col, string.Empty);
                                         }
                                         DataCountUp(col);
                                     }
@@ -1557,9 +1558,12 @@ namespace BraveBex.Displays
                 if (iData.GetDataPresent(DataFormats.Text))
                 {
                     strCBText = (string)iData.GetData(DataFormats.Text);
-                    // The last character is dropped, which is the final "\n" this form's copy
-                    // always adds. Empty text throws here and is reported by the outer catch.
-                    strCBText = strCBText.Remove(strCBText.Length - 1, 1);
+                    // One trailing "\n", the row end this form's copy always adds, is dropped if
+                    // present.
+                    if (strCBText.EndsWith("\n"))
+                    {
+                        strCBText = strCBText.Remove(strCBText.Length - 1, 1);
+                    }
                     string[] lines = strCBText.Split('\n');       // 行ごとに分割
                     string[] cells = lines[0].Split('\t');      // 列ごとに分割
                     // The pasted block size comes from the clipboard, starting at the cursor and
