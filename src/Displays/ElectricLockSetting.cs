@@ -503,6 +503,13 @@ namespace BraveBex.Displays
                                 cmbOutptSelect.SelectedIndex = SSCommon.TryParseInt32("2");
                             }
                             break;
+                        case "0":
+                            {
+                                txtOutputInterval.Text = string.Empty;
+                                cmbOutputInterval.SelectedIndex = -1;
+                                cmbOutptSelect.SelectedIndex = SSCommon.TryParseInt32("0");
+                            }
+                            break;
                         default:
                             // Unrecognised codes leave both time inputs empty with no list choice.
                             txtOutputInterval.Text = string.Empty;
