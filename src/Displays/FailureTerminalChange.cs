@@ -1324,6 +1324,8 @@ namespace BraveBex.Displays
 
                 // Reopen the settings file after the upload as an access check. Null fails the
                 // step and skips the sound upload and SettingUpdate.
+                if (this.fs != null)
+                    this.fs.Close();
                 this.fs = SSCommon.IsCanAccessSettingFile(terminalData.TerminalData["LoadDirectry"].ToString());
                 if (this.fs == null)
                     blnSearchRes = false;
@@ -1417,6 +1419,7 @@ namespace BraveBex.Displays
                                 SSCommon.WriteSettingFile(m_SelFailNum);
                                 break;
                             }
+                            blnSearchRes = false;
                         }
                         else
                         {
