@@ -579,6 +579,7 @@ namespace BraveBex.Displays {
 
 				string terNo="";string kindselect="";string filename="";
 
+				m_Complete	= false;
 				SSCommon.IsTcpSendExec = true;
                     for (int row = gdFirmware.Rows.Fixed; row < gdFirmware.Rows.Count; row++)
                     {
@@ -688,7 +689,7 @@ namespace BraveBex.Displays {
 						}
 					}
 			// Reached only when every row was processed. An exception rethrown from a step skips
-			// the remaining rows and leaves m_Complete unchanged, and finally still closes the
+			// the remaining rows and leaves m_Complete false, and finally still closes the
 			// dialog.
 			m_Complete	= true;				//完了
                 
@@ -972,6 +973,7 @@ namespace BraveBex.Displays {
 							break;
 						} else	{
 							//--- 何らかの原因で1-18の値以外の場合 ---
+							bRet = false;
 							continue;
 						}
 					}
