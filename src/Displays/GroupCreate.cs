@@ -704,6 +704,11 @@ namespace BraveBex.Displays
                             strSelectNode = SSCommon.TryParseString(cmbTerNumber.Items[j]);
                             int[] intNodeCols = GetDicsData(ColNumbers, strSelectNode);
 
+                            if (intNodeCols.Length == 0)
+                            {
+                                continue;
+                            }
+
                             this.gdGroup.SetData(ROW_GROUP_NUM, intNodeCols[groupCount], strGroupNo);
                             this.gdGroup.SetData(ROW_GROUP_NAME, intNodeCols[groupCount], strGroupName);
                             this.gdGroup.SetData(ROW_GROUP_KANA, intNodeCols[groupCount], strGroupKana);
@@ -734,6 +739,17 @@ namespace BraveBex.Displays
                 {
                     SSCommon.MessageWarning(strErrMsg);
                     return blnResult;
+                }
+
+                for (int i = 0; i < this.cmbTerNumber.Items.Count; i++)
+                {
+                    int[] intNodeCols = GetDicsData(ColNumbers, SSCommon.TryParseString(cmbTerNumber.Items[i]));
+
+                    if (intNodeCols.Length != 0 && IsGroupNumberOverlap(intNodeCols[0], intNodeCols[intNodeCols.Length - 1]))
+                    {
+                        SSCommon.MessageWarning(MessageCommon.MsgWarGroupOverlapGroupNum);
+                        return blnResult;
+                    }
                 }
 
                 // «Ýè
@@ -2441,19 +2457,26 @@ namespace BraveBex.Displays
                         int intRowSel = this.gdGroup.RowSel;
                         int intColSel = this.gdGroup.ColSel;
 
-                        for (int i = intRow; i <= intRowSel; i++)
+                        for (int i = Math.Min(intRow, intRowSel); i <= Math.Max(intRow, intRowSel); i++)
                         {
-                            for (int j = intCol; j <= intColSel; j++)
+                            for (int j = Math.Max(COLS_FROZEN, Math.Min(intCol, intColSel)); j <= Math.Max(intCol, intColSel); j++)
                             {
                                 // Cells in the read-only colour are skipped. The rest are marked
-                                // edited through CellEditable when they are not already empty.
+                                // edited through CellEditable when they are not already empty,
+                                // then emptied.
                                 CellStyle cs = this.gdGroup.GetCellRange(i, j).StyleDisplay;
 
                                 if (cs.BackColor != SSCommon.m_ColorUnEditable)
                                 {
                                     CellEditable(i, j, "");
+                                    this.gdGroup.SetData(i, j, string.Empty);
                                 }
                             }
+                        }
+
+                        for (int j = Math.Max(COLS_FROZEN, Math.Min(intCol, intColSel)); j <= Math.Max(intCol, intColSel); j++)
+                        {
+                            DataCountUp(j);
                         }
                     }
                 }
@@ -2738,11 +2761,13 @@ namespace BraveBex.Displays
                 }
 
                 strData = (string)dataObject.GetData(DataFormats.UnicodeText);
-                // This drops the final character, the row end that CellRangeCopy writes. Text
-                // ending in "\r\n" keeps a trailing "\r", which is stripped per value below:
-                // "a\tb\r\nc\td\r\n" gives rows "a\tb\r" and "c\td\r". Empty text throws here, and
-                // the outer catch shows the error.
-                strData = strData.Remove(strData.Length - 1, 1);
+                // One trailing "\n", the row end that CellRangeCopy writes, is dropped if present.
+                // Text ending in "\r\n" keeps a trailing "\r", which is stripped per value below:
+                // "a\tb\r\nc\td\r\n" gives rows "a\tb\r" and "c\td\r".
+                if (strData.EndsWith("\n"))
+                {
+                    strData = strData.Remove(strData.Length - 1, 1);
+                }
 
                 string[] aryRows = strData.Split(new char[] { '\n' });
                 string[] aryCols = aryRows[0].Split(new char[] { '\t' });
