@@ -720,17 +720,22 @@ namespace BraveBex.Displays
                             // 選択範囲を処理
                             int bottom = this.gdGrid.RowSel;
                             int right = this.gdGrid.ColSel;
-                            for (int r = intRow; r <= bottom; r++)
+                            for (int r = Math.Min(intRow, bottom); r <= Math.Max(intRow, bottom); r++)
                             {
-                                for (int c = intCol; c <= right; c++)
+                                for (int c = Math.Min(intCol, right); c <= Math.Max(intCol, right); c++)
                                 {
 
                                     CellStyle style = this.gdGrid.GetCellRange(r, c).StyleDisplay;
                                     if (style.BackColor != SSCommon.m_ColorUnEditable)
                                     {
                                         this.CellEditable(r, c, "");
+                                        this.gdGrid.SetData(r, c, "");
                                     }
                                 }
+                            }
+                            for (int c = Math.Max(COL_FROZEN, Math.Min(intCol, right)); c <= Math.Max(intCol, right); c++)
+                            {
+                                this.DataCountUp(c);
                             }
                             break;
                     }
@@ -938,7 +943,17 @@ namespace BraveBex.Displays
                 // enevt設定
                 cms.Items[0].Click += (e, egs) => { this.CellRangeCopy(); };
                 // The items are wired by index, so copy must stay first and paste second.
-                cms.Items[1].Click += (e, egs) => { this.CellRangePaste(); };
+                cms.Items[1].Click += (e, egs) =>
+                {
+                    try
+                    {
+                        this.CellRangePaste();
+                    }
+                    catch (Exception pex)
+                    {
+                        SSCommon.MessageError(pex);
+                    }
+                };
 
 
                 this.ContextMenuStrip = cms;
