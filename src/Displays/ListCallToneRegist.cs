@@ -878,9 +878,9 @@ namespace BraveBex.Displays
                                 int iEndRowSel = this.gdGrid.RowSel;
                                 int iEndColSel = this.gdGrid.ColSel;
 
-                                for (int I = iRow; I <= iEndRowSel; I++)
+                                for (int I = Math.Min(iRow, iEndRowSel); I <= Math.Max(iRow, iEndRowSel); I++)
                                 {
-                                    for (int J = iCol; J <= iEndColSel; J++)
+                                    for (int J = Math.Min(iCol, iEndColSel); J <= Math.Max(iCol, iEndColSel); J++)
                                     {
 
                                         var style = this.gdGrid.GetCellRange(I, J).StyleDisplay;
@@ -1070,7 +1070,14 @@ namespace BraveBex.Displays
 
                 cntxMenu.Items[1].Click += delegate (object sender, EventArgs e)
                 {
-                    CellRangePaste();
+                    try
+                    {
+                        CellRangePaste();
+                    }
+                    catch (Exception pex)
+                    {
+                        SSCommon.MessageError(pex);
+                    }
                 };
 
                 this.ContextMenuStrip = cntxMenu;
@@ -1145,10 +1152,14 @@ namespace BraveBex.Displays
 
                 // 行単位に分解
                 strClipboard = (string)pastData.GetData(DataFormats.Text);
-                // Drops the final character, expecting the text to end with one line break as
-                // CellRangeCopy writes it. Rows split on '\n', and the column count comes from the
-                // first row.
-                strClipboard = strClipboard.Remove(strClipboard.Length - 1, 1);
+                // Carriage returns are dropped, and one trailing line break, as CellRangeCopy
+                // writes it, is removed if present. Rows split on '\n', and the column count comes
+                // from the first row.
+                strClipboard = strClipboard.Replace("\r", "");
+                if (strClipboard.EndsWith("\n"))
+                {
+                    strClipboard = strClipboard.Remove(strClipboard.Length - 1, 1);
+                }
                 char[] sDelimiter = { '\n' };
                 string[] rows = strClipboard.Split(sDelimiter);
                 string[] cols = rows[0].Split('\t');
