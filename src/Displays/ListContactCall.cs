@@ -163,10 +163,13 @@ namespace BraveBex.Displays
                 if (dataObject.GetDataPresent(DataFormats.Text))
                 {
                     str = (string)dataObject.GetData(DataFormats.Text);
-                    // This drops the last character, matching the newline CellRangeCopy appends
-                    // after every row. An empty text clipboard makes Remove throw, and the caller
-                    // reports the exception.
-                    str = str.Remove(str.Length - 1, 1);
+                    // CR-LF line ends become LF, and one trailing newline, such as the one
+                    // CellRangeCopy appends after every row, is dropped.
+                    str = str.Replace("\r\n", "\n");
+                    if (str.EndsWith("\n"))
+                    {
+                        str = str.Remove(str.Length - 1, 1);
+                    }
                     string[] textArray = str.Split(new char[] { '\n' });
                     string[] textArray2 = textArray[0].Split(new char[] { '\t' });
                     // The target size is the line count by the first line's field count, clipped
@@ -453,11 +456,11 @@ namespace BraveBex.Displays
                             {
                                 int rowSel = this.gdGrid.RowSel;
                                 int colSel = this.gdGrid.ColSel;
-                                // These loops run from Row to RowSel and Col to ColSel as given,
-                                // without reordering.
-                                for (int i = row; i <= rowSel; i++)
+                                // These loops walk the selection in ascending order, whichever
+                                // way it was dragged.
+                                for (int i = Math.Min(row, rowSel); i <= Math.Max(row, rowSel); i++)
                                 {
-                                    for (int j = col; j <= colSel; j++)
+                                    for (int j = Math.Min(col, colSel); j <= Math.Max(col, colSel); j++)
                                     {
                                         C1.Win.C1FlexGrid.CellStyle style = this.gdGrid.GetCellRange(i, j).StyleDisplay;
                                         if (style.BackColor != SSCommon.m_ColorUnEditable)
@@ -680,8 +683,15 @@ namespace BraveBex.Displays
                     this.CellRangeCopy();
                 };
                 strip.Items[1].Click += delegate (object f, EventArgs s) {
-                    this.CellRangePaste();
-                    this.gdGrid_AfterEdit(this.gdGrid, new RowColEventArgs(this.gdGrid.Row, this.gdGrid.Col));
+                    try
+                    {
+                        this.CellRangePaste();
+                        this.gdGrid_AfterEdit(this.gdGrid, new RowColEventArgs(this.gdGrid.Row, this.gdGrid.Col));
+                    }
+                    catch (Exception pex)
+                    {
+                        SSCommon.MessageError(pex);
+                    }
                 };
                 this.ContextMenuStrip = strip;
             }
