@@ -1246,9 +1246,9 @@ namespace BraveBex.Displays
                         default:
                             int intRowLast = gdGrid.RowSel;
                             int intColLast = gdGrid.ColSel;
-                            for (int intWkRow = intRow; intWkRow <= intRowLast; intWkRow++)
+                            for (int intWkRow = Math.Min(intRow, intRowLast); intWkRow <= Math.Max(intRow, intRowLast); intWkRow++)
                             {
-                                for (int intWkCol = intCol; intWkCol <= intColLast; intWkCol++)
+                                for (int intWkCol = Math.Min(intCol, intColLast); intWkCol <= Math.Max(intCol, intColLast); intWkCol++)
                                 {
                                     CellStyle cs = gdGrid.GetCellRange(intWkRow, intWkCol).StyleDisplay;
                                     //編集不可以外のすべてのセルを削除処理対象とする
@@ -1583,10 +1583,17 @@ namespace BraveBex.Displays
                 //セルを貼り付けるためのイベント登録
                 menu.Items[1].Click += new System.EventHandler((object e, System.EventArgs s) =>
                 {
-                    CellRangePaste();
-                    // Same path as Ctrl+V: paste, then let AfterEdit refresh the dependent cells
-                    // over the pasted block.
-                    gdGrid_AfterEdit(gdGrid, new C1.Win.C1FlexGrid.RowColEventArgs(gdGrid.Row, gdGrid.Col));
+                    try
+                    {
+                        CellRangePaste();
+                        // Same path as Ctrl+V: paste, then let AfterEdit refresh the dependent
+                        // cells over the pasted block.
+                        gdGrid_AfterEdit(gdGrid, new C1.Win.C1FlexGrid.RowColEventArgs(gdGrid.Row, gdGrid.Col));
+                    }
+                    catch (Exception pex)
+                    {
+                        SSCommon.MessageError(pex);
+                    }
                 });
                 //ダイアログフォームにコンテキストメニューを埋め込む
                 this.ContextMenuStrip = menu;
@@ -1667,7 +1674,7 @@ namespace BraveBex.Displays
                 }
 
                 //指定したフォーマットに対応する形式で取得
-                strTxt = (String)given.GetData(DataFormats.Text);
+                strTxt = ((String)given.GetData(DataFormats.Text)).Replace("\r\n", "\n");
 
                 //取得が正常にできたなら
                 //最終行の改行分を取り除く
