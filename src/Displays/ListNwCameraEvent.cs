@@ -485,7 +485,7 @@ namespace BraveBex.Displays
                     {
                         // Other codes are turned into a name through NwCameraEventSound. A code
                         // that fails this check leaves the tone cell empty.
-                        if (ComboBoxItems.CallRingTone.ContainsKey(lstTerminalData.TerminalData["FU_NW_CAMERA_REPORT_TONE_VER2"]))
+                        if (ComboBoxItems.NwCameraEventSound.ContainsKey(lstTerminalData.TerminalData["FU_NW_CAMERA_REPORT_TONE_VER2"]))
                         {
                             strSounds = ComboBoxItems.NwCameraEventSound[lstTerminalData.TerminalData["FU_NW_CAMERA_REPORT_TONE_VER2"]];
                         }
@@ -1016,9 +1016,9 @@ namespace BraveBex.Displays
                     int intSelCol = this.gdGrid.ColSel;
 
                     // 選択開始から終了までの範囲分処理を行う
-                    for (int intDelRow = intRow; intDelRow <= intSelRow; intDelRow++)
+                    for (int intDelRow = Math.Min(intRow, intSelRow); intDelRow <= Math.Max(intRow, intSelRow); intDelRow++)
                     {
-                        for (int intDelCol = intCol; intDelCol <= intSelCol; intDelCol++)
+                        for (int intDelCol = Math.Min(intCol, intSelCol); intDelCol <= Math.Max(intCol, intSelCol); intDelCol++)
                         {
                             cellStyle = this.gdGrid.GetCellRange(intDelRow, intDelCol).StyleDisplay;
                             if (cellStyle.BackColor != SSCommon.m_ColorUnEditable)
@@ -1208,7 +1208,14 @@ namespace BraveBex.Displays
 
                 cms.Items[1].Click += (object sender, EventArgs e) =>
                 {
-                    this.CellRangePaste();
+                    try
+                    {
+                        this.CellRangePaste();
+                    }
+                    catch (Exception pex)
+                    {
+                        SSCommon.MessageError(pex);
+                    }
                 };
 
                 this.ContextMenuStrip = cms;
@@ -1290,7 +1297,7 @@ namespace BraveBex.Displays
                 }
 
                 //Text形式でデータ取得
-                strClipboard = (string)idata.GetData(DataFormats.Text);
+                strClipboard = ((string)idata.GetData(DataFormats.Text)).Replace("\r\n", "\n");
 
                 //Excelから貼り付けると、最後に改行が入るため、これを回避
                 if (strClipboard.EndsWith("\n"))
