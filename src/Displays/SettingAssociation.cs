@@ -2452,7 +2452,7 @@ namespace BraveBex.Displays
                                                 {
                                                     if (AssTargetMac.Equals((string)gdTerList.GetData(i, COL_TER_MAC)))
                                                     {
-                                                        UpdateTerList(i, StatusCommon.GridComp);
+                                                        UpdateTerList(i, StatusCommon.GridFailure);
                                                     }
                                                 }
                                             }
