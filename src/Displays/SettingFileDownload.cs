@@ -634,6 +634,10 @@ namespace BraveBex.Displays
                         this.Invoke(new ChangeStatusDelegate(ChangeStatus), new object[] { i, StatusCommon.GridExec });
 
                         //設定ファイルアクセス権限の確認
+                        if (FsFileCommunicator != null)
+                        {
+                            FsFileCommunicator.Close();
+                        }
                         FsFileCommunicator = SSCommon.IsCanAccessSettingFile(datas.TerminalData["LoadDirectry"].ToString());
 
                         // A null stream means the settings file could not be opened, and the
@@ -660,6 +664,7 @@ namespace BraveBex.Displays
                             for (int j = 0; j < 3; j++)
                             {
                                 //指示応答を含む要求を送って、その返事をもらう
+                                sendChk = false;
                                 SendMsgRes = network.IsSendRecieveTcpMsg(sendAddress, SendMessage, TransConst.MessageType.SettingDownload, ref recMsgs);
 
                                 if (recMsgs.Length > 0)
@@ -725,6 +730,7 @@ namespace BraveBex.Displays
                             for (int k = 0; k < 3; k++)
                             {
                                 //指示応答を含む要求を送って、その返事をもらう
+                                sendChk = false;
                                 SendMsgRes = network.IsSendRecieveTcpMsg(sendAddress, SendMessage, TransConst.MessageType.SettingDownloadFix, ref recMsgs);
 
                                 if (recMsgs.Length > 0)
@@ -848,27 +854,30 @@ namespace BraveBex.Displays
 
                             // Refreshed from the reloaded data, because the consistency check
                             // replaced the device's fields with those from the downloaded file.
-                            this.gdDownload.SetData(i, COL_NUMBER, datas.TerminalData["BI_NODE_NO"]);
-                            this.gdDownload.SetData(i, COL_NAME, datas.TerminalData["BI_DEVICE_NAME"]);
-                            this.gdDownload.SetData(i, COL_LOCATION, datas.TerminalData["BI_LOCATION"]);
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                this.gdDownload.SetData(i, COL_NUMBER, datas.TerminalData["BI_NODE_NO"]);
+                                this.gdDownload.SetData(i, COL_NAME, datas.TerminalData["BI_DEVICE_NAME"]);
+                                this.gdDownload.SetData(i, COL_LOCATION, datas.TerminalData["BI_LOCATION"]);
 
-                            switch (MainDataList.DeviceTypes[MyDeviceType].KeyName)          // 機種
-                            { 
-                                // 親機
-                                case "IX-MV":
-                                    this.gdDownload.SetData(i, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxMvName);
-                                    break;
+                                switch (MainDataList.DeviceTypes[MyDeviceType].KeyName)          // 機種
+                                { 
+                                    // 親機
+                                    case "IX-MV":
+                                        this.gdDownload.SetData(i, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxMvName);
+                                        break;
 
-                                // 子機
-                                case "IX-DA":
-                                    this.gdDownload.SetData(i, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxDaName);
-                                    break;
+                                    // 子機
+                                    case "IX-DA":
+                                        this.gdDownload.SetData(i, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxDaName);
+                                        break;
 
-                                // 屋外
-                                case "IX-BA":
-                                    this.gdDownload.SetData(i, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxBaName);
-                                    break;
-                            }
+                                    // 屋外
+                                    case "IX-BA":
+                                        this.gdDownload.SetData(i, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxBaName);
+                                        break;
+                                }
+                            });
 
                             SSCommon.WriteLog("SettingFileDownload::Download::CreateSettingFile::End");
                         }
