@@ -644,7 +644,7 @@ namespace BraveBex.Displays
                     
 
                     //設定ﾌｧｲﾙ取込ﾁｪｯｸ更新（実行中)
-                    this.m_Grid.SetData(this.m_Grid.Row, COL_STATUS, StatusCommon.GridExec);
+                    this.m_Grid.SetData(this.m_SelectRow, COL_STATUS, StatusCommon.GridExec);
 
                     // The key must be a listed terminal. m_SelectDevice is set from the first row
                     // at start and from clicks after that. CONS_NUMBER is taken from the terminal
@@ -799,11 +799,11 @@ namespace BraveBex.Displays
 
                     //新しい設定ファイルの情報でグリッドを更新
                     string strKindCode = terData.TerminalData["BI_DEVICE_TYPE"];
-                    // The new data goes to the grid's cursor row, m_Grid.Row, the same row that
-                    // gets the status.
-                    this.m_Grid.SetData(this.m_Grid.Row, COL_NUMBER, terData.TerminalData["BI_NODE_NO"]);
-                    this.m_Grid.SetData(this.m_Grid.Row, COL_NAME, terData.TerminalData["BI_DEVICE_NAME"]);
-                    this.m_Grid.SetData(this.m_Grid.Row, COL_LOCATION, terData.TerminalData["BI_LOCATION"]);
+                    // The new data goes to the selected terminal's row, m_SelectRow, the same row
+                    // that gets the status.
+                    this.m_Grid.SetData(this.m_SelectRow, COL_NUMBER, terData.TerminalData["BI_NODE_NO"]);
+                    this.m_Grid.SetData(this.m_SelectRow, COL_NAME, terData.TerminalData["BI_DEVICE_NAME"]);
+                    this.m_Grid.SetData(this.m_SelectRow, COL_LOCATION, terData.TerminalData["BI_LOCATION"]);
                     var dicItem = MainDataList.DeviceTypes[strKindCode];
                     string strKeyName = dicItem.KeyName;
                     // Only these three KeyName values set the kind cell. Any other KeyName leaves
@@ -811,18 +811,18 @@ namespace BraveBex.Displays
                     switch (strKeyName)
                     {
                         case "IX-MV":
-                            this.m_Grid.SetData(this.m_Grid.Row, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxMvName);
+                            this.m_Grid.SetData(this.m_SelectRow, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxMvName);
                             break;
                         case "IX-DA":
-                            this.m_Grid.SetData(this.m_Grid.Row, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxDaName);
+                            this.m_Grid.SetData(this.m_SelectRow, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxDaName);
                             break;
                         case "IX-BA":
-                            this.m_Grid.SetData(this.m_Grid.Row, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxBaName);
+                            this.m_Grid.SetData(this.m_SelectRow, COL_KIND, SSConstLanguage.LanguageData.CmnTypeIxBaName);
                             break;
                     }
 
                     //設定ﾌｧｲﾙ取込ﾁｪｯｸ更新（完了)
-                    this.m_Grid.SetData(this.m_Grid.Row, COL_STATUS, StatusCommon.GridFin);
+                    this.m_Grid.SetData(this.m_SelectRow, COL_STATUS, StatusCommon.GridFin);
 
                     ////端末リスト用のファイルに書込む。
                     strDevicePath = SSCommon.m_LoadSystemDirectry + "\\CommonData";
@@ -852,7 +852,7 @@ namespace BraveBex.Displays
                 if (isDialogOK == false)
                 {
                     //設定ﾌｧｲﾙ取込ﾁｪｯｸ更新（失敗)
-                    this.m_Grid.SetData(this.m_Grid.Row, COL_STATUS, StatusCommon.GridFailure);
+                    this.m_Grid.SetData(this.m_SelectRow, COL_STATUS, StatusCommon.GridFailure);
                 }
                 if (fs != null)
                 {
