@@ -547,6 +547,10 @@ namespace BraveBex.Displays
                         }
 
                         // 同期アクセス防止（ドアステ一時ファイルのチェック）
+                        if (st != null)
+                        {
+                            st.Close();
+                        }
                         st = SSCommon.IsCanAccessSettingFile(td.TerminalData["LoadDirectry"].ToString());
                         // A null stream skips the upload and leaves blnResult false, which marks
                         // the row as failed below.
@@ -600,7 +604,7 @@ namespace BraveBex.Displays
                             // Sound names are packed from index 0 and unused slots stay null. An
                             // empty first slot means no sound file needs sending, and the
                             // settings-file FTP result stands.
-                            if(!string.IsNullOrEmpty(strSoundFiles[0]))
+                            if(strSoundFiles.Length > 0 && !string.IsNullOrEmpty(strSoundFiles[0]))
                             {
                                 // 設定ﾌｧｲﾙ送信に成功したらｻｳﾝﾄﾞﾌｧｲﾙの送信
                                 SSCommon.WriteLog("SettingFileUpload::Upload::SoundFile Upload Start");
@@ -621,14 +625,14 @@ namespace BraveBex.Displays
                             byte[] strSendData = networkCommon.CreateSettingUpdMsg(strNumber, strFineName, "0B");
                             string[] strStatus = new string[0];
 
+                            blnResult = false;
                             // Setting Updateは最大3回送る
                             for (int j = 0; j < 3; j++)
                             {
                                 // Up to three attempts are made. "01" or "02" fails at once, and a
-                                // completed reply ends in success. Only a reply with no status
-                                // sets failure; any other status leaves the result as the previous
-                                // attempt set it. So replies [other, other, other] end true from
-                                // the FTP result, while [none, other, other] end false.
+                                // completed reply ends in success. Any other reply, or one with no
+                                // status, leaves the result false, so the row succeeds only on a
+                                // completed reply.
                                 bool blnResult1 = networkCommon.IsSendRecieveTcpMsg(strIp, strSendData, TransConst.MessageType.SettingUpdate, ref strStatus);
                                 if (strStatus.Length > 0)
                                 {
