@@ -231,6 +231,7 @@ namespace BraveBex.Transmissions {
 							ret = true;
 							break;
 						} else {
+							ret = false;
 							continue;
 						}
 					}
@@ -254,11 +255,11 @@ namespace BraveBex.Transmissions {
 				blnRet = DownloadFile(tstrFileName, filepath);
 
 				//設定ファイルをダウンロードした後に、サウンドファイルのダウンロード処理を実行する
-				if (!FileType.Equals(TransConst.MessageType.NetworkCameraGet)) {
+				if (blnRet && !FileType.Equals(TransConst.MessageType.NetworkCameraGet)) {
 					//入力IDがnullの場合、もしくは入力PWがnullの場合は、通常ロード
 					if (string.IsNullOrEmpty(strInputID) || string.IsNullOrEmpty(strInputPW)) {
-						// This result replaces the setting file result, so a failed setting
-						// download followed by a successful sound pass returns true.
+						// This result replaces the setting file result. The sound pass runs only
+						// after the setting file download succeeded.
 						blnRet = DownLoadSoundFilesForSetting(filepath, SSCommon.m_LoadSystemDirectry, tstrTerNum);
 					} else {//通常ロード以外(スーパーマネギに登録されている設定変更ファイルのロード)
 						blnRet = DownLoadSoundFilesForRestore(filepath, strSystemPath, tstrTerNum);
