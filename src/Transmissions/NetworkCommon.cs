@@ -500,8 +500,12 @@ namespace BraveBex.Transmissions
 
                     //受信は試行回数分実施する
                     byte[] bytRes = new byte[20000];
-                    ns.Read(bytRes, 0, bytRes.Length);
-                    if (bytRes.Length > 0)
+                    int intReadLen = ns.Read(bytRes, 0, bytRes.Length);
+                    while (intReadLen > 0 && intReadLen < bytRes.Length && ns.DataAvailable)
+                    {
+                        intReadLen += ns.Read(bytRes, intReadLen, bytRes.Length - intReadLen);
+                    }
+                    if (intReadLen > 0)
                     {
                         strMessage = ConversionReceiveMsg(bytRes, messageType, "TCP");
                         if (strMessage.Length <= 0)
@@ -509,6 +513,10 @@ namespace BraveBex.Transmissions
                             IsFlag = false;
                             return IsFlag;
                         }
+                    }
+                    else
+                    {
+                        IsFlag = false;
                     }
                 }
                 catch (Exception)
@@ -566,9 +574,13 @@ namespace BraveBex.Transmissions
 
                     //受信は試行回数分実施する
                     byte[] bytRes = new byte[20000];
-                    ns.Read(bytRes, 0, bytRes.Length);
+                    int intReadLen = ns.Read(bytRes, 0, bytRes.Length);
+                    while (intReadLen > 0 && intReadLen < bytRes.Length && ns.DataAvailable)
+                    {
+                        intReadLen += ns.Read(bytRes, intReadLen, bytRes.Length - intReadLen);
+                    }
 
-                    if (bytRes.Length > 0)
+                    if (intReadLen > 0)
                     {
                         strMessage = ConversionReceiveMsg(bytRes, messageType, "TCP");
                         if (strMessage.Length <= 0)
@@ -576,6 +588,10 @@ namespace BraveBex.Transmissions
                             IsFlag = false;
                             return IsFlag;
                         }
+                    }
+                    else
+                    {
+                        IsFlag = false;
                     }
                 }
                 catch (Exception)
@@ -629,7 +645,7 @@ namespace BraveBex.Transmissions
                 // 同期スルメソッドを呼ぶ
                 TcpClient client = server.AcceptTcpClient();
 
-                btyRes = new byte[client.Available];
+                btyRes = new byte[20000];
 
                 //ReceiveTimeout設定
                 client.ReceiveTimeout = Convert.ToInt32(MainDataList.SupportData.BroadCastWaitTime) * 1000;
@@ -640,10 +656,12 @@ namespace BraveBex.Transmissions
                 if (ip.GetAddressBytes().SequenceEqual(remoteEP.Address.GetAddressBytes()))
                 {
                     //ネットワークストリームを取得
+                    int intReadLen = 0;
                     using (NetworkStream ns = client.GetStream())
                     {
-                        ns.Read(btyRes, 0, btyRes.Length);
+                        intReadLen = ns.Read(btyRes, 0, btyRes.Length);
                     }
+                    Array.Resize(ref btyRes, intReadLen);
                     if (btyRes.Length > 0)
                     {
                         strMessage = ConversionReceiveMsg(btyRes, msgType, "TCP");
