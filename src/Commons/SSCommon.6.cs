@@ -18,8 +18,7 @@ namespace BraveBex.Commons
         /// <returns>処理結果</returns>
         public static bool IsComboBoxItemsFileLoad()
         {
-            // The value returned here is never changed below, so callers cannot tell from it
-            // whether the file was found or read.
+            // True only when the file was found and read to the end.
             bool ret = false;
             string sFilePath;
             FileStream fs = null;
@@ -858,6 +857,7 @@ namespace BraveBex.Commons
                             }
                         }
                     }
+                    ret = true;
                 }
             }
             catch (Exception ex)
@@ -865,6 +865,18 @@ namespace BraveBex.Commons
                 // Any read, parse or duplicate-key failure goes back to the caller. Lists cleared
                 // and partly refilled before the failure stay in that state.
                 throw ex;
+            }
+            finally
+            {
+                if (fs != null)
+                {
+                    fs.Dispose();
+                    fs.Close();
+                }
+                if (xmlReader != null)
+                {
+                    xmlReader.Close();
+                }
             }
             return ret;
         }
@@ -874,7 +886,7 @@ namespace BraveBex.Commons
         /// <returns>処理結果</returns>
         public static bool IsComboBoxItemsFileLoadJPN()
         {
-            // The value returned here is never changed below.
+            // True only when the file was found and read to the end.
             bool ret = false;
             string sFilePath;
             FileStream fs = null;
@@ -960,6 +972,7 @@ namespace BraveBex.Commons
                             }
                         }
                     }
+                    ret = true;
                 }
             }
             catch (Exception ex)
@@ -967,6 +980,18 @@ namespace BraveBex.Commons
                 // Read failures go back to the caller, and any names added before the failure
                 // remain.
                 throw ex;
+            }
+            finally
+            {
+                if (fs != null)
+                {
+                    fs.Dispose();
+                    fs.Close();
+                }
+                if (xmlReader != null)
+                {
+                    xmlReader.Close();
+                }
             }
             return ret;
         }
