@@ -2487,6 +2487,7 @@ namespace BraveBex.Displays {
                             break;
                         } else {
                             // 継続
+                            tBlnResult = false;
                             continue;
                         }
                     }
