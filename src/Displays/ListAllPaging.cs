@@ -536,9 +536,9 @@ namespace BraveBex.Displays
 
                             int rowEnd = gdGrid.RowSel;
                             int colEnd = gdGrid.ColSel;
-                            for (int r = rowStart; r <= rowEnd; r++)
+                            for (int r = Math.Min(rowStart, rowEnd); r <= Math.Max(rowStart, rowEnd); r++)
                             {
-                                for (int c = colStart; c <= colEnd; c++)
+                                for (int c = Math.Min(colStart, colEnd); c <= Math.Max(colStart, colEnd); c++)
                                 {
                                     cs = gdGrid.GetCellRange(r, c).StyleDisplay;
                                     if (cs.BackColor != SSCommon.m_ColorUnEditable)

@@ -700,9 +700,11 @@ namespace BraveBex.Displays
                 if (data.GetDataPresent(DataFormats.Text))
                 {
                     pasteText = (string)data.GetData(DataFormats.UnicodeText);
-                    // Empty clipboard text makes Remove throw. The outer catch reports it and
-                    // nothing is pasted.
-                    pasteText = pasteText.Remove(pasteText.Length - 1, 1);  // 末尾改行[\n]を削除
+                    // One trailing newline is dropped if present.
+                    if (pasteText.EndsWith("\n"))
+                    {
+                        pasteText = pasteText.Remove(pasteText.Length - 1, 1);  // 末尾改行[\n]を削除
+                    }
                     string[] pasteRows = pasteText.Split('\n');
                     // The width of the paste area comes from the first clipboard row only.
                     string[] pasteCols = pasteRows[0].Split('\t');

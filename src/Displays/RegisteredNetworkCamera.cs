@@ -1377,11 +1377,14 @@ namespace BraveBex.Displays
 				{
 					return;
 				}
-				strData = (string)obj.GetData(DataFormats.UnicodeText);
-				// Drops the final character, relying on the newline CellRangeCopy writes after
-				// each row: "a\tb\nc\td\n" becomes two rows of two fields. Rows are split on '\n'
+				strData = ((string)obj.GetData(DataFormats.UnicodeText)).Replace("\r\n", "\n");
+				// One trailing newline, such as the one CellRangeCopy writes after each row, is
+				// dropped: "a\tb\nc\td\n" becomes two rows of two fields. Rows are split on '\n'
 				// only.
-				strData = strData.Remove(strData.Length - 1, 1);
+				if (strData.EndsWith("\n"))
+				{
+					strData = strData.Remove(strData.Length - 1, 1);
+				}
 
 				string[] rowArray = strData.Split('\n');
 				string[] colArray = rowArray[0].Split('\t');
@@ -1416,11 +1419,13 @@ namespace BraveBex.Displays
 						try
 						{
 							colSel = orgCol;
-							// A hidden row still consumes its clipboard line, so that line is
-							// dropped rather than moved to the next visible row.
+							// A hidden (deleted) row takes no clipboard line: the range is widened by
+							// one and the line goes to the next visible row.
 							if (!gdRegisted.Rows[row].Visible)
 							{
                                 // 削除行は処理しない
+								rowSel++;
+								continue;
 							}
 							else
 							{
