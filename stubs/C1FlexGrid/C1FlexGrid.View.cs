@@ -538,6 +538,9 @@ namespace C1.Win.C1FlexGrid
                 case Keys.V:
                     if (e.Control && AutoClipboard) Paste(); else return;
                     break;
+                case Keys.Delete:
+                    if (AutoClipboard && !shift) Clear(); else return;
+                    break;
                 default: return;
             }
             e.Handled = true;
@@ -613,6 +616,21 @@ namespace C1.Win.C1FlexGrid
                 }
                 r++;
             }
+        }
+
+        // AutoClipboard's Delete: every visible, editable cell of the selection goes through BeforeEdit as a paste does and, unless cancelled, is emptied.
+        void Clear()
+        {
+            CellRange s = Selection;
+            if (!s.IsValid) return;
+            for (int r = s.r1; r <= s.r2; r++)
+                for (int c = s.c1; c <= s.c2; c++)
+                {
+                    if (!m_Rows[r].Visible || !m_Cols[c].Visible || !CanEdit(r, c)) continue;
+                    RowColEventArgs be = new RowColEventArgs(r, c);
+                    BeforeEdit?.Invoke(this, be);
+                    if (!be.Cancel) SetData(r, c, null);
+                }
         }
 
         #endregion
