@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading.Tasks;
 using System.Xml;
 using BraveBex.Commons;
 using BraveBex.ConfigFiles;
@@ -137,6 +140,31 @@ namespace BraveBex.Tests
             Assert.Contains("BI_NODE_NO", MainDataList.TreeMenuNodes.Keys);
             Assert.Contains(SSConst.STR_MAX_CALL_DISABLE, ComboBoxItems.MaxCallTime.Keys);
             using (var about = new BraveBex.Dialogs.AppVersion()) Assert.NotNull(about.Icon);
+        }
+
+        [Fact]
+        public void NewSettingFileThatCannotBeMadeLeavesTheOldOne()
+        {
+            OpenSystem(1);
+            TerminalDataList data = MainDataList.TerminalList["1"];
+            string old = data.TerminalData[SSConst.LOAD_DIRECTRY];
+            var t = new DateTime(2030, 1, 1, 12, 0, 0);
+            File.WriteAllText(SSCommon.m_LoadSystemDirectry + "\\Setting\\" + SSCommon.CreateSaveFileName("1", t), "");
+            Assert.ThrowsAny<Exception>(() => SSCommon.FileCreateNewMoveOld("1", ref data, true, t, ""));
+            Assert.True(File.Exists(old));
+        }
+
+        [Fact]
+        public void AConnectionClosedWithoutAReplyIsAFailure()
+        {
+            OpenSystem(1);
+            var l = new TcpListener(IPAddress.Loopback, int.Parse(MainDataList.SupportData.TCPPortNumber));
+            l.Start();
+            var peer = Task.Run(() => { using (var c = l.AcceptTcpClient()) c.GetStream().Read(new byte[94], 0, 94); });
+            var net = new NetworkCommon();
+            string[] reply = new string[0];
+            try { Assert.False(net.IsSendRecieveTcpMsg("127.0.0.1", net.CreateFtpGetMsg("1"), TransConst.MessageType.FtpGet, ref reply)); }
+            finally { peer.Wait(); l.Stop(); }
         }
     }
 }

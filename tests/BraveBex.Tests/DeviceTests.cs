@@ -81,6 +81,15 @@ namespace BraveBex.Tests
         }
 
         [Fact]
+        public void UploadOfATerminalWithoutUserSoundsFinishes()
+        {
+            var parent = Associated(Ip[0], Ip[1]);
+            MainDataList.TerminalList["1"].UserSounds.Clear();     // as read from a file with no user-sound line
+            Assert.Equal(new[] { StatusCommon.GridFin, StatusCommon.GridFin }, Run<SettingFileUpload>(parent, "FILE_TER_SETTING", "btnUpload"));
+            Assert.Equal(new[] { MessageCommon.MsgConfUpload, MessageCommon.MsgCompUpload }, Boxes.Take());
+        }
+
+        [Fact]
         public void DownloadBringsTheChangedFileBack()
         {
             var parent = Associated(Ip[0], Ip[1]);

@@ -107,6 +107,14 @@ namespace BraveBex.Tests
         }
 
         [Fact]
+        public void DownloadOfAFileTheTerminalLacksFails()
+        {
+            OpenSystem(1);
+            Link("1", Terminals2.A, Terminals2.MacA);
+            Assert.False(new FTPCommon { HostName = Terminals2.A }.DownloadSettingFileFTP("none.txt", "1", TransConst.MessageType.FtpGet));
+        }
+
+        [Fact]
         public void SifUploadToAnUnreachableTerminalFails()
         {
             var p = OpenSystem(1);

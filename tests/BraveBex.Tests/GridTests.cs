@@ -67,6 +67,26 @@ namespace BraveBex.Tests
         }
 
         [Fact]
+        public void DeleteOverAnUpwardSelectionIsMarkedAndAPastedSpreadsheetLineKeepsNoCarriageReturn()
+        {
+            var grid = ListTests.Node(OpenSystem(2), SSConst.KEY_BI_001);
+            int top = grid.Rows.Fixed, col = grid.Cols[SSConst.KEY_BI_002].Index;
+            grid[top, col] = "Hall";
+            grid[top + 1, col] = "Gate";
+            SSCommon.EditFlag = false;
+            grid.Select(top + 1, col, top, col);          // dragged upward
+            Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.True(SSCommon.EditFlag);
+            Assert.Equal(SSCommon.m_ColorEdit, grid.GetCellRange(top, col).StyleDisplay.BackColor);
+
+            Clipboard.SetText("Hall\r\n");
+            grid.Select(top, col);
+            Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+            Assert.Equal("Hall", Convert.ToString(grid[top, col]));
+            SSCommon.EditFlag = false;
+        }
+
+        [Fact]
         public void AddressBookSortThatTheScreenCancelsLeavesTheRowsAsTheyWere()
         {
             Parent parent = OpenSystem(3);

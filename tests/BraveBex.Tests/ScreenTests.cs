@@ -237,6 +237,14 @@ namespace BraveBex.Tests
             Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
             Assert.Equal("1234", ReadBack("3").TerminalData["FU_UNLOCK_KEY"]);
             Assert.Equal("5000", ReadBack("1").TerminalData["FU_CONTACT_OUTPUT_1_TIME_SEL"]);
+            ((ComboBox)Find(f, "cmbOutptSelect")).SelectedIndex = 0;     // Off
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            ((ComboBox)Find(f, "cmbOutptSelect")).SelectedIndex = 2;
+            PickTerminal(f, "btnSelect2", "1");        // picked again: the stored Off is shown
+            Assert.Equal(0, ((ComboBox)Find(f, "cmbOutptSelect")).SelectedIndex);
+            Fill(f, "txtUnlockKey", "4321");
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            Assert.Equal("0", ReadBack("1").TerminalData["FU_CONTACT_OUTPUT_1_TIME_SEL"]);
         }
 
         /// <summary>The electric lock screen of station 1, opened by the list panel's button.</summary>
@@ -354,6 +362,24 @@ namespace BraveBex.Tests
             Edit(g, Row(g, "1"), g.Cols["3"].Index, "U");
             Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
             Assert.Equal(new object[] { "1", "1" }, new[] { ReadBack("3").ContactCallDoor[0][0], ReadBack("3").ContactCallDoor[0][3] });
+            g.Select(Row(g, "1"), g.Cols["3"].Index);
+            FunctionTests.Raise(g, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(0, Convert.ToInt32(g.GetData(4, g.Cols["3"].Index)));   // the sum row
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            Assert.False(Has(ReadBack("3").ContactCallDoor, "1"));
+        }
+
+        [Fact]
+        public void ElectricLockPanelListsAStationAddedAfterItWasShownEmpty()
+        {
+            var p = OpenSystem(1);
+            DoorStation("1");                          // no station the panel lists
+            ElectricLock(p);
+            ListTests.AddStation(p, "2", "3");         // a Type MV station typed in the list
+            ElectricLock(p);
+            var panel = Find(p, "ShowTerminalPanel");
+            Assert.True(Find(panel, "cmbTerNumber").Enabled);
+            Assert.True(Find(panel, "btnExe").Enabled);
         }
     }
 }

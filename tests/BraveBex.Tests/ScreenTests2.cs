@@ -72,6 +72,26 @@ namespace BraveBex.Tests
         }
 
         [Fact]
+        public void SettingFileIsLoadedIntoTheClickedRowAfterTheCursorMoves()
+        {
+            var parent = OpenSystem(3);
+            Menu(parent, "FILE_LOAD");
+            Pump();
+            var load = Child<SettingFileLoad>(parent);
+            Fill(load, "txtReference", EditedCopy("BI_USER_ID", "loaded1"));
+            var grid = (C1FlexGrid)Find(load, "plGrid").Controls[0];
+            grid.Row = 2;
+            ClickOn(grid);
+            grid.Row = 3;                              // the cursor moved on by an arrow key
+            Click(load, "btnLoadStart");
+            Pump();
+            Assert.Equal(new[] { MessageCommon.MsgConfFileLoad }, Boxes.Take());
+            Assert.Equal(StatusCommon.GridFin, grid.GetData(2, 5));
+            Assert.Equal("3", Convert.ToString(grid.GetData(3, 1)));
+            Assert.Equal("loaded1", ReadBack("2").TerminalData["BI_USER_ID"]);
+        }
+
+        [Fact]
         public void SettingFileOfAnotherNameIsRefusedByTheConsistencyCheck()
         {
             var parent = OpenSystem(3);
