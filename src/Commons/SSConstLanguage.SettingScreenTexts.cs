@@ -17,7 +17,7 @@ namespace BraveBex.Commons
         /// <summary>
         /// Each text is a plain field behind a get/set pair with no checks, so any value, including
         /// null or an empty string, is stored and returned unchanged. A text that is never assigned
-        /// starts as the empty string its field (in SSConstLanguage.6) is given.
+        /// starts as the empty string its field (in SSConstLanguage.TextFields.cs) is given.
         /// </summary>
         public string SiLblAddBookText_2
         {
