@@ -214,7 +214,7 @@ namespace BraveBex.Displays
         }
 
         /// <summary>
-        /// Checks the edited terminal number against the terminal list
+        /// Looks the edited terminal number up in the terminal list; the result is not used
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -228,7 +228,7 @@ namespace BraveBex.Displays
 
                 if (col == 1)
                 {
-                    sItem = SSCommon.TryParseString(gdSysConf.GetData(e.Row, e.Col));//acv0019
+                    sItem = SSCommon.TryParseString(gdSysConf.GetData(e.Row, e.Col));
 
                     if (string.IsNullOrEmpty(sItem) == false)
                     {
@@ -256,7 +256,7 @@ namespace BraveBex.Displays
                 if (this.gdSysConf.Row >= this.gdSysConf.Rows.Fixed)
                 {
                     //terminal 番号
-                    SSCommon.m_TerminalNumber = SSCommon.TryParseString(this.gdSysConf.GetData(this.gdSysConf.Row, "BI_NODE_NO"));//acv0019
+                    SSCommon.m_TerminalNumber = SSCommon.TryParseString(this.gdSysConf.GetData(this.gdSysConf.Row, "BI_NODE_NO"));
 
                     if (string.IsNullOrEmpty(SSCommon.m_TerminalNumber) == false)
                     {
