@@ -614,63 +614,63 @@ namespace BraveBex.Commons
     {
       string strRenewAdd = string.Empty;
       string[] addsd = new string[8];
-      int num2 = 0;
-      int num3 = 0;
-      int num4 = addsd.Length - 1;
-      int num5 = 0;
-      bool flage = false;
+      int intGroupsBefore = 0;
+      int intDoubleColonPos = 0;
+      int intTargetIndex = addsd.Length - 1;
+      int intLastGroup = 0;
+      bool hasDoubleColon = false;
       try
       {
         strRenewAdd = ipaddressv6;
 
         if (strRenewAdd.IndexOf("::") >= 0)
         {
-          num3 = strRenewAdd.IndexOf("::");
+          intDoubleColonPos = strRenewAdd.IndexOf("::");
 
-          // num2 counts the groups written before "::". Groups from that index onward are shifted
-          // to the end of the array.
-          for (int j = 0; j < strRenewAdd.Substring(0, num3).Length; j++)
+          // intGroupsBefore counts the groups written before "::". Groups from that index onward
+          // are shifted to the end of the array.
+          for (int j = 0; j < strRenewAdd.Substring(0, intDoubleColonPos).Length; j++)
           {
             if (strRenewAdd.Substring(j, 1).Equals(":"))
             {
-              num2++;
+              intGroupsBefore++;
             }
           }
-          num2++;
-          flage = true;
+          intGroupsBefore++;
+          hasDoubleColon = true;
         }
 
         for (int i = 0; i < addsd.Length; i++)
         {
-          num5 = i;
-          string str = string.Empty;
-          string str3 = null;
+          intLastGroup = i;
+          string strGroup = string.Empty;
+          string strChar = null;
           while (strRenewAdd.Length >= 1)
           {
-            str3 = strRenewAdd.Substring(0, 1);
-            if (str3 == ":")
+            strChar = strRenewAdd.Substring(0, 1);
+            if (strChar == ":")
             {
               break;
             }
-            str = str + strRenewAdd.Substring(0, 1);
+            strGroup = strGroup + strRenewAdd.Substring(0, 1);
             strRenewAdd = strRenewAdd.Substring(1);
           }
 
-          if (str.Length < 4)
+          if (strGroup.Length < 4)
           {
-            for (int j = 4 - str.Length; j > 0; j--)
+            for (int j = 4 - strGroup.Length; j > 0; j--)
             {
-              str = "0" + str;
+              strGroup = "0" + strGroup;
             }
           }
 
-          addsd[i] = str;
+          addsd[i] = strGroup;
           // Skips a single ':' or a doubled "::". Because of this, empty groups are never stored
           // in the middle.
           while (strRenewAdd.Length >= 1)
           {
-            str3 = strRenewAdd.Substring(0, 1);
-            if (str3 != ":")
+            strChar = strRenewAdd.Substring(0, 1);
+            if (strChar != ":")
             {
               break;
             }
@@ -682,15 +682,15 @@ namespace BraveBex.Commons
           }
         }
 
-        if (flage == true)
+        if (hasDoubleColon == true)
         {
           // This moves the groups after "::" right-aligned into the end of the array and fills the
           // gap with "0000". Without "::", any slots not filled stay null.
-          for (int j = num5; j >= num2; j--)
+          for (int j = intLastGroup; j >= intGroupsBefore; j--)
           {
-            addsd[num4] = addsd[j];
+            addsd[intTargetIndex] = addsd[j];
             addsd[j] = "0000";
-            num4--;
+            intTargetIndex--;
           }
           for (int j = 0; j < addsd.Length; j++)
           {

@@ -76,8 +76,8 @@ namespace BraveBex.Displays
         {
             try
             {
-                string str = SSCommon.TryParseString(this.gdGrid.GetData(intRow, intCol));
-                if (!str.Equals(strNew))
+                string strCurrent = SSCommon.TryParseString(this.gdGrid.GetData(intRow, intCol));
+                if (!strCurrent.Equals(strNew))
                 {
                     this.gdGrid.CursorCell.StyleNew.BackColor = SSCommon.m_ColorEdit;
                     this.gdGrid.SetData(intRow, "EDIT_ROW", true);
@@ -98,8 +98,8 @@ namespace BraveBex.Displays
         {
             try
             {
-                string str = SSCommon.TryParseString(this.gdGrid.GetData(intRow, intCol));
-                if (!str.Equals(strNew))
+                string strCurrent = SSCommon.TryParseString(this.gdGrid.GetData(intRow, intCol));
+                if (!strCurrent.Equals(strNew))
                 {
                     this.gdGrid.GetCellRange(intRow, intCol).StyleNew.BackColor = SSCommon.m_ColorEdit;
                     this.gdGrid.SetData(intRow, "EDIT_ROW", true);
@@ -122,7 +122,7 @@ namespace BraveBex.Displays
             try
             {
                 C1.Win.C1FlexGrid.CellRange selection = this.gdGrid.Selection;
-                string str = "";
+                string strClipText = "";
                 for (int i = selection.r1; i <= selection.r2; i++)
                 {
                     if (this.gdGrid.Rows[i].Visible)
@@ -131,17 +131,17 @@ namespace BraveBex.Displays
                         {
                             if (this.gdGrid.Cols[j].Visible)
                             {
-                                str = str + SSCommon.TryParseString(this.gdGrid.GetCellRange(i, j).DataDisplay);
+                                strClipText = strClipText + SSCommon.TryParseString(this.gdGrid.GetCellRange(i, j).DataDisplay);
                                 if (j != selection.c2)
                                 {
-                                    str = str + "\t";
+                                    strClipText = strClipText + "\t";
                                 }
                             }
                         }
-                        str = str + "\n";
+                        strClipText = strClipText + "\n";
                     }
                 }
-                Clipboard.SetDataObject(str);
+                Clipboard.SetDataObject(strClipText);
             }
             catch (Exception exception)
             {
@@ -153,49 +153,49 @@ namespace BraveBex.Displays
         {
             try
             {
-                int index = this.gdGrid.Row;
-                int row = this.gdGrid.Col;
-                int num3 = this.gdGrid.RowSel;
-                int num4 = this.gdGrid.ColSel;
+                int intStartRow = this.gdGrid.Row;
+                int intStartCol = this.gdGrid.Col;
+                int intEndRow = this.gdGrid.RowSel;
+                int intEndCol = this.gdGrid.ColSel;
                 IDataObject dataObject = Clipboard.GetDataObject();
-                string str = string.Empty;
+                string strClipText = string.Empty;
                 ErrChkCommon common = new ErrChkCommon();
                 if (dataObject.GetDataPresent(DataFormats.Text))
                 {
-                    str = (string)dataObject.GetData(DataFormats.Text);
+                    strClipText = (string)dataObject.GetData(DataFormats.Text);
                     // CR-LF line ends become LF, and one trailing newline, such as the one
                     // CellRangeCopy appends after every row, is dropped.
-                    str = str.Replace("\r\n", "\n");
-                    if (str.EndsWith("\n"))
+                    strClipText = strClipText.Replace("\r\n", "\n");
+                    if (strClipText.EndsWith("\n"))
                     {
-                        str = str.Remove(str.Length - 1, 1);
+                        strClipText = strClipText.Remove(strClipText.Length - 1, 1);
                     }
-                    string[] textArray = str.Split(new char[] { '\n' });
-                    string[] textArray2 = textArray[0].Split(new char[] { '\t' });
+                    string[] strLines = strClipText.Split(new char[] { '\n' });
+                    string[] strFields = strLines[0].Split(new char[] { '\t' });
                     // The target size is the line count by the first line's field count, clipped
                     // to the grid edge. For example, two lines of three fields pasted at cursor
                     // (6,7) fill rows 6–7 and columns 7–9.
-                    num3 = index + textArray.Length - 1;
-                    num4 = row + textArray2.Length - 1;
-                    if (num3 >= this.gdGrid.Rows.Count)
+                    intEndRow = intStartRow + strLines.Length - 1;
+                    intEndCol = intStartCol + strFields.Length - 1;
+                    if (intEndRow >= this.gdGrid.Rows.Count)
                     {
-                        num3 = this.gdGrid.Rows.Count - 1;
+                        intEndRow = this.gdGrid.Rows.Count - 1;
                     }
-                    if (num4 >= this.gdGrid.Cols.Count)
+                    if (intEndCol >= this.gdGrid.Cols.Count)
                     {
-                        num4 = this.gdGrid.Cols.Count - 1;
+                        intEndCol = this.gdGrid.Cols.Count - 1;
                     }
-                    int num5 = 0;
-                    int num6 = 0;
-                    int num7 = num4;
-                    int i = index;
-                    while (i <= num3)
+                    int intLine = 0;
+                    int intField = 0;
+                    int intBaseEndCol = intEndCol;
+                    int i = intStartRow;
+                    while (i <= intEndRow)
                     {
                         if (this.gdGrid.Rows.Count - 1 < i)
                         {
                             // Hidden rows are skipped but still use up a clipboard line, since the
                             // line counter advances with every row.
-                            num3 = this.gdGrid.Rows.Count - 1;
+                            intEndRow = this.gdGrid.Rows.Count - 1;
                         }
                         else
                         {
@@ -203,38 +203,38 @@ namespace BraveBex.Displays
                             {
                                 // The column end is reset for every row because hidden columns and
                                 // the grid edge adjust it while a row is processed.
-                                num4 = num7;
+                                intEndCol = intBaseEndCol;
                                 if (this.gdGrid.Rows[i].Visible)
                                 {
-                                    num6 = 0;
-                                    textArray2 = textArray[num5].Split(new char[] { '\t' });
-                                    for (int num8 = row; num8 <= num4; num8++)
+                                    intField = 0;
+                                    strFields = strLines[intLine].Split(new char[] { '\t' });
+                                    for (int intCol = intStartCol; intCol <= intEndCol; intCol++)
                                     {
-                                        if (this.gdGrid.Cols.Count - 1 < num8)
+                                        if (this.gdGrid.Cols.Count - 1 < intCol)
                                         {
-                                            num4--;
+                                            intEndCol--;
                                             break;
                                         }
-                                        C1.Win.C1FlexGrid.CellRange range = this.gdGrid.GetCellRange(i, num8);
-                                        C1.Win.C1FlexGrid.CellStyle style = this.gdGrid.GetCellRange(i, num8).StyleDisplay;
-                                        if (!this.gdGrid.Cols[num8].Visible)
+                                        C1.Win.C1FlexGrid.CellRange range = this.gdGrid.GetCellRange(i, intCol);
+                                        C1.Win.C1FlexGrid.CellStyle style = this.gdGrid.GetCellRange(i, intCol).StyleDisplay;
+                                        if (!this.gdGrid.Cols[intCol].Visible)
                                         {
                                             // A hidden column widens the range by one without
                                             // using up a clipboard field, which mirrors
                                             // CellRangeCopy skipping hidden columns.
-                                            num4++;
+                                            intEndCol++;
                                         }
-                                        else if (this.gdGrid.Cols[num8].StyleDisplay.BackColor == SSCommon.m_ColorUnEditable)
+                                        else if (this.gdGrid.Cols[intCol].StyleDisplay.BackColor == SSCommon.m_ColorUnEditable)
                                         {
                                             // Locked columns and cells still use up a field
                                             // without being written. The copied text includes
                                             // their display text, so this keeps later fields
                                             // aligned.
-                                            num6++;
+                                            intField++;
                                         }
                                         else if (style.BackColor == SSCommon.m_ColorUnEditable)
                                         {
-                                            num6++;
+                                            intField++;
                                         }
                                         else
                                         {
@@ -242,44 +242,44 @@ namespace BraveBex.Displays
                                             // holds display text, so the text is looked up back to
                                             // its key. If no entry matches, the value stays
                                             // unchanged but the cell is still painted as edited.
-                                            if ((this.gdGrid.Cols[num8].DataMap != null) && (this.gdGrid.Cols[num8].DataMap.Count > 0))
+                                            if ((this.gdGrid.Cols[intCol].DataMap != null) && (this.gdGrid.Cols[intCol].DataMap.Count > 0))
                                             {
-                                                foreach (int num10 in this.gdGrid.Cols[num8].DataMap.Keys)
+                                                foreach (int intKey in this.gdGrid.Cols[intCol].DataMap.Keys)
                                                 {
-                                                    string str2 = (string)this.gdGrid.Cols[num8].DataMap[num10];
-                                                    if (str2 == textArray2[num6])
+                                                    string strMapText = (string)this.gdGrid.Cols[intCol].DataMap[intKey];
+                                                    if (strMapText == strFields[intField])
                                                     {
-                                                        this.gdGrid[i, num8] = num10;
+                                                        this.gdGrid[i, intCol] = intKey;
                                                         break;
                                                     }
                                                 }
                                             }
-                                            else if ((this.gdGrid.Cols[num8].Editor != null) && this.gdGrid.Cols[num8].Editor.GetType().Equals(typeof(ComboBox)))
+                                            else if ((this.gdGrid.Cols[intCol].Editor != null) && this.gdGrid.Cols[intCol].Editor.GetType().Equals(typeof(ComboBox)))
                                             {
-                                                ComboBox comboBox = (ComboBox)this.gdGrid.GetCellRange(i, num8).StyleDisplay.Editor;
-                                                int index1 = 0;
-                                                while (index1 < comboBox.Items.Count)
+                                                ComboBox comboBox = (ComboBox)this.gdGrid.GetCellRange(i, intCol).StyleDisplay.Editor;
+                                                int intItem = 0;
+                                                while (intItem < comboBox.Items.Count)
                                                 {
-                                                    string str3 = SSCommon.TryParseString(comboBox.Items[index1]);
-                                                    if (str3.Equals(textArray2[num6]))
+                                                    string strItemText = SSCommon.TryParseString(comboBox.Items[intItem]);
+                                                    if (strItemText.Equals(strFields[intField]))
                                                     {
-                                                        this.gdGrid[i, num8] = comboBox.Items[index1];
+                                                        this.gdGrid[i, intCol] = comboBox.Items[intItem];
                                                     }
-                                                    index1++;
+                                                    intItem++;
                                                 }
                                             }
-                                            else if (((this.gdGrid.GetCellRange(i, num8).StyleDisplay.Editor != null) && this.gdGrid.GetCellRange(i, num8).StyleDisplay.Editor.GetType().Equals(typeof(ComboBox))) && (((ComboBox)this.gdGrid.GetCellRange(i, num8).StyleDisplay.Editor) != null))
+                                            else if (((this.gdGrid.GetCellRange(i, intCol).StyleDisplay.Editor != null) && this.gdGrid.GetCellRange(i, intCol).StyleDisplay.Editor.GetType().Equals(typeof(ComboBox))) && (((ComboBox)this.gdGrid.GetCellRange(i, intCol).StyleDisplay.Editor) != null))
                                             {
-                                                ComboBox box2 = (ComboBox)this.gdGrid.GetCellRange(i, num8).StyleDisplay.Editor;
-                                                int index2 = 0;
-                                                while (index2 < box2.Items.Count)
+                                                ComboBox comboBox = (ComboBox)this.gdGrid.GetCellRange(i, intCol).StyleDisplay.Editor;
+                                                int intItem = 0;
+                                                while (intItem < comboBox.Items.Count)
                                                 {
-                                                    string str4 = SSCommon.TryParseString(box2.Items[index2]);
-                                                    if (str4.Equals(textArray2[num6]))
+                                                    string strItemText = SSCommon.TryParseString(comboBox.Items[intItem]);
+                                                    if (strItemText.Equals(strFields[intField]))
                                                     {
-                                                        this.gdGrid[i, num8] = box2.Items[index2];
+                                                        this.gdGrid[i, intCol] = comboBox.Items[intItem];
                                                     }
-                                                    index2++;
+                                                    intItem++;
                                                 }
                                             }
                                             else
@@ -287,19 +287,19 @@ namespace BraveBex.Displays
                                                 // A field rejected by the InputStyle check is
                                                 // skipped. The cell keeps its old value and its
                                                 // colour.
-                                                if (BraveBex.ConfigFiles.MainDataList.InputStyle.ContainsKey(this.gdGrid.Cols[num8].Name))
+                                                if (BraveBex.ConfigFiles.MainDataList.InputStyle.ContainsKey(this.gdGrid.Cols[intCol].Name))
                                                 {
-                                                    bool flag = common.IsInputItem(this.gdGrid.Cols[num8].Name, textArray2[num6]);
-                                                    if (!flag)
+                                                    bool blnValid = common.IsInputItem(this.gdGrid.Cols[intCol].Name, strFields[intField]);
+                                                    if (!blnValid)
                                                     {
-                                                        num6++;
+                                                        intField++;
                                                         continue;
                                                     }
                                                 }
-                                                this.gdGrid[i, num8] = textArray2[num6];
+                                                this.gdGrid[i, intCol] = strFields[intField];
                                             }
                                             range.StyleNew.BackColor = SSCommon.m_ColorEdit;
-                                            num6++;
+                                            intField++;
                                         }
                                     }
                                     // The row is flagged as edited whenever it is visible and in
@@ -314,11 +314,11 @@ namespace BraveBex.Displays
                             }
                         }
                         i++;
-                        num5++;
+                        intLine++;
                     }
                     // The pasted block is reselected because the callers then run gdGrid_AfterEdit
                     // over this selection.
-                    this.gdGrid.Select(index, row, num3, num4, true);
+                    this.gdGrid.Select(intStartRow, intStartCol, intEndRow, intEndCol, true);
                 }
             }
             catch (Exception exception2)
@@ -340,29 +340,29 @@ namespace BraveBex.Displays
         {
             try
             {
-                string str = string.Empty;
-                int index = this.gdGrid.Row;
-                int num2 = this.gdGrid.Col;
-                int num3 = this.gdGrid.ColSel;
-                int num4 = this.gdGrid.RowSel;
-                int num5 = 0;
+                string strSoundTimeKey = string.Empty;
+                int intTopRow = this.gdGrid.Row;
+                int intLeftCol = this.gdGrid.Col;
+                int intRightCol = this.gdGrid.ColSel;
+                int intBottomRow = this.gdGrid.RowSel;
+                int intSwap = 0;
                 // Row/RowSel and Col/ColSel follow the drag direction, so the bounds are swapped
                 // into ascending order.
-                if (index > num4)
+                if (intTopRow > intBottomRow)
                 {
-                    num5 = index;
-                    index = num4;
-                    num4 = num5;
+                    intSwap = intTopRow;
+                    intTopRow = intBottomRow;
+                    intBottomRow = intSwap;
                 }
-                if (num2 > num3)
+                if (intLeftCol > intRightCol)
                 {
-                    num5 = num2;
-                    num2 = num3;
-                    num3 = num5;
+                    intSwap = intLeftCol;
+                    intLeftCol = intRightCol;
+                    intRightCol = intSwap;
                 }
-                for (int i = index; i <= num4; i++)
+                for (int i = intTopRow; i <= intBottomRow; i++)
                 {
-                    for (int j = num2; j <= num3; j++)
+                    for (int j = intLeftCol; j <= intRightCol; j++)
                     {
                         string name = this.gdGrid.Cols[j].Name;
                         switch (name)
@@ -380,8 +380,8 @@ namespace BraveBex.Displays
                             case "FU_CALL_SOUND_TIME":
                             {
                                 C1.Win.C1FlexGrid.CellRange range = this.gdGrid.GetCellRange(i, this.gdGrid.Cols["FU_CALL_SOUND_TIME_TEXT"].Index);
-                                str = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_CALL_SOUND_TIME"));
-                                if (str.Equals("-1"))
+                                strSoundTimeKey = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_CALL_SOUND_TIME"));
+                                if (strSoundTimeKey.Equals("-1"))
                                 {
                                     range.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                                     this.gdGrid.SetData(i, this.gdGrid.Cols["FU_CALL_SOUND_TIME_TEXT"].Index, string.Empty);
@@ -447,8 +447,8 @@ namespace BraveBex.Displays
                         {
                             // In station columns the key is swallowed, so they cannot be blanked
                             // this way.
-                            int num3 = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"].Index + 1;
-                            if (col >= num3)
+                            int intFirstStationCol = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"].Index + 1;
+                            if (col >= intFirstStationCol)
                             {
                                 e.Handled = true;
                             }
@@ -501,8 +501,8 @@ namespace BraveBex.Displays
         {
             try
             {
-                int index = this.gdGrid.Col;
-                string key = this.gdGrid.Cols[index].Name;
+                int intCol = this.gdGrid.Col;
+                string key = this.gdGrid.Cols[intCol].Name;
                 if (BraveBex.ConfigFiles.MainDataList.InputStyle.ContainsKey(key))
                 {
                     ErrChkCommon common = new ErrChkCommon();
@@ -523,9 +523,9 @@ namespace BraveBex.Displays
             try
             {
                 int row = this.gdGrid.Row;
-                string str = SSCommon.TryParseString(this.gdGrid.GetData(row, "BI_NODE_NO"));
-                string key = MainDataList.TerminalList[str].TerminalData["BI_DEVICE_TYPE"];
-                string str3 = string.Empty;
+                string strNode = SSCommon.TryParseString(this.gdGrid.GetData(row, "BI_NODE_NO"));
+                string key = MainDataList.TerminalList[strNode].TerminalData["BI_DEVICE_TYPE"];
+                string strItemFlag = string.Empty;
                 HitTestInfo info = this.gdGrid.HitTest(e.X, e.Y);
                 if ((info.Column == -1) || (info.Row == -1))
                 {
@@ -537,18 +537,18 @@ namespace BraveBex.Displays
                 }
                 if (BraveBex.ConfigFiles.MainDataList.DeviceTypes.ContainsKey(key))
                 {
-                    str3 = BraveBex.ConfigFiles.MainDataList.DeviceTypes[key].ItemFlag;
+                    strItemFlag = BraveBex.ConfigFiles.MainDataList.DeviceTypes[key].ItemFlag;
                 }
                 if (e.Button == MouseButtons.Left)
                 {
-                    string str4;
-                    if (((str4 = this.gdGrid.Cols[info.Column].Name) != null) && (str4 == "FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN"))
+                    string strColName;
+                    if (((strColName = this.gdGrid.Cols[info.Column].Name) != null) && (strColName == "FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN"))
                     {
-                        int num2 = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_NO"].Index;
-                        this.gdGrid.GetCellRange(row, num2);
+                        int intGroupNoCol = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_NO"].Index;
+                        this.gdGrid.GetCellRange(row, intGroupNoCol);
                         // The button works only for devices whose ItemFlag is "1", matching the
                         // rows that InitializeGrid gave a button image.
-                        if (str3.Equals("1"))
+                        if (strItemFlag.Equals("1"))
                         {
                             SSCommon.m_TerminalNumber = SSCommon.TryParseString(this.gdGrid.GetData(row, 1));
                             using (GroupSelect select = new GroupSelect())
@@ -597,7 +597,7 @@ namespace BraveBex.Displays
         {
             try
             {
-                string str = this.gdGrid.Editor.Text;
+                string strEditText = this.gdGrid.Editor.Text;
                 new ErrChkCommon();
                 switch (e.Col)
                 {
@@ -712,9 +712,9 @@ namespace BraveBex.Displays
         {
             try
             {
-                string[] strArray = new string[0];
-                string str = string.Empty;
-                int index = 0;
+                string[] strNodes = new string[0];
+                string strDeviceType = string.Empty;
+                int intCol = 0;
                 this.gdGrid.AllowMergingFixed = AllowMergingEnum.FixedOnly;
                 this.gdGrid.Rows.Count = 5;
                 this.gdGrid.Rows.Fixed = 5;
@@ -741,8 +741,8 @@ namespace BraveBex.Displays
                     this.gdGrid.SetData(i, 3, MainDataList.HeaderCaptions["BI_LOCATION"].Code5);
                     this.gdGrid.SetData(i, 4, MainDataList.HeaderCaptions["BI_DEVICE_TYPE"].Code5);
                 }
-                int count = this.gdGrid.Rows.Count;
-                int num4 = 1;
+                int intRow = this.gdGrid.Rows.Count;
+                int intConsNumber = 1;
                 this.gdGrid.Rows[0].AllowMerging = true;
                 this.gdGrid.Cols[0].AllowMerging = true;
                 this.gdGrid.Cols[1].AllowMerging = true;
@@ -760,100 +760,100 @@ namespace BraveBex.Displays
                 this.gdGrid.Cols[3].Width = MainDataList.HeaderStyles["BI_LOCATION"].Width;
                 this.gdGrid.Cols[4].Width = MainDataList.HeaderStyles["BI_DEVICE_TYPE"].Width;
                 // With 0 fixed and 5 frozen columns, the first settings column is 5.
-                index = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
+                intCol = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
                 ListHeaderData data = MainDataList.HeaderCaptions["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"];
                 // FU_IP_CONTACT_INPUT1_DST_GRUP_PRI must remain the last settings column added.
                 // Save, SetDeviceEnabled and the Delete handling all walk from
                 // FU_DP_CONTACT_INPUT1_DST_GRUP_NO to it. Every visible column after it is treated
                 // as a station column.
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_DP_CONTACT_INPUT1_DST_GRUP_NO";
-                index++;
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_DP_CONTACT_INPUT1_DST_GRUP_NO";
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_DP_CONTACT_INPUT1_DST_GRUP_PRI"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_DP_CONTACT_INPUT1_DST_GRUP_PRI";
-                index++;
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_DP_CONTACT_INPUT1_DST_GRUP_PRI";
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_CALL_TONE_KIND"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_CALL_TONE_KIND";
-                index++;
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_CALL_TONE_KIND";
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_CALL_SOUND_TIME"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_CALL_SOUND_TIME";
-                index++;
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_CALL_SOUND_TIME";
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_CALL_SOUND_TIME_TEXT"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_CALL_SOUND_TIME_TEXT";
-                index++;
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_CALL_SOUND_TIME_TEXT";
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_CALL_RING_TIME"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_CALL_RING_TIME";
-                index++;
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_CALL_RING_TIME";
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_IP_CONTACT_INPUT1_DST_GRUP_NO"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_IP_CONTACT_INPUT1_DST_GRUP_NO";
-                index++;
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_IP_CONTACT_INPUT1_DST_GRUP_NO";
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN";
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN";
                 // The group-select button cell is never edited. Left clicks on it are handled in
                 // gdGrid_MouseClick.
-                this.gdGrid.Cols[index].AllowEditing = false;
-                index++;
+                this.gdGrid.Cols[intCol].AllowEditing = false;
+                intCol++;
                 data = MainDataList.HeaderCaptions["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"];
                 this.gdGrid.Cols.Add();
-                this.gdGrid.SetData(0, index, data.Code1);
-                this.gdGrid.SetData(1, index, data.Code2);
-                this.gdGrid.SetData(2, index, data.Code3);
-                this.gdGrid.SetData(3, index, data.Code4);
-                this.gdGrid.SetData(4, index, data.Code5);
-                this.gdGrid.Cols[index].Name = "FU_IP_CONTACT_INPUT1_DST_GRUP_PRI";
-                index++;
-                ComboBox box = new ComboBox();
-                ComboBox box2 = new ComboBox();
-                box.DropDownStyle = ComboBoxStyle.DropDownList;
-                box2.DropDownStyle = ComboBoxStyle.DropDownList;
-                box.Font = new Font("Arial", 9f);
+                this.gdGrid.SetData(0, intCol, data.Code1);
+                this.gdGrid.SetData(1, intCol, data.Code2);
+                this.gdGrid.SetData(2, intCol, data.Code3);
+                this.gdGrid.SetData(3, intCol, data.Code4);
+                this.gdGrid.SetData(4, intCol, data.Code5);
+                this.gdGrid.Cols[intCol].Name = "FU_IP_CONTACT_INPUT1_DST_GRUP_PRI";
+                intCol++;
+                ComboBox groupNoComboBox = new ComboBox();
+                ComboBox unusedComboBox = new ComboBox();
+                groupNoComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+                unusedComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+                groupNoComboBox.Font = new Font("Arial", 9f);
                 // These columns store the int code and display the mapped text.
                 this.SetCellDataMap(ComboBoxItems.GroupCallSet, "FU_DP_CONTACT_INPUT1_DST_GRUP_PRI");
                 this.SetCellDataMap(ComboBoxItems.GroupCallSetIp, "FU_IP_CONTACT_INPUT1_DST_GRUP_PRI");
@@ -862,18 +862,18 @@ namespace BraveBex.Displays
                 // The group number editor offers "01" to "09".
                 for (int k = 1; k < 10; k++)
                 {
-                    box.Items.Add(k.ToString("00"));
+                    groupNoComboBox.Items.Add(k.ToString("00"));
                 }
-                this.gdGrid.Cols["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"].Editor = box;
+                this.gdGrid.Cols["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"].Editor = groupNoComboBox;
                 // Every settings column needs a HeaderStyles entry. A missing one throws and stops
                 // the build.
-                int num7 = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
-                while (num7 < this.gdGrid.Cols.Count)
+                int intSettingCol = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
+                while (intSettingCol < this.gdGrid.Cols.Count)
                 {
-                    this.gdGrid.Cols[num7].AllowMerging = true;
-                    string str2 = this.gdGrid.Cols[num7].Name;
-                    this.gdGrid.Cols[num7].Width = MainDataList.HeaderStyles[str2].Width;
-                    num7++;
+                    this.gdGrid.Cols[intSettingCol].AllowMerging = true;
+                    string strColName = this.gdGrid.Cols[intSettingCol].Name;
+                    this.gdGrid.Cols[intSettingCol].Width = MainDataList.HeaderStyles[strColName].Width;
+                    intSettingCol++;
                 }
                 for (int m = 0; m < this.gdGrid.Rows.Count; m++)
                 {
@@ -881,142 +881,142 @@ namespace BraveBex.Displays
                 }
                 // First station column. With 0 fixed + 5 frozen columns and 9 settings columns,
                 // this is 14.
-                int num9 = index;
-                strArray = MainDataList.TerminalList.Keys.ToArray<string>();
-                index = num9;
-                int num13 = 1;
+                int intFirstStationCol = intCol;
+                strNodes = MainDataList.TerminalList.Keys.ToArray<string>();
+                intCol = intFirstStationCol;
+                int intStationNumber = 1;
                 // Station columns follow TerminalList key order. The data rows below use the same
                 // key order, so row n and station column n describe the same station.
-                for (int n = 0; n < strArray.Length; n++)
+                for (int n = 0; n < strNodes.Length; n++)
                 {
-                    TerminalDataList list2 = MainDataList.TerminalList[strArray[n]];
-                    ListHeaderData data2 = MainDataList.HeaderCaptions["FU_CONTACT_CALL_SOUND"];
-                    string str3 = string.Empty;
-                    str3 = str3 + SSCommon.ZeroFillFormat(num13, 3) + "/";
-                    str3 = str3 + list2.TerminalData["BI_NODE_NO"] + "/";
-                    str3 = str3 + list2.TerminalData["BI_DEVICE_NAME"] + "/";
-                    str3 = str3 + list2.TerminalData["BI_LOCATION"];
+                    TerminalDataList columnTerminal = MainDataList.TerminalList[strNodes[n]];
+                    ListHeaderData callSoundHeader = MainDataList.HeaderCaptions["FU_CONTACT_CALL_SOUND"];
+                    string strStationCaption = string.Empty;
+                    strStationCaption = strStationCaption + SSCommon.ZeroFillFormat(intStationNumber, 3) + "/";
+                    strStationCaption = strStationCaption + columnTerminal.TerminalData["BI_NODE_NO"] + "/";
+                    strStationCaption = strStationCaption + columnTerminal.TerminalData["BI_DEVICE_NAME"] + "/";
+                    strStationCaption = strStationCaption + columnTerminal.TerminalData["BI_LOCATION"];
                     this.gdGrid.Cols.Add();
-                    this.gdGrid.SetData(0, index, data2.Code1);
-                    this.gdGrid.SetData(1, index, data2.Code2);
-                    this.gdGrid.SetData(2, index, data2.Code3);
-                    this.gdGrid.SetData(3, index, str3);
+                    this.gdGrid.SetData(0, intCol, callSoundHeader.Code1);
+                    this.gdGrid.SetData(1, intCol, callSoundHeader.Code2);
+                    this.gdGrid.SetData(2, intCol, callSoundHeader.Code3);
+                    this.gdGrid.SetData(3, intCol, strStationCaption);
                     this.gdGrid.Rows[0].AllowMerging = true;
                     this.gdGrid.Rows[1].AllowMerging = true;
                     this.gdGrid.Rows[2].AllowMerging = true;
                     // The column is named by the station's node number. AddressBook entries are
                     // matched against this name, and save uses it as the target station for the
                     // call sound.
-                    this.gdGrid.Cols[index].Name = list2.TerminalData["BI_NODE_NO"];
-                    this.gdGrid.Cols[index].Width = MainDataList.HeaderStyles["CA_CALL_TONE"].Width;
-                    index++;
-                    num13++;
+                    this.gdGrid.Cols[intCol].Name = columnTerminal.TerminalData["BI_NODE_NO"];
+                    this.gdGrid.Cols[intCol].Width = MainDataList.HeaderStyles["CA_CALL_TONE"].Width;
+                    intCol++;
+                    intStationNumber++;
                 }
-                index = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
-                strArray = MainDataList.TerminalList.Keys.ToArray<string>();
-                for (int num14 = 0; num14 < strArray.Length; num14++)
+                intCol = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
+                strNodes = MainDataList.TerminalList.Keys.ToArray<string>();
+                for (int intNodeIndex = 0; intNodeIndex < strNodes.Length; intNodeIndex++)
                 {
-                    TerminalDataList list3 = MainDataList.TerminalList[strArray[num14]];
-                    // count starts at Rows.Count, which is 5, so it is always the index of the row
+                    TerminalDataList rowTerminal = MainDataList.TerminalList[strNodes[intNodeIndex]];
+                    // intRow starts at Rows.Count, which is 5, so it is always the index of the row
                     // just added.
                     this.gdGrid.Rows.Add();
-                    string str4 = SSCommon.ZeroFillFormat(num4, 3);
-                    str = list3.TerminalData["BI_DEVICE_TYPE"];
-                    this.gdGrid.SetData(count, 0, str4);
-                    this.gdGrid.SetData(count, 1, list3.TerminalData["BI_NODE_NO"]);
-                    this.gdGrid.SetData(count, 2, list3.TerminalData["BI_DEVICE_NAME"]);
-                    this.gdGrid.SetData(count, 3, list3.TerminalData["BI_LOCATION"]);
+                    string strConsNumber = SSCommon.ZeroFillFormat(intConsNumber, 3);
+                    strDeviceType = rowTerminal.TerminalData["BI_DEVICE_TYPE"];
+                    this.gdGrid.SetData(intRow, 0, strConsNumber);
+                    this.gdGrid.SetData(intRow, 1, rowTerminal.TerminalData["BI_NODE_NO"]);
+                    this.gdGrid.SetData(intRow, 2, rowTerminal.TerminalData["BI_DEVICE_NAME"]);
+                    this.gdGrid.SetData(intRow, 3, rowTerminal.TerminalData["BI_LOCATION"]);
                     // DeviceTypes must hold every station's BI_DEVICE_TYPE. Only the three key
                     // names below get a display text, and any other leaves column 4 empty.
-                    string str5 = MainDataList.DeviceTypes[str].KeyName;
-                    switch (str5)
+                    string strDeviceKeyName = MainDataList.DeviceTypes[strDeviceType].KeyName;
+                    switch (strDeviceKeyName)
                     {
                         case "IX-MV":
-                            this.gdGrid.SetData(count, 4, SSConstLanguage.LanguageData.CmnTypeIxMvName);
+                            this.gdGrid.SetData(intRow, 4, SSConstLanguage.LanguageData.CmnTypeIxMvName);
                             break;
 
                         case "IX-DA":
-                            this.gdGrid.SetData(count, 4, SSConstLanguage.LanguageData.CmnTypeIxDaName);
+                            this.gdGrid.SetData(intRow, 4, SSConstLanguage.LanguageData.CmnTypeIxDaName);
                             break;
 
                         case "IX-BA":
-                            this.gdGrid.SetData(count, 4, SSConstLanguage.LanguageData.CmnTypeIxBaName);
+                            this.gdGrid.SetData(intRow, 4, SSConstLanguage.LanguageData.CmnTypeIxBaName);
                             break;
                     }
-                    string itemFlag = MainDataList.DeviceTypes[str].ItemFlag;
+                    string itemFlag = MainDataList.DeviceTypes[strDeviceType].ItemFlag;
                     // The editor is built per row because CreateSoundsList is given this station's
                     // key.
-                    ComboBox box3 = new ComboBox();
-                    box3.DropDownStyle = ComboBoxStyle.DropDownList;
+                    ComboBox toneKindComboBox = new ComboBox();
+                    toneKindComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
                     ArrayList items = new ArrayList();
                     items.AddRange(ComboBoxItems.CallSoundTypeConf.Values.ToArray<string>());
-                    ArrayList list4 = SSCommon.CreateSoundsList(strArray[num14], items);
-                    box3.Items.AddRange(list4.ToArray());
-                    C1.Win.C1FlexGrid.CellRange cellRange = this.gdGrid.GetCellRange(count, this.gdGrid.Cols["FU_CALL_TONE_KIND"].Index);
-                    box3.Font = new Font("Arial", 9f);
-                    cellRange.StyleNew.Editor = box3;
-                    this.gdGrid.SetData(count, "FU_DP_CONTACT_INPUT1_DST_GRUP_NO", list3.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"]);
-                    this.gdGrid.SetData(count, "FU_DP_CONTACT_INPUT1_DST_GRUP_PRI", list3.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_PRI"]);
-                    string str6 = string.Empty;
+                    ArrayList soundItems = SSCommon.CreateSoundsList(strNodes[intNodeIndex], items);
+                    toneKindComboBox.Items.AddRange(soundItems.ToArray());
+                    C1.Win.C1FlexGrid.CellRange cellRange = this.gdGrid.GetCellRange(intRow, this.gdGrid.Cols["FU_CALL_TONE_KIND"].Index);
+                    toneKindComboBox.Font = new Font("Arial", 9f);
+                    cellRange.StyleNew.Editor = toneKindComboBox;
+                    this.gdGrid.SetData(intRow, "FU_DP_CONTACT_INPUT1_DST_GRUP_NO", rowTerminal.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"]);
+                    this.gdGrid.SetData(intRow, "FU_DP_CONTACT_INPUT1_DST_GRUP_PRI", rowTerminal.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_PRI"]);
+                    string strToneKind = string.Empty;
                     // Code "12" keeps the tone as the stored name text. Other codes are turned
                     // into display text through CallTone, and an unknown code leaves the cell
                     // empty.
-                    if (list3.TerminalData["FU_CALL_TONE_KIND_VER2"] == "12")
+                    if (rowTerminal.TerminalData["FU_CALL_TONE_KIND_VER2"] == "12")
                     {
-                        str6 = list3.TerminalData["FU_CALL_TONE_KIND"];
+                        strToneKind = rowTerminal.TerminalData["FU_CALL_TONE_KIND"];
                     }
-                    else if (ComboBoxItems.CallTone.ContainsKey(list3.TerminalData["FU_CALL_TONE_KIND_VER2"]))
+                    else if (ComboBoxItems.CallTone.ContainsKey(rowTerminal.TerminalData["FU_CALL_TONE_KIND_VER2"]))
                     {
-                        str6 = ComboBoxItems.CallTone[list3.TerminalData["FU_CALL_TONE_KIND_VER2"]];
+                        strToneKind = ComboBoxItems.CallTone[rowTerminal.TerminalData["FU_CALL_TONE_KIND_VER2"]];
                     }
-                    this.gdGrid.SetData(count, "FU_CALL_TONE_KIND", str6);
-                    this.gdGrid.SetData(count, "FU_CALL_RING_TIME", list3.TerminalData["FU_CALL_RING_TIME"]);
-                    this.gdGrid.SetData(count, "FU_IP_CONTACT_INPUT1_DST_GRUP_NO", list3.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_NO"]);
-                    this.gdGrid.SetData(count, "FU_IP_CONTACT_INPUT1_DST_GRUP_PRI", list3.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"]);
+                    this.gdGrid.SetData(intRow, "FU_CALL_TONE_KIND", strToneKind);
+                    this.gdGrid.SetData(intRow, "FU_CALL_RING_TIME", rowTerminal.TerminalData["FU_CALL_RING_TIME"]);
+                    this.gdGrid.SetData(intRow, "FU_IP_CONTACT_INPUT1_DST_GRUP_NO", rowTerminal.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_NO"]);
+                    this.gdGrid.SetData(intRow, "FU_IP_CONTACT_INPUT1_DST_GRUP_PRI", rowTerminal.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"]);
                     // Only ItemFlag "1" gets the button image. gdGrid_MouseClick opens the dialog
                     // on the same condition.
                     if (itemFlag.Equals("1"))
                     {
-                        int col = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN"].Index;
-                        this.gdGrid.SetCellImage(count, col, SSCommon.m_GrpSelBtn);
-                        C1.Win.C1FlexGrid.CellRange range2 = this.gdGrid.GetCellRange(count, col);
-                        range2.StyleNew.ImageAlign = ImageAlignEnum.CenterCenter;
+                        int intButtonCol = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN"].Index;
+                        this.gdGrid.SetCellImage(intRow, intButtonCol, SSCommon.m_GrpSelBtn);
+                        C1.Win.C1FlexGrid.CellRange buttonRange = this.gdGrid.GetCellRange(intRow, intButtonCol);
+                        buttonRange.StyleNew.ImageAlign = ImageAlignEnum.CenterCenter;
                     }
                     else
                     {
-                        int num17 = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN"].Index;
-                        C1.Win.C1FlexGrid.CellRange range3 = this.gdGrid.GetCellRange(count, num17);
-                        range3.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
+                        int intButtonCol = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_NO_BTN"].Index;
+                        C1.Win.C1FlexGrid.CellRange buttonRange = this.gdGrid.GetCellRange(intRow, intButtonCol);
+                        buttonRange.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                     }
-                    for (int num18 = num9; num18 < this.gdGrid.Cols.Count; num18++)
+                    for (int intStationCol = intFirstStationCol; intStationCol < this.gdGrid.Cols.Count; intStationCol++)
                     {
-                        string str2 = this.gdGrid.Cols[num18].Name;
-                        ComboBox box4 = new ComboBox();
-                        box4.DropDownStyle = ComboBoxStyle.DropDownList;
-                        ArrayList list5 = new ArrayList();
-                        list5.AddRange(ComboBoxItems.CallTone.Values.ToArray<string>());
-                        box4.Items.AddRange(SSCommon.CreateSoundsList(list3.TerminalData["BI_NODE_NO"], list5).ToArray());
-                        box4.Font = new Font("Arial", 9f);
-                        C1.Win.C1FlexGrid.CellRange range4 = this.gdGrid.GetCellRange(count, num18);
-                        range4.StyleNew.Editor = box4;
+                        string strColName = this.gdGrid.Cols[intStationCol].Name;
+                        ComboBox stationComboBox = new ComboBox();
+                        stationComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+                        ArrayList toneItems = new ArrayList();
+                        toneItems.AddRange(ComboBoxItems.CallTone.Values.ToArray<string>());
+                        stationComboBox.Items.AddRange(SSCommon.CreateSoundsList(rowTerminal.TerminalData["BI_NODE_NO"], toneItems).ToArray());
+                        stationComboBox.Font = new Font("Arial", 9f);
+                        C1.Win.C1FlexGrid.CellRange stationRange = this.gdGrid.GetCellRange(intRow, intStationCol);
+                        stationRange.StyleNew.Editor = stationComboBox;
                         // A station cell is editable only if this row's AddressBook holds an entry
                         // whose first item equals the column's node number. Otherwise it is locked
                         // and shows "-", which save skips.
-                        bool flag = false;
-                        int[] numArray = list3.AddressBook.Keys.ToArray<int>();
-                        for (int num19 = 0; num19 < numArray.Length; num19++)
+                        bool blnInAddressBook = false;
+                        int[] intAddressKeys = rowTerminal.AddressBook.Keys.ToArray<int>();
+                        for (int intKeyIndex = 0; intKeyIndex < intAddressKeys.Length; intKeyIndex++)
                         {
-                            string str7 = SSCommon.GetArrayItem(list3.AddressBook[numArray[num19]], 0);
-                            if (str2.Equals(str7))
+                            string strAddressNode = SSCommon.GetArrayItem(rowTerminal.AddressBook[intAddressKeys[intKeyIndex]], 0);
+                            if (strColName.Equals(strAddressNode))
                             {
-                                flag = true;
+                                blnInAddressBook = true;
                             }
                         }
-                        if (!flag)
+                        if (!blnInAddressBook)
                         {
-                            C1.Win.C1FlexGrid.CellRange range5 = this.gdGrid.GetCellRange(count, num18);
-                            range5.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
-                            this.gdGrid.SetData(count, num18, "-");
+                            C1.Win.C1FlexGrid.CellRange lockedRange = this.gdGrid.GetCellRange(intRow, intStationCol);
+                            lockedRange.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
+                            this.gdGrid.SetData(intRow, intStationCol, "-");
                         }
                         else
                         {
@@ -1024,65 +1024,65 @@ namespace BraveBex.Displays
                             // the same key. Any other code is shown through CallTone, or raw if
                             // CallTone lacks it. This relies on both dictionaries sharing keys,
                             // which save keeps true by filling them with the same counter.
-                            int[] numArray2 = list3.ContactCallSound_Ver2.Keys.ToArray<int>();
-                            for (int num20 = 0; num20 < numArray2.Length; num20++)
+                            int[] intSoundKeys = rowTerminal.ContactCallSound_Ver2.Keys.ToArray<int>();
+                            for (int intKeyIndex = 0; intKeyIndex < intSoundKeys.Length; intKeyIndex++)
                             {
-                                string arrayItem = SSCommon.GetArrayItem(list3.ContactCallSound_Ver2[numArray2[num20]], 0);
-                                string str9 = SSCommon.GetArrayItem(list3.ContactCallSound_Ver2[numArray2[num20]], 1);
-                                if (str9 == "12")
+                                string strSoundNode = SSCommon.GetArrayItem(rowTerminal.ContactCallSound_Ver2[intSoundKeys[intKeyIndex]], 0);
+                                string strTone = SSCommon.GetArrayItem(rowTerminal.ContactCallSound_Ver2[intSoundKeys[intKeyIndex]], 1);
+                                if (strTone == "12")
                                 {
-                                    str9 = SSCommon.GetArrayItem(list3.ContactCallSound[numArray2[num20]], 1);
+                                    strTone = SSCommon.GetArrayItem(rowTerminal.ContactCallSound[intSoundKeys[intKeyIndex]], 1);
                                 }
-                                else if (ComboBoxItems.CallTone.ContainsKey(str9))
+                                else if (ComboBoxItems.CallTone.ContainsKey(strTone))
                                 {
-                                    str9 = ComboBoxItems.CallTone[str9];
+                                    strTone = ComboBoxItems.CallTone[strTone];
                                 }
-                                if (str2.Equals(arrayItem))
+                                if (strColName.Equals(strSoundNode))
                                 {
-                                    this.gdGrid.SetData(count, num18, str9);
+                                    this.gdGrid.SetData(intRow, intStationCol, strTone);
                                     break;
                                 }
                             }
                         }
                     }
-                    C1.Win.C1FlexGrid.CellRange range6 = this.gdGrid.GetCellRange(count, this.gdGrid.Cols["FU_CALL_SOUND_TIME"].Index);
-                    C1.Win.C1FlexGrid.CellRange range7 = this.gdGrid.GetCellRange(count, this.gdGrid.Cols["FU_CALL_SOUND_TIME_TEXT"].Index);
-                    if (range6.StyleDisplay.BackColor != SSCommon.m_ColorUnEditable)
+                    C1.Win.C1FlexGrid.CellRange soundTimeRange = this.gdGrid.GetCellRange(intRow, this.gdGrid.Cols["FU_CALL_SOUND_TIME"].Index);
+                    C1.Win.C1FlexGrid.CellRange soundTimeTextRange = this.gdGrid.GetCellRange(intRow, this.gdGrid.Cols["FU_CALL_SOUND_TIME_TEXT"].Index);
+                    if (soundTimeRange.StyleDisplay.BackColor != SSCommon.m_ColorUnEditable)
                     {
                         // The stored duration drives two cells. A stored "30" gives
                         // FU_CALL_SOUND_TIME the key 1 and puts "30" in the text column. A stored
                         // -1 gives key -1 with an empty, locked text cell. A value parsing to 0 or
                         // below other than -1 locks the text cell and leaves FU_CALL_SOUND_TIME
                         // unset.
-                        int num21 = SSCommon.TryParseInt32(list3.TerminalData["FU_CALL_SOUND_TIME"]);
-                        if (num21 == -1)
+                        int intSoundTime = SSCommon.TryParseInt32(rowTerminal.TerminalData["FU_CALL_SOUND_TIME"]);
+                        if (intSoundTime == -1)
                         {
-                            this.gdGrid.SetData(count, "FU_CALL_SOUND_TIME", -1);
-                            this.gdGrid.SetData(count, "FU_CALL_SOUND_TIME_TEXT", string.Empty);
-                            range7.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
+                            this.gdGrid.SetData(intRow, "FU_CALL_SOUND_TIME", -1);
+                            this.gdGrid.SetData(intRow, "FU_CALL_SOUND_TIME_TEXT", string.Empty);
+                            soundTimeTextRange.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                         }
-                        else if (num21 > 0)
+                        else if (intSoundTime > 0)
                         {
-                            this.gdGrid.SetData(count, "FU_CALL_SOUND_TIME", 1);
-                            this.gdGrid.SetData(count, "FU_CALL_SOUND_TIME_TEXT", list3.TerminalData["FU_CALL_SOUND_TIME"]);
-                            range7.StyleNew.BackColor = SSCommon.m_ColorEditable;
+                            this.gdGrid.SetData(intRow, "FU_CALL_SOUND_TIME", 1);
+                            this.gdGrid.SetData(intRow, "FU_CALL_SOUND_TIME_TEXT", rowTerminal.TerminalData["FU_CALL_SOUND_TIME"]);
+                            soundTimeTextRange.StyleNew.BackColor = SSCommon.m_ColorEditable;
                         }
                         else
                         {
-                            range7.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
+                            soundTimeTextRange.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                         }
                     }
                     else
                     {
-                        range6.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
-                        range7.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
+                        soundTimeRange.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
+                        soundTimeTextRange.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                     }
                     // This must run after the sound-time locking above. SetDeviceEnabled skips
                     // cells already coloured m_ColorUnEditable, so those locks survive it.
-                    this.SetDeviceEnabled(itemFlag, count, false);
-                    this.gdGrid.Rows[count].Height = 0x19;
-                    num4++;
-                    count++;
+                    this.SetDeviceEnabled(itemFlag, intRow, false);
+                    this.gdGrid.Rows[intRow].Height = 0x19;
+                    intConsNumber++;
+                    intRow++;
                 }
                 // EDIT_ROW must stay hidden. Copy, paste, validation and save all skip hidden
                 // columns, so otherwise it would be treated as a station column.
@@ -1102,16 +1102,16 @@ namespace BraveBex.Displays
         /// </summary>
         private bool IsInputErr(int intStartRow, int intStartCol)
         {
-            bool flag = false;
+            bool blnResult = false;
             try
             {
                 ErrChkCommon common = new ErrChkCommon();
                 string strInput = string.Empty;
-                bool flag2 = false;
+                bool blnErrFound = false;
                 int col = 0;
-                CellRange range = this.gdGrid.GetCellRange(0, 0);
-                bool flag3 = false;
-                int index = 0;
+                CellRange firstErrRange = this.gdGrid.GetCellRange(0, 0);
+                bool blnFirstErrFound = false;
+                int intErrCol = 0;
                 for (int i = intStartRow; i < this.gdGrid.Rows.Count; i++)
                 {
                     for (int j = intStartCol; j < this.gdGrid.Cols.Count; j++)
@@ -1120,23 +1120,23 @@ namespace BraveBex.Displays
                         {
                             continue;
                         }
-                        C1.Win.C1FlexGrid.CellRange range2 = this.gdGrid.GetCellRange(i, j);
+                        C1.Win.C1FlexGrid.CellRange cellRange = this.gdGrid.GetCellRange(i, j);
                         // Locked cells are never checked. This covers the "-" station cells and
                         // settings cells that SetDeviceEnabled locked and cleared.
-                        if (range2.StyleDisplay.BackColor == SSCommon.m_ColorUnEditable)
+                        if (cellRange.StyleDisplay.BackColor == SSCommon.m_ColorUnEditable)
                         {
                             continue;
                         }
-                        index = j;
+                        intErrCol = j;
                         switch (this.gdGrid.Cols[j].Name)
                         {
                             case "FU_DP_CONTACT_INPUT1_DST_GRUP_NO":
                                 strInput = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_DP_CONTACT_INPUT1_DST_GRUP_NO"));
                                 if (!common.IsInputItem("FU_DP_CONTACT_INPUT1_DST_GRUP_NO", strInput))
                                 {
-                                    C1.Win.C1FlexGrid.CellRange range3 = this.gdGrid.GetCellRange(i, j);
-                                    range3.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                    flag2 = true;
+                                    C1.Win.C1FlexGrid.CellRange dpGroupNoRange = this.gdGrid.GetCellRange(i, j);
+                                    dpGroupNoRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                    blnErrFound = true;
                                 }
                                 break;
 
@@ -1144,9 +1144,9 @@ namespace BraveBex.Displays
                                 strInput = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_DP_CONTACT_INPUT1_DST_GRUP_PRI"));
                                 if (!common.IsInputItem("FU_DP_CONTACT_INPUT1_DST_GRUP_PRI", strInput))
                                 {
-                                    C1.Win.C1FlexGrid.CellRange range4 = this.gdGrid.GetCellRange(i, j);
-                                    range4.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                    flag2 = true;
+                                    C1.Win.C1FlexGrid.CellRange dpGroupPriRange = this.gdGrid.GetCellRange(i, j);
+                                    dpGroupPriRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                    blnErrFound = true;
                                 }
                                 break;
 
@@ -1154,9 +1154,9 @@ namespace BraveBex.Displays
                                 strInput = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_CALL_TONE_KIND"));
                                 if (!common.IsInputItem("FU_CALL_TONE_KIND", strInput))
                                 {
-                                    C1.Win.C1FlexGrid.CellRange range5 = this.gdGrid.GetCellRange(i, j);
-                                    range5.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                    flag2 = true;
+                                    C1.Win.C1FlexGrid.CellRange toneKindRange = this.gdGrid.GetCellRange(i, j);
+                                    toneKindRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                    blnErrFound = true;
                                 }
                                 break;
 
@@ -1164,9 +1164,9 @@ namespace BraveBex.Displays
                                 strInput = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_CALL_SOUND_TIME"));
                                 if (!common.IsInputItem("FU_CALL_SOUND_TIME", strInput))
                                 {
-                                    C1.Win.C1FlexGrid.CellRange range6 = this.gdGrid.GetCellRange(i, j);
-                                    range6.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                    flag2 = true;
+                                    C1.Win.C1FlexGrid.CellRange soundTimeRange = this.gdGrid.GetCellRange(i, j);
+                                    soundTimeRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                    blnErrFound = true;
                                     break;
                                 }
                                 // The duration text is checked only when the key is not -1, the
@@ -1177,12 +1177,12 @@ namespace BraveBex.Displays
                                     col = this.gdGrid.Cols["FU_CALL_SOUND_TIME_TEXT"].Index;
                                     if (!common.IsInputItem("FU_CALL_SOUND_TIME_TEXT", strInput))
                                     {
-                                        C1.Win.C1FlexGrid.CellRange range7 = this.gdGrid.GetCellRange(i, col);
-                                        range7.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                        C1.Win.C1FlexGrid.CellRange soundTimeTextRange = this.gdGrid.GetCellRange(i, col);
+                                        soundTimeTextRange.StyleNew.BackColor = SSCommon.m_ColorErr;
                                         // When the text fails, the first-error selection points at
                                         // the text column rather than FU_CALL_SOUND_TIME.
-                                        index = col;
-                                        flag2 = true;
+                                        intErrCol = col;
+                                        blnErrFound = true;
                                     }
                                 }
                                 break;
@@ -1191,9 +1191,9 @@ namespace BraveBex.Displays
                                 strInput = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_CALL_RING_TIME"));
                                 if (!common.IsInputItem("FU_CALL_RING_TIME", strInput))
                                 {
-                                    C1.Win.C1FlexGrid.CellRange range8 = this.gdGrid.GetCellRange(i, j);
-                                    range8.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                    flag2 = true;
+                                    C1.Win.C1FlexGrid.CellRange ringTimeRange = this.gdGrid.GetCellRange(i, j);
+                                    ringTimeRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                    blnErrFound = true;
                                 }
                                 break;
 
@@ -1201,9 +1201,9 @@ namespace BraveBex.Displays
                                 strInput = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_IP_CONTACT_INPUT1_DST_GRUP_NO"));
                                 if (!common.IsInputItem("FU_IP_CONTACT_INPUT1_DST_GRUP_NO", strInput))
                                 {
-                                    C1.Win.C1FlexGrid.CellRange range9 = this.gdGrid.GetCellRange(i, j);
-                                    range9.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                    flag2 = true;
+                                    C1.Win.C1FlexGrid.CellRange ipGroupNoRange = this.gdGrid.GetCellRange(i, j);
+                                    ipGroupNoRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                    blnErrFound = true;
                                 }
                                 break;
 
@@ -1211,9 +1211,9 @@ namespace BraveBex.Displays
                                 strInput = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"));
                                 if (!common.IsInputItem("FU_IP_CONTACT_INPUT1_DST_GRUP_PRI", strInput))
                                 {
-                                    C1.Win.C1FlexGrid.CellRange range10 = this.gdGrid.GetCellRange(i, j);
-                                    range10.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                    flag2 = true;
+                                    C1.Win.C1FlexGrid.CellRange ipGroupPriRange = this.gdGrid.GetCellRange(i, j);
+                                    ipGroupPriRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                    blnErrFound = true;
                                 }
                                 break;
 
@@ -1228,42 +1228,42 @@ namespace BraveBex.Displays
                                 ComboBox styleEditor = null;
                                 // The remaining columns are station columns. Their value must be
                                 // one of the items in that cell's ComboBox editor.
-                                if (range2.StyleDisplay.Editor != null)
+                                if (cellRange.StyleDisplay.Editor != null)
                                 {
-                                    styleEditor = (ComboBox)range2.StyleDisplay.Editor;
+                                    styleEditor = (ComboBox)cellRange.StyleDisplay.Editor;
                                     if ((styleEditor != null) && !styleEditor.Items.Contains(strInput))
                                     {
-                                        C1.Win.C1FlexGrid.CellRange range12 = this.gdGrid.GetCellRange(i, j);
-                                        range12.StyleNew.BackColor = SSCommon.m_ColorErr;
-                                        flag2 = true;
+                                        C1.Win.C1FlexGrid.CellRange stationRange = this.gdGrid.GetCellRange(i, j);
+                                        stationRange.StyleNew.BackColor = SSCommon.m_ColorErr;
+                                        blnErrFound = true;
                                     }
                                 }
                                 break;
                             }
                         }
-                        // flag2 becomes true at the failing cell itself, so this captures exactly
-                        // the first failing cell.
-                        if (!flag3 && flag2)
+                        // blnErrFound becomes true at the failing cell itself, so this captures
+                        // exactly the first failing cell.
+                        if (!blnFirstErrFound && blnErrFound)
                         {
-                            range = this.gdGrid.GetCellRange(i, index);
-                            flag3 = true;
+                            firstErrRange = this.gdGrid.GetCellRange(i, intErrCol);
+                            blnFirstErrFound = true;
                         }
                     }
                 }
-                if (!flag2)
+                if (!blnErrFound)
                 {
-                    flag = true;
+                    blnResult = true;
                 }
                 else
                 {
-                    this.gdGrid.Select(range, true);
+                    this.gdGrid.Select(firstErrRange, true);
                 }
             }
             catch (Exception exception)
             {
                 throw exception;
             }
-            return flag;
+            return blnResult;
         }
 
         /// <summary>
@@ -1273,41 +1273,41 @@ namespace BraveBex.Displays
         /// </summary>
         public bool IsSaveContactCallSound()
         {
-            bool flag = false;
+            bool blnResult = false;
             try
             {
-                ArrayList list = new ArrayList();
-                string str = string.Empty;
+                ArrayList savedNodes = new ArrayList();
+                string strNode = string.Empty;
                 int startRow = this.gdGrid.Rows.Fixed + this.gdGrid.Rows.Frozen;
-                int num2 = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
+                int startCol = this.gdGrid.Cols.Fixed + this.gdGrid.Cols.Frozen;
                 // IsInputErr returns true when there are no errors, so false here means validation
                 // failed.
-                if (!this.IsInputErr(startRow, num2))
+                if (!this.IsInputErr(startRow, startCol))
                 {
-                    return flag;
+                    return blnResult;
                 }
                 for (int i = startRow; i < this.gdGrid.Rows.Count; i++)
                 {
                     // Column 1 holds the node number, which is the TerminalList key for the row.
-                    str = SSCommon.TryParseString(this.gdGrid.GetData(i, 1));
-                    TerminalDataList list2 = MainDataList.TerminalList[str];
-                    int num5 = 0;
-                    list.Add(str);
-                    int row = this.gdGrid.Cols["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"].Index;
-                    int num7 = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"].Index;
+                    strNode = SSCommon.TryParseString(this.gdGrid.GetData(i, 1));
+                    TerminalDataList rowTerminal = MainDataList.TerminalList[strNode];
+                    int intSoundKey = 0;
+                    savedNodes.Add(strNode);
+                    int intFirstSettingCol = this.gdGrid.Cols["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"].Index;
+                    int intLastSettingCol = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"].Index;
                     // Only the settings columns are copied here. Station columns are handled in
                     // the loop below.
-                    for (int j = row; j <= num7; j++)
+                    for (int j = intFirstSettingCol; j <= intLastSettingCol; j++)
                     {
                         string data = SSCommon.TryParseString(this.gdGrid.GetData(i, j));
                         switch (this.gdGrid.Cols[j].Name)
                         {
                             case "FU_DP_CONTACT_INPUT1_DST_GRUP_NO":
-                                list2.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"] = data;
+                                rowTerminal.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"] = data;
                                 break;
 
                             case "FU_DP_CONTACT_INPUT1_DST_GRUP_PRI":
-                                list2.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_PRI"] = data;
+                                rowTerminal.TerminalData["FU_DP_CONTACT_INPUT1_DST_GRUP_PRI"] = data;
                                 break;
 
                             case "FU_CALL_TONE_KIND":
@@ -1315,17 +1315,17 @@ namespace BraveBex.Displays
                                 // If no sound index is found for the text, the stored tone is left
                                 // unchanged. Code "12", or an empty cell, stores the cell text
                                 // itself. Other codes store the name from m_SoundNameJPN.
-                                string index = SSCommon.GetSoundIndexFromValue(data, list2.UserSounds, ComboBoxItems.CallSoundTypeConf);
+                                string index = SSCommon.GetSoundIndexFromValue(data, rowTerminal.UserSounds, ComboBoxItems.CallSoundTypeConf);
                                 if (!string.IsNullOrEmpty(index))
                                 {
-                                    list2.TerminalData["FU_CALL_TONE_KIND_VER2"] = index;
+                                    rowTerminal.TerminalData["FU_CALL_TONE_KIND_VER2"] = index;
                                     if (!index.Equals("12") && !string.IsNullOrEmpty(data))
                                     {
-                                        list2.TerminalData["FU_CALL_TONE_KIND"] = SSCommon.m_SoundNameJPN[index];
+                                        rowTerminal.TerminalData["FU_CALL_TONE_KIND"] = SSCommon.m_SoundNameJPN[index];
                                     }
                                     else
                                     {
-                                        list2.TerminalData["FU_CALL_TONE_KIND"] = data;
+                                        rowTerminal.TerminalData["FU_CALL_TONE_KIND"] = data;
                                     }
                                 }
                                 break;
@@ -1336,80 +1336,80 @@ namespace BraveBex.Displays
                                 if (!data.Equals("-1"))
                                 {
                                     data = SSCommon.TryParseString(this.gdGrid.GetData(i, "FU_CALL_SOUND_TIME_TEXT"));
-                                    list2.TerminalData["FU_CALL_SOUND_TIME"] = data;
+                                    rowTerminal.TerminalData["FU_CALL_SOUND_TIME"] = data;
                                 }
                                 else
                                 {
-                                    list2.TerminalData["FU_CALL_SOUND_TIME"] = "-1";
+                                    rowTerminal.TerminalData["FU_CALL_SOUND_TIME"] = "-1";
                                 }
                                 break;
 
                             case "FU_CALL_RING_TIME":
-                                list2.TerminalData["FU_CALL_RING_TIME"] = data;
+                                rowTerminal.TerminalData["FU_CALL_RING_TIME"] = data;
                                 break;
 
                             case "FU_IP_CONTACT_INPUT1_DST_GRUP_NO":
-                                list2.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_NO"] = data;
+                                rowTerminal.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_NO"] = data;
                                 break;
 
                             case "FU_IP_CONTACT_INPUT1_DST_GRUP_PRI":
-                                list2.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"] = data;
+                                rowTerminal.TerminalData["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"] = data;
                                 break;
                         }
                     }
                     // Both dictionaries are rebuilt from scratch and keyed by the same counter
                     // starting at 0. InitializeGrid relies on this when it reads the name for code
                     // "12".
-                    list2.ContactCallSound.Clear();
-                    list2.ContactCallSound_Ver2.Clear();
-                    for (int k = num7 + 1; k < this.gdGrid.Cols.Count; k++)
+                    rowTerminal.ContactCallSound.Clear();
+                    rowTerminal.ContactCallSound_Ver2.Clear();
+                    for (int k = intLastSettingCol + 1; k < this.gdGrid.Cols.Count; k++)
                     {
                         if (!this.gdGrid.Cols[k].Visible)
                         {
                             continue;
                         }
-                        string str3 = this.gdGrid.Cols[k].Name;
-                        string str2 = SSCommon.TryParseString(this.gdGrid.GetData(i, k));
-                        string indexFromValue = SSCommon.GetSoundIndexFromValue(str2, list2.UserSounds, ComboBoxItems.CallTone);
+                        string strStationNode = this.gdGrid.Cols[k].Name;
+                        string strToneText = SSCommon.TryParseString(this.gdGrid.GetData(i, k));
+                        string indexFromValue = SSCommon.GetSoundIndexFromValue(strToneText, rowTerminal.UserSounds, ComboBoxItems.CallTone);
                         // Cells showing "-" or holding text with no sound index add no entry, so
                         // locked station cells drop out.
-                        if (!string.IsNullOrEmpty(indexFromValue) && !str2.Equals("-"))
+                        if (!string.IsNullOrEmpty(indexFromValue) && !strToneText.Equals("-"))
                         {
                             ArrayList values = new ArrayList();
-                            values.Add(str3);
+                            values.Add(strStationNode);
                             if (indexFromValue.Equals("12"))
                             {
-                                values.Add(str2);
+                                values.Add(strToneText);
                             }
                             else
                             {
                                 values.Add(SSCommon.m_SoundNameJPN[indexFromValue]);
                             }
-                            list2.ContactCallSound.Add(num5, values);
+                            rowTerminal.ContactCallSound.Add(intSoundKey, values);
                             values = new ArrayList();
-                            values.Add(str3);
+                            values.Add(strStationNode);
                             values.Add(indexFromValue);
-                            list2.ContactCallSound_Ver2.Add(num5, values);
-                            num5++;
+                            rowTerminal.ContactCallSound_Ver2.Add(intSoundKey, values);
+                            intSoundKey++;
                         }
                     }
                 }
                 // Files are written only after every row has been copied. An exception during
                 // copying leaves no file written, but earlier stations in MainDataList are already
                 // changed. Every station is written, whether or not its EDIT_ROW flag is set.
-                for (int m = 0; m < list.Count; m++)
+                for (int m = 0; m < savedNodes.Count; m++)
                 {
-                    str = SSCommon.TryParseString(list[m]);
-                    TerminalDataList userData = MainDataList.TerminalList[str];
-                    SSCommon.WriteSettingFile(str, userData);
+                    strNode = SSCommon.TryParseString(savedNodes[m]);
+                    TerminalDataList userData = MainDataList.TerminalList[strNode];
+                    SSCommon.WriteSettingFile(strNode, userData);
                 }
                 // Edit and error colours revert to m_ColorEditable, while locked cells keep
                 // m_ColorUnEditable.
                 for (int n = this.gdGrid.Rows.Fixed; n < this.gdGrid.Rows.Count; n++)
                 {
-                    for (int num13 = this.gdGrid.Cols.Frozen; num13 < this.gdGrid.Cols.Count; num13++)
+                    for (int intCol = this.gdGrid.Cols.Frozen; intCol < this.gdGrid.Cols.Count; intCol++)
                     {
-                        C1.Win.C1FlexGrid.CellRange cellRange = this.gdGrid.GetCellRange(n, num13);
+                        C1.Win.C1FlexGrid.CellRange cellRange = this.gdGrid.GetCellRange(n, intCol);
                         C1.Win.C1FlexGrid.CellStyle styleDisplay = cellRange.StyleDisplay;
                         if (!styleDisplay.BackColor.Equals(SSCommon.m_ColorUnEditable))
                         {
@@ -1417,13 +1417,13 @@ namespace BraveBex.Displays
                         }
                     }
                 }
-                flag = true;
+                blnResult = true;
             }
             catch (Exception exception)
             {
                 throw exception;
             }
-            return flag;
+            return blnResult;
         }
 
         /// <summary>
@@ -1435,14 +1435,14 @@ namespace BraveBex.Displays
         {
             try
             {
-                SortedList list = new SortedList();
-                string[] strArray = dics.Keys.ToArray<string>();
-                for (int i = 0; i < strArray.Length; i++)
+                SortedList dataMap = new SortedList();
+                string[] strKeys = dics.Keys.ToArray<string>();
+                for (int i = 0; i < strKeys.Length; i++)
                 {
-                    list.Add(int.Parse(strArray[i]), dics[strArray[i]]);
+                    dataMap.Add(int.Parse(strKeys[i]), dics[strKeys[i]]);
                 }
                 this.gdGrid.Cols[strKeyName].DataType = typeof(int);
-                this.gdGrid.Cols[strKeyName].DataMap = list;
+                this.gdGrid.Cols[strKeyName].DataMap = dataMap;
             }
             catch (Exception exception)
             {
@@ -1460,36 +1460,36 @@ namespace BraveBex.Displays
         {
             try
             {
-                int index = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"].Index;
-                int num2 = this.gdGrid.Cols["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"].Index;
+                int intLastSettingCol = this.gdGrid.Cols["FU_IP_CONTACT_INPUT1_DST_GRUP_PRI"].Index;
+                int intFirstSettingCol = this.gdGrid.Cols["FU_DP_CONTACT_INPUT1_DST_GRUP_NO"].Index;
                 string strItem = "1";
-                string str2 = "0";
-                for (int i = num2; i <= index; i++)
+                string strItemOff = "0";
+                for (int i = intFirstSettingCol; i <= intLastSettingCol; i++)
                 {
                     string name = this.gdGrid.Cols[i].Name;
                     CellRange range = this.gdGrid.GetCellRange(tiRow, i);
                     if (BraveBex.ConfigFiles.MainDataList.InputStyle.ContainsKey(name))
                     {
-                        BraveBex.ConfigFiles.InputStyleList list = BraveBex.ConfigFiles.MainDataList.InputStyle[name];
+                        BraveBex.ConfigFiles.InputStyleList inputStyle = BraveBex.ConfigFiles.MainDataList.InputStyle[name];
                         // Cells already locked are left alone, so this never reopens a lock set
                         // elsewhere.
                         if (range.StyleDisplay.BackColor != SSCommon.m_ColorUnEditable)
                         {
-                            if (list.ItemFlag.Equals("-1"))
+                            if (inputStyle.ItemFlag.Equals("-1"))
                             {
                                 range.StyleNew.BackColor = SSCommon.m_ColorEditable;
                             }
-                            else if (tstrItem.Equals(str2) && list.ItemFlag.Equals(strItem))
+                            else if (tstrItem.Equals(strItemOff) && inputStyle.ItemFlag.Equals(strItem))
                             {
                                 range.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                                 this.gdGrid.SetData(range, null);
                             }
-                            else if (tstrItem.Equals(strItem) && list.ItemFlag.Equals(str2))
+                            else if (tstrItem.Equals(strItem) && inputStyle.ItemFlag.Equals(strItemOff))
                             {
                                 range.StyleNew.BackColor = SSCommon.m_ColorUnEditable;
                                 this.gdGrid.SetData(range, null);
                             }
-                            else if (tstrItem.Equals(list.ItemFlag))
+                            else if (tstrItem.Equals(inputStyle.ItemFlag))
                             {
                                 range.StyleNew.BackColor = SSCommon.m_ColorEditable;
                             }
