@@ -725,7 +725,6 @@ namespace BraveBex.Commons
                                                             if (m_AbnormalMsg == AbnormalMsgType.None)
                                                             {
                                                                 m_AbnormalNode = tstrNumber;
-                                                                m_AbnormalMsg = AbnormalMsgType.None;
                                                             }
 
                                                             try
@@ -1009,7 +1008,6 @@ namespace BraveBex.Commons
                                             if (m_AbnormalMsg == AbnormalMsgType.None)
                                             {
                                                 m_AbnormalNode = tstrNumber;
-                                                m_AbnormalMsg = AbnormalMsgType.None;
                                             }
                                             tAbnormalDataList.Success = true;
                                         }
