@@ -160,11 +160,11 @@ namespace BraveBex.Tests
             OpenSystem(1);
             var l = new TcpListener(IPAddress.Loopback, int.Parse(MainDataList.SupportData.TCPPortNumber));
             l.Start();
-            var peer = Task.Run(() => { using (var c = l.AcceptTcpClient()) c.GetStream().Read(new byte[94], 0, 94); });
+            Task.Run(() => { using (var c = l.AcceptTcpClient()) c.GetStream().Read(new byte[94], 0, 94); });
             var net = new NetworkCommon();
             string[] reply = new string[0];
             try { Assert.False(net.IsSendRecieveTcpMsg("127.0.0.1", net.CreateFtpGetMsg("1"), TransConst.MessageType.FtpGet, ref reply)); }
-            finally { peer.Wait(); l.Stop(); }
+            finally { l.Stop(); }      // also ends the accept if the program never connected
         }
     }
 }
