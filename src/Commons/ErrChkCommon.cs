@@ -2439,7 +2439,7 @@ namespace BraveBex.Commons
                         // 着信音源セットノード
                         // ---------------------
                         case SSConst.KEY_FU_015_VER2:
-                            if (!IsContactCallSound(ref rData.UnlockSet))
+                            if (!IsContactCallSound(ref rData.ContactCallSound))
                             {
                                 ret = true;
                                 blOut = true;

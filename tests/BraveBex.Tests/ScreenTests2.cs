@@ -102,6 +102,15 @@ namespace BraveBex.Tests
         }
 
         [Fact]
+        public void SettingFileWithAContactCallSoundForABadStationNumberIsRefused()
+        {
+            var parent = OpenSystem(3);
+            var grid = Load(parent, EditedCopy(SSConst.KEY_FU_015, "x9&&&" + SSCommon.m_SoundNameJPN["2"]));
+            Assert.Equal(new[] { MessageCommon.MsgConfFileLoad, MessageCommon.MsgErrFileLoadErrFile }, Boxes.Take());
+            Assert.Equal(StatusCommon.GridFailure, grid.GetData(2, 5));
+        }
+
+        [Fact]
         public void SettingFileIsRefusedForAnotherTerminal()
         {
             var parent = OpenSystem(3);
