@@ -117,8 +117,8 @@ namespace BraveBex.Controls
             }
             else
             {
-                rbList.Checked = false;
                 rbTerminal.Checked = true;
+                rbList.Checked = false;
             }
         }
         #endregion
