@@ -1304,7 +1304,7 @@ namespace BraveBex.Displays {
                     //連絡先への出方
                     tArrUnlockData[0] = SSCommon.TryParseString(this.m_Contact.m_GridContact.GetData(i, 1));
                     //聞き転通話中通話保留更新IFへの出力方法
-                    string tstrWork = this.m_Contact.m_GridContact.GetData(i, 4).ToString();
+                    string tstrWork = SSCommon.TryParseString(this.m_Contact.m_GridContact.GetData(i, 4));
                     string tstrVal6 = string.Empty;
                     if (!string.IsNullOrEmpty(tstrWork)) {
                         // Rows whose column-4 text does not resolve to a sound index are left out

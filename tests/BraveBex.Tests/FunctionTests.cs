@@ -130,8 +130,12 @@ namespace BraveBex.Tests
         [Fact]
         public void ContactCallGridSavesATone()
         {
-            var p = OpenSystem(2);
+            var p = OpenSystem(3);
             Book("1");
+            // A booked station without a contact call sound, as a loaded setting file may hold it.
+            var t = MainDataList.TerminalList["1"];
+            t.ContactCallSound.Remove(t.ContactCallSound.Keys.Max());
+            t.ContactCallSound_Ver2.Remove(t.ContactCallSound_Ver2.Keys.Max());
             var fs = Open(p, "FU_DP_CONTACT_INPUT1_DST_GRUP_NO");
             var g = Grid(fs, "ContactCall", "m_GridContact");
             string node = (string)g.GetData(2, 1);
