@@ -746,8 +746,8 @@ namespace BraveBex.Displays
 
 				int[] tempTerm = new int[0];
 				// Only the first matching entry in each terminal's address book and video set is
-				// removed. Terminals changed only here are not added to videoSetList, and settings
-				// files are written only for terminals in that list.
+				// removed. A terminal changed here is added to videoSetList, and settings files are
+				// written only for terminals in that list.
 				for (int i = 0; i < arrDeleteId.Count; i++)
 				{
 					string delId = arrDeleteId[i].ToString();
@@ -764,6 +764,10 @@ namespace BraveBex.Displays
 							if (delId.Equals(tempId))
 							{
 								tdl.NwCameraAddressBook.Remove(tempTerm[k]);
+								if (!videoSetList.Contains(tempKeys[j]))
+								{
+									videoSetList.Add(tempKeys[j]);
+								}
 								break;
 							}
 						}
@@ -776,15 +780,19 @@ namespace BraveBex.Displays
 							if (delId.Equals(tempId))
 							{
 								tdl.NwCameraVideoSet.Remove(tempTerm[k]);
+								if (!videoSetList.Contains(tempKeys[j]))
+								{
+									videoSetList.Add(tempKeys[j]);
+								}
 								break;
 							}
 						}
 					}
 				}
 
-				// Reached when no visible camera matched an entry in any terminal, which includes
-				// the case where every camera was deleted. Every terminal's camera address book
-				// and video set are then emptied, and every terminal's settings file is rewritten.
+				// Reached when no terminal held a visible or a deleted camera. Every terminal's
+				// camera address book and video set are then emptied, and every terminal's settings
+				// file is rewritten.
 				if (videoSetList.Count < 1)
 				{
 					tempKeys = MainDataList.TerminalList.Keys.ToArray();
@@ -1503,10 +1511,10 @@ namespace BraveBex.Displays
 											gdRegisted[row, col] = colArray[colArrayCount];
 										}
 									}
-									else if (cr.StyleDisplay.Editor != null &&
-											cr.StyleDisplay.Editor.GetType().Equals(typeof(ComboBox)))
+									else if (cs.Editor != null &&
+											cs.Editor.GetType().Equals(typeof(ComboBox)))
 									{
-										ComboBox cmb = (ComboBox)cr.StyleDisplay.Editor;
+										ComboBox cmb = (ComboBox)cs.Editor;
 
 										string itemStr;
 										for (int itemCount = 0; itemCount < cmb.Items.Count; itemCount++)

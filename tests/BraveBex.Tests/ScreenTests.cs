@@ -73,10 +73,22 @@ namespace BraveBex.Tests
         }
 
         /// <summary>A camera registered before, as the camera search leaves it in the system's camera list.</summary>
-        static void RegisterCamera(string name, string ip)
+        static void RegisterCamera(string name, string ip, string second = null)
         {
             var list = new Dictionary<int, ArrayList> { { 0, new ArrayList { "01", name, "", "user", "pw", ip, "", "" } } };
+            if (second != null) list.Add(1, new ArrayList { "02", second, "", "user", "pw", "192.168.0.60", "", "" });
             SSCommon.WriteRegistedCamera(list);
+        }
+
+        /// <summary>The camera registration screen, opened by its button on the functions screen.</summary>
+        static C1FlexGrid RegisteredCameras(Parent p)
+        {
+            Node(p, "BI_NTP_USE_FLAG");
+            Node(p, "FU_NW_CAMERA_REPORT_TONE");
+            Click(p.MdiChildren[0], "btnRegistCamera");
+            Pump();
+            Assert.IsType<RegisteredNetworkCamera>(p.MdiChildren[0]);
+            return Grid(p);
         }
 
         [Fact]
@@ -98,19 +110,41 @@ namespace BraveBex.Tests
             var p = OpenSystem(3);
             RegisterCamera("Gate", "192.168.0.50");
             Menu(p, "EDIT_TERMINAL");
-            Node(p, "FU_NW_CAMERA_REPORT_TONE");
-            Click(p.MdiChildren[0], "btnRegistCamera");
-            Pump();
-            var g = Grid(p);
-            Assert.IsType<RegisteredNetworkCamera>(p.MdiChildren[0]);
+            var g = RegisteredCameras(p);
             Edit(g, 2, 7, "");                 // camera 01's row: an empty address part
             Assert.Equal(new[] { MessageCommon.MsgWarNWCamInputErr }, Save(p));
-            Edit(g, 2, 7, "51");
+            // A pasted line from the last address part on (address, IPv6, video set): the video set that is not in this camera's list is refused.
+            Clipboard.SetText("51\t\tNoSuchProfile");
+            g.Select(2, 7);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
+            Assert.Empty(Boxes.Take());
             Edit(g, 2, 2, "Door");
             Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
             var cams = new Dictionary<int, ArrayList>();
             SSCommon.IsReadRegistedCamera(ref cams);
-            Assert.Equal(new object[] { "Door", "192.168.0.51" }, new[] { cams[0][1], cams[0][5] });
+            Assert.Equal(new object[] { "Door", "192.168.0.51", "" }, new[] { cams[0][1], cams[0][5], cams[0][7] });
+        }
+
+        [Fact]
+        public void RegisteredCameraLeftWithoutANameIsDroppedFromItsStationsFile()
+        {
+            var p = OpenSystem(3);
+            RegisterCamera("Gate", "192.168.0.50", "Door");
+            Menu(p, "EDIT_NETWORK");
+            var g = Grid(p);
+            Edit(g, Row(g, "1"), 5, Use);          // station 1 gets camera 01, station 2 camera 02
+            Edit(g, Row(g, "2"), 6, Use);
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            Assert.True(Has(ReadBack("2").NwCameraAddressBook, "02"));
+            Menu(p, "EDIT_TERMINAL");
+            g = RegisteredCameras(p);
+            Edit(g, 3, 2, "");                     // camera 02's name cleared: the screen shows it no more
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            g = RegisteredCameras(p);
+            Edit(g, 2, 2, "Gate 2");
+            Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
+            Assert.True(Has(ReadBack("1").NwCameraAddressBook, "Gate 2"));
+            Assert.False(Has(ReadBack("2").NwCameraAddressBook, "02"));
         }
 
         [Fact]
