@@ -1415,7 +1415,6 @@ namespace BraveBex.Displays
 				int colArrayCount = 0;
 				int rowArrayCount = 0;
 				int orgCol = colSel;
-				CellRange cr = gdRegisted.Selection;
 				for (int row = iRow; row <= rowSel; row++)
 				{
 					if (gdRegisted.Rows.Count - 1 < row)

@@ -116,7 +116,7 @@ namespace BraveBex.Tests
             // A pasted line from the last address part on (address, IPv6, video set): the video set that is not in this camera's list is refused.
             Clipboard.SetText("51\t\tNoSuchProfile");
             g.Select(2, 7);
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
+            FunctionTests.Raise(g, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
             Assert.Empty(Boxes.Take());
             Edit(g, 2, 2, "Door");
             Assert.Equal(new[] { MessageCommon.MsgCompUpdate }, Save(p));
